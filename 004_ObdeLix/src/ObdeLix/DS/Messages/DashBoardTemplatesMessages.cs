@@ -1,0 +1,16 @@
+using ObdeLix.Infrastructure;
+
+namespace ObdeLix.DS.Messages
+{
+    /// <summary>
+    /// Both classes carry only the base message fields.
+    /// </summary>
+    public class DashBoardTemplatesRequestMessage : RequestMessage
+    {
+
+    }
+    public class DashBoardTemplatesResponseMessage : ResponseMessage
+    {
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObdeLix.DS.Messages
+{
+    /// <summary>
+    /// Declares no members. It carries only the base response state.
+    /// </summary>
+    public class ESIEarDecDetailsResponseMessage : ObdeLix.Infrastructure.ResponseMessage
+    {
+    }
+}

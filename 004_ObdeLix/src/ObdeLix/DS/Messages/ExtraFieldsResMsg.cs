@@ -1,0 +1,9 @@
+namespace ObdeLix.DS.Messages
+{
+    /// <summary>
+    /// Declares no members. Only the base response state comes back.
+    /// </summary>
+    public class ExtraFieldsResMsg : ObdeLix.Infrastructure.ResponseMessage
+    {
+    }
+}

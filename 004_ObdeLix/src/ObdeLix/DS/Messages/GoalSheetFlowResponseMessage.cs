@@ -1,0 +1,10 @@
+namespace ObdeLix.DS.Messages
+{
+    /// <summary>
+    /// Declares no members. It carries only the base response state.
+    /// </summary>
+    public class GoalSheetFlowResponseMessage : ObdeLix.Infrastructure.ResponseMessage
+    {
+
+    }
+}

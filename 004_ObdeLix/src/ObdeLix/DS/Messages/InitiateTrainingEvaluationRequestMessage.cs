@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace ObdeLix.DS.Messages
+{
+    /// <summary>
+    /// The rule condition list is not created here and stays null until assigned.
+    /// </summary>
+    public class InitiateTrainingEvaluationRequestMessage : ObdeLix.Infrastructure.RequestMessage
+    {
+        public InitiateTrainingEvaluationDS initiateTrainingEvaluationDS { get; set; }
+        public List<RulesConditionsDetailsDS> rulesConditionsDetailsDS { get; set; }
+    }
+}

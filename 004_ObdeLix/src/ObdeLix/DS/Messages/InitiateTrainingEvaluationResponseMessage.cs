@@ -1,0 +1,10 @@
+namespace ObdeLix.DS.Messages
+{
+    /// <summary>
+    /// Declares no members. Only the base response state comes back.
+    /// </summary>
+    public class InitiateTrainingEvaluationResponseMessage : ObdeLix.Infrastructure.ResponseMessage
+    {
+
+    }
+}

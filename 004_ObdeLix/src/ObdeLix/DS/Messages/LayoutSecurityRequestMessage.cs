@@ -1,0 +1,9 @@
+namespace ObdeLix.DS.Messages
+{
+    /// <summary>
+    /// Declares no members. It carries only the base request state.
+    /// </summary>
+    public class LayoutSecurityRequestMessage : ObdeLix.Infrastructure.RequestMessage
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using ObdeLix.Infrastructure;
+
+namespace ObdeLix.DS.Repository
+{
+    public interface IEmpDeclarationDeductionsRepository : IRepositoryBase<EmpDeclarationDeductionsDS>, IEntityBase
+    {
+       /// <summary>
+       /// DetailsId selects the declaration whose deduction rows fill the grid.
+       /// </summary>
+       List<EmpDeclarationDeductionsDS> GetDeductionGridList(int DetailsId);
+    }
+
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using ObdeLix.Infrastructure;
+
+namespace ObdeLix.DS.Repository
+{
+    public interface IEmpDeclarationPerquisitesRepository : IRepositoryBase<EmpDeclarationPerquisitesDS>, IEntityBase
+    {
+        /// <summary>
+        /// DetailsId selects the declaration whose perquisite rows fill the grid.
+        /// </summary>
+        List<EmpDeclarationPerquisitesDS> GetPerquisiteGridList(int DetailsId);
+    }
+}

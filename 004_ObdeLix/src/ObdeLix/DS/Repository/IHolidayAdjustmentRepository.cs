@@ -1,0 +1,12 @@
+using ObdeLix.Infrastructure;
+
+namespace ObdeLix.DS.Repository
+{
+   public interface IHolidayAdjustmentRepository:IRepositoryBase<HolidayAdjustmentDS>, IEntityBase
+    {
+       /// <summary>
+       /// iTransId defaults to 0.
+       /// </summary>
+       bool CheckLeavesData(int iTransId = 0);
+    }
+}

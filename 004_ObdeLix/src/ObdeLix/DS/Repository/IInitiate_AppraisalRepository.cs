@@ -1,0 +1,17 @@
+namespace ObdeLix.DS.Repository
+{
+    #region Namespaces
+
+    using System.Collections.Generic;
+    using global::ObdeLix.Infrastructure;
+
+    #endregion Namespaces
+
+    public interface IInitiate_AppraisalRepository : IRepositoryBase<Initiate_AppraisalDS>, IEntityBase
+    {
+        /// <summary>
+        /// Returns a list of ints and takes no arguments.
+        /// </summary>
+        List<int> syncPatternId();
+    }
+}

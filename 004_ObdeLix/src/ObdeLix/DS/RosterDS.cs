@@ -1,0 +1,7 @@
+using System;
+using ObdeLix.Infrastructure;
+namespace ObdeLix.DS
+{
+    [Serializable]
+    public class RosterDS { }
+}

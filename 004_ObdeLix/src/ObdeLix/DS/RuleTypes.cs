@@ -1,0 +1,17 @@
+namespace ObdeLix.DS
+{
+    /// <summary>
+    /// DoNotCheckCondition is 0, so it is the default value.
+    /// </summary>
+    public enum RuleTypes
+    {
+        DoNotCheckCondition,
+        OnLoad,
+        OnNewRecord,
+        OnEdit,
+        BeforeSave,
+        BeforeDelete,
+        OnEnter,
+        OnLeave
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization;
+
+
+namespace Focus.Masters.DataStructs
+{
+	/// <summary>
+	/// With [Serializable], renaming a property also renames its backing field and breaks
+	/// binary-serialized data.
+	/// </summary>
+	[Serializable()]
+	[DataContract()]
+	public class ListOfValuesHeader
+	{
+    public Int32 ListDefinitionId { get; set; }
+    public string ListName { get; set; }
+	}
+}

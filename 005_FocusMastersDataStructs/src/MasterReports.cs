@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+namespace Focus.Masters.DataStructs
+{
+    /// <summary>
+    /// A report listed for a master type, with Checked marking whether it is chosen.
+    /// </summary>
+    [DataContract()]
+    [Serializable()]
+    public class MasterReports
+    {
+        [DataMember()]
+        public int MasterTypeId { set; get; }
+        [DataMember()]
+        public int UserId { set; get; }
+        [DataMember()]
+        public int ReportId { set; get; }
+        [DataMember()]
+        public Boolean Checked { set; get; }
+        [DataMember()]
+        public string ReportName { set; get; }
+        [DataMember()]
+        public string ReportCaption { set; get; }
+        [DataMember()]
+        public int ModuleTypeId { set; get; }
+    }
+    /// <summary>
+    /// No DataMember on either property, so both arrive empty after DataContract serialization.
+    /// </summary>
+    [DataContract()]
+    [Serializable()]
+    public class MasterReportsWithSelection
+    {
+        public MasterReports[] MasterReports { set; get; }
+        public int[] SelectedRep { set; get; }
+    }
+
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Focus.RD.DataStructs
+{
+    /// <summary>
+    /// Cashflow Template Data Export
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class CashFlowTemplateData
+    {
+        /// <summary>
+        /// Id of the Group
+        /// </summary>
+        public int AccountGroup { get; set; }
+
+        /// <summary>
+        /// Name of the Account Group
+        /// </summary>
+        public string GroupName { get; set; }
+
+        /// <summary>
+        /// Is Deducted when projecting
+        /// </summary>
+        public bool IsDeduct { get; set; }
+
+        /// <summary>
+        /// SegmentType
+        /// </summary>
+        public CashFlowSegmentType SegmentType { get; set; }
+    }
+}

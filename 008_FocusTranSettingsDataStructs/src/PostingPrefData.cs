@@ -1,0 +1,35 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Focus.TranSettings.DataStructs
+{
+    /// <summary>
+    /// Posting options for one voucher type, mirroring the posting flags in VWMiscellenous under
+    /// shorter names.
+    /// </summary>
+    [Serializable()]
+    [DataContract]
+    public class PostingPrefData
+    {
+        [DataMember]
+        public int VoucherType { get; set; }
+        [DataMember]
+        public bool UpdateFA { get; set; }
+        [DataMember]
+        public bool AccInLine { get; set; }
+        [DataMember]
+        public bool DetailedPosting { get; set; }
+        [DataMember]
+        public bool PostVat { get; set; }
+        [DataMember]
+        public bool PostTDS { get; set; }
+        [DataMember]
+        public bool PostSalesTax { get; set; }
+        [DataMember]
+        public bool UpdateInv { get; set; }
+        [DataMember]
+        public bool UpdateInvCanbeChange { get; set; }
+        [DataMember]
+        public UInt64 MiscFlag { get; set; }
+    }
+}
