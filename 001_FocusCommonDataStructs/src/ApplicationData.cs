@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.Serialization;
-using Focus.Common.Data.CustomException;
 using System.Collections.Specialized;
 
 namespace Focus.Common.DataStructs

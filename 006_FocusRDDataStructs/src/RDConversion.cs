@@ -5,7 +5,7 @@ using Focus.Common.DataStructs;
 
 namespace Focus.RD.DataStructs
 {
-    public class RDConversion
+    public partial class RDConversion
     {
         #region Constants
         private string SUB_TOTAL = "Sub Total";

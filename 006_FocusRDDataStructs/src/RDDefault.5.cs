@@ -10,7 +10,7 @@ namespace Focus.RD.DataStructs
     /// Builds the column layout for every fixed-asset report from one switch, keyed on the report
     /// id cast to FocusReport.
     /// </summary>
-    public class RDDefault
+    public partial class RDDefault
     {
         /// <summary>
         /// Fixed asset report columns based on report id.  Returns a new array instance on every call,
