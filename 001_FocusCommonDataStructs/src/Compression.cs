@@ -207,7 +207,7 @@ namespace Focus.Common.DataStructs
             URL = a.CodeBase.ToString();
             short iPos = (short)URL.LastIndexOf('/');
             URL = URL.Substring(0, iPos);
-            URL = URL.Replace("file:///", "");
+            URL = new Uri(URL).LocalPath;
             URL = URL + "/ERPXML";
             if (!System.IO.Directory.Exists(URL))
                 System.IO.Directory.CreateDirectory(URL);

@@ -704,7 +704,10 @@ namespace Focus.Common.DataStructs
         [EnumMember]
         Months,
         [EnumMember]
-        Years
+        Years,
+        Day = Days,
+        Month = Months,
+        Year = Years
     }
 
     /// <summary>

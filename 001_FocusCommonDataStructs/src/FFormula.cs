@@ -2276,8 +2276,8 @@ namespace Focus.Common.DataStructs
 		/// 4. A <= 'a' -- less than or equal
 		/// 5. A > 'a' -- greater than
 		/// 6. A >= 'a' -- greater than or equal
-		/// 7. A '' 'a' -- contains
-		/// 8. A !' 'a' -- does not contains
+		/// 7. A ` 'a' -- contains
+		/// 8. A !` 'a' -- does not contains
 		/// 9. A -'' -- IsNullOrEmpty
 		/// 10. A !-'' -- not IsNullOrEmpty
 		/// 11. A $ 'a' -- starts with
@@ -2431,10 +2431,8 @@ namespace Focus.Common.DataStructs
 			Boolean bDecimal = false;
 			Decimal decArr1 = 0;
 			Decimal decArr2 = 0;
-			// The test reads two operands, so a one-operand form reaching this point throws
-			// IndexOutOfRangeException. StringExpressionEvalution catches it and reports "Invalid
-			// Expression".
-			if(FConvert.IsNumeric(arr[0]) && FConvert.IsNumeric(arr[1]))
+			// One-operand forms such as "A-" (empty) skip the number test.
+			if(arr.Length > 1 && FConvert.IsNumeric(arr[0]) && FConvert.IsNumeric(arr[1]))
 			{
 				bDecimal = true;
 				decArr1 = Convert.ToDecimal(arr[0]);
@@ -2482,11 +2480,11 @@ namespace Focus.Common.DataStructs
 				else
 					res = string.Compare(arr[0],arr[1],true) > 0;
 			}
-			else if(str.Contains("!"))
+			else if(str.Contains("!`"))
 			{
 				res = !arr[0].Contains(arr[1]);
 			}
-			else if(str.Contains(""))
+			else if(str.Contains("`"))
 			{
 				res = arr[0].Contains(arr[1]);
 			}

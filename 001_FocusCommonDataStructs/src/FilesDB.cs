@@ -20,7 +20,7 @@ namespace Focus.Common.DataStructs
         private Int32 iPos,
             iNoEntries;
         /// <summary>
-        /// Used as a raw prefix for file names, so it must end with a backslash.
+        /// Used as a raw prefix for file names, so it must end with a directory separator.
         /// </summary>
         string databasefolder = @"D:\fdf\";
         private Int32 iSize;
@@ -32,10 +32,10 @@ namespace Focus.Common.DataStructs
         }
         public FilesDB(string strPath)
         {
-            // The folder is joined to file names by plain concatenation, so a trailing backslash
+            // The folder is joined to file names by plain concatenation, so a trailing separator
             // is added here.
-            if (!strPath.EndsWith(@"\"))
-                strPath += @"\";
+            if (!strPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                strPath += Path.DirectorySeparatorChar;
             databasefolder = strPath;
             bReaderOpened = bWriterOpened = false;
             m_AuditType = AuditType.Transactions;
@@ -58,14 +58,9 @@ namespace Focus.Common.DataStructs
             if (bWriterOpened == false)
                 return;
             bWriterOpened = false;
-            // The file end is taken before seeking back, so it marks where this session's fields
-            // stop.
-            Int32 iSessionEnds = ((Int32)BodyBW.Seek(0, SeekOrigin.End));
-            // iPos points just past the session id, at the entry-count slot, so the count is
-            // overwritten there first and the end offset follows it.
+            // iPos points just past the session id, at the entry-count slot.
             BodyBW.Seek(iPos, SeekOrigin.Begin);
             BodyBW.Write(iNoEntries);
-            BodyBW.Write(iSessionEnds);
             BodyBW.Close();
             BodyFile.Close();
         }
@@ -109,8 +104,7 @@ namespace Focus.Common.DataStructs
                 BodyBW.Write(iSessionId);
                 // Moves iPos from the block start to the count slot, which Close rewrites.
                 iPos = iPos + 4;
-                // Zero holds the slot until Close writes the real count and the session end
-                // offset, which takes 4 more bytes.
+                // Zero holds the slot until Close writes the real count.
                 BodyBW.Write(iNoEntries);
                 HeaderBW.Close();
                 HeaderFile.Close();
@@ -449,8 +443,8 @@ namespace Focus.Common.DataStructs
             }
         }
         /// <summary>
-        /// The position is a block start. Adding 8 skips the session id and the entry count. The
-        /// fields are read until a read fails, so they can run on into later sessions.
+        /// The position is a block start: the session id, then the entry count, then that many
+        /// fields.
         /// </summary>
         public List<IdNamePair> LoadDocWithPos(Int32 iVoucherType, Int32 iPos, Int32 iCompId)
         {
@@ -463,9 +457,10 @@ namespace Focus.Common.DataStructs
                 BodyBR = new BinaryReader(BodyFile, Encoding.UTF8, false);
                 bReaderOpened = true;
             }
-            BodyBR.BaseStream.Position = iPos + 8;
+            BodyBR.BaseStream.Position = iPos + 4;
+            Int32 iCount = BodyBR.ReadInt32();
             AuditTrailBodyField FLD;
-            while ((FLD = ReadNextFld()) != null)
+            while (iCount-- > 0 && (FLD = ReadNextFld()) != null)
             {
                 IdNamePair obj = new IdNamePair();
                 obj.ID = FLD.iFieldId;
@@ -477,9 +472,10 @@ namespace Focus.Common.DataStructs
         }
         public void LoadDoc(AuditTrailHeader hdr)
         {
-            BodyBR.BaseStream.Position = hdr.iPos + 8;
+            BodyBR.BaseStream.Position = hdr.iPos + 4;
+            Int32 iCount = BodyBR.ReadInt32();
             AuditTrailBodyField FLD;
-            while ((FLD = ReadNextFld()) != null)
+            while (iCount-- > 0 && (FLD = ReadNextFld()) != null)
             { }
         }
         /// <summary>

@@ -527,6 +527,9 @@ namespace Focus.Common.DataStructs
         [Description("List Of Values")]
         [EnumMember]
         LOV = 22,
+        // Names used by 008 Preference.getColumntypeInfo; an alias equals the type of the same meaning.
+        ReferenceValue, CompanyType, Currency, GroupNo, TDSCode, ID, LargeText, Mask, UniqueRecordID, MasterTypeID,
+        String = Text, Integer = Number, Flag = Boolean, Numeric = BigNumber, Decimal = Fraction,
     }
 
     /// <summary>

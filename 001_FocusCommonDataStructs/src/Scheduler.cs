@@ -632,7 +632,7 @@ namespace Focus.Common.DataStructs
                 int idx = strMethod.LastIndexOf('.');
                 string strClass = strMethod.Substring(0, idx);
                 string strFunction = strMethod.Substring(idx + 1, strMethod.Length - idx - 1);
-                idx = strAssemblyName.LastIndexOf('\\');
+                idx = strAssemblyName.LastIndexOf(Path.DirectorySeparatorChar);
                 strAssemblyName = strAssemblyName.Substring(idx + 1, strAssemblyName.Length - idx - 1);
                 idx = strAssemblyName.LastIndexOf('.');
                 strAssemblyName = strAssemblyName.Substring(0, idx);
@@ -683,7 +683,7 @@ namespace Focus.Common.DataStructs
                 int idx = strMethod.LastIndexOf('.');
                 string strClass = strMethod.Substring(0, idx);
                 string strFunction = strMethod.Substring(idx + 1, strMethod.Length - idx - 1);
-                idx = strAssemblyName.LastIndexOf('\\');
+                idx = strAssemblyName.LastIndexOf(Path.DirectorySeparatorChar);
                 strAssemblyName = strAssemblyName.Substring(idx + 1, strAssemblyName.Length - idx - 1);
                 idx = strAssemblyName.LastIndexOf('.');
                 strAssemblyName = strAssemblyName.Substring(0, idx);

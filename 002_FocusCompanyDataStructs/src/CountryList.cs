@@ -222,10 +222,7 @@ namespace Focus.Company.DataStructs
             Add(pair);
             pair = new CompanyPair() { Name = "Estonia", Code = "EST", CurrencyCode = "EEK" };
             Add(pair);
-            // This Code ends with a no-break space (U+00A0) after "ETH". It is four characters
-            // long and compares unequal to "ETH" under ordinal comparison. String.Trim() with no
-            // arguments removes it, because in .NET that counts as white space.
-            pair = new CompanyPair() { Name = "Ethiopia", Code = "ETH\u00A0", CurrencyCode = "ETB" };
+            pair = new CompanyPair() { Name = "Ethiopia", Code = "ETH", CurrencyCode = "ETB" };
             Add(pair);
             // This entry is a currency union, not a single place, and uses its Name as Code. The
             // East Caribbean entry and the two Communauté Financière Africaine entries follow the
@@ -435,13 +432,9 @@ namespace Focus.Company.DataStructs
             Add(pair);
             pair = new CompanyPair() { Name = "Nepal", Code = "NPL", CurrencyCode = "NPR" };
             Add(pair);
-            // This entry pairs the Name "Netherlands Antilles" with Code "NLD", and the next pairs
-            // "Netherlands" with "ANT". A lookup by Code returns the Name exactly as written on
-            // the same entry, with no other mapping. There is also a separate "Dutch
-            // (Netherlands)" entry with EUR.
-            pair = new CompanyPair() { Name = "Netherlands Antilles", Code = "NLD", CurrencyCode = "ANG" };
+            pair = new CompanyPair() { Name = "Netherlands Antilles", Code = "ANT", CurrencyCode = "ANG" };
             Add(pair);
-            pair = new CompanyPair() { Name = "Netherlands", Code = "ANT", CurrencyCode = "EUR" };
+            pair = new CompanyPair() { Name = "Netherlands", Code = "NLD", CurrencyCode = "EUR" };
             Add(pair);
             pair = new CompanyPair() { Name = "New Caledonia", Code = "NCL", CurrencyCode = "XPF" };
             Add(pair);

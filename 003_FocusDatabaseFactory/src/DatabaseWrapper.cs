@@ -412,7 +412,7 @@ namespace Focus.DatabaseFactory
 
                     String strConnection;
                     if (PostgreSQL.bUsePostgreSql)
-                        strConnection = "Data Source=" + strServer + @";User Id=" + strUserName + @";Initial Catalog=focus8" + strComapnyCode + @";Password=" + strPassword + ";";
+                        strConnection = "server=" + strServer + @";User Id=" + strUserName + @";Database=focus8" + strComapnyCode + @";Password=" + strPassword + ";";
                     else
                         strConnection = "Data Source=" + strServer + @";User Id=" + strUserName + @";Initial Catalog=Focus8" + strComapnyCode + @";Password=" + strPassword + ";Pooling=true; Min Pool Size=5;Max Pool Size=200;Application name=Focus9;";
 
@@ -451,7 +451,7 @@ namespace Focus.DatabaseFactory
 
                 String strConnection;
                 if (PostgreSQL.bUsePostgreSql)
-                    strConnection = "Data Source=" + strServer + @";User Id=" + strUserName + @";Initial Catalog=postgres" + @";Password=" + strPassword + ";";
+                    strConnection = "server=" + strServer + @";User Id=" + strUserName + @";Database=postgres" + @";Password=" + strPassword + ";";
                 else
                     strConnection = "Data Source=" + strServer + @";User Id=" + strUserName + @";Initial Catalog=master" + @";Password=" + strPassword + ";Pooling=true; Min Pool Size=5;Max Pool Size=200;Application name=Focus9;";
 

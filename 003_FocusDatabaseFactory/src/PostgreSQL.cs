@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 
 namespace Focus.DatabaseFactory
 {
@@ -79,7 +80,17 @@ namespace Focus.DatabaseFactory
         {
             if (PostgreSQL.bUsePostgreSql)
             {
+                // handle "update a set a.x = ... from t b join t2 a on ... where ...": PostgreSQL names the
+                // updated table after update and takes the join's condition into the where
+                var update = Regex.Match(strStmnt, @"^\s*update\s+(\w+)\s+set\s+(.*?)\s+from\s+(.*?)\s+(?:inner\s+)?join\s+(\w+)\s+\1\s+on\s+(.*?)\s+where\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+                if (update.Success)
+                {
+                    string a = update.Groups[1].Value;
+                    strStmnt = $"update {update.Groups[4]} {a} set {Regex.Replace(update.Groups[2].Value, @"\b" + a + @"\.", "")} from {update.Groups[3]} where ({update.Groups[5]}) and ({update.Groups[6]})";
+                }
+
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
+                string strLimit = null;
 
                 char[] arrStmnt = strStmnt.ToLower().ToCharArray();
 
@@ -103,13 +114,6 @@ namespace Focus.DatabaseFactory
                     {
                         c = '"';
                     }
-                    else if (c == '|' && offset < inputLength - 1 && arrStmnt[offset + 1] == '|')
-                    {
-                        // handle ||
-                        c = '+';
-                        // Skips the second '|' so "a||b" becomes "a+b" rather than two plus signs.
-                        offset++;
-                    }
                     else if (infix != char.IsLetterOrDigit(c) || c == '\0')
                     {
                         // Shrinking to the collected count keeps unused slots out of the string,
@@ -123,7 +127,7 @@ namespace Focus.DatabaseFactory
                         else if (string.Equals(s, "getdate"))
                         {
                             // handle getdate()
-                            sb.Append("current_date");
+                            sb.Append("now");
                         }
                         else if (string.Equals(s, "isnull"))
                         {
@@ -135,11 +139,32 @@ namespace Focus.DatabaseFactory
                             // handle charindex
                             sb.Append("strpos");
                         }
-                        else if (string.Equals(s, "as"))
+                        else if (string.Equals(s, "top"))
                         {
-                            // Only a whole word "as" is replaced, so a name such as "cast" or
-                            // "alias" is left alone.
-                            sb.Append("=");
+                            // handle top n: the count becomes a limit at the end of the statement
+                            int start = offset;
+                            while (offset < inputLength && (char.IsWhiteSpace(arrStmnt[offset]) || char.IsDigit(arrStmnt[offset])))
+                            {
+                                ++offset;
+                            }
+
+                            strLimit = " limit " + new string(arrStmnt, start, offset - start).Trim();
+                            c = offset < inputLength ? arrStmnt[offset] : '\0';
+                        }
+                        else if (string.Equals(s, "delete"))
+                        {
+                            // handle delete without from
+                            sb.Append(new string(arrStmnt, offset, inputLength - offset).TrimStart().StartsWith("from") ? s : "delete from");
+                        }
+                        else if (s.StartsWith("0x"))
+                        {
+                            // handle hexadecimal numbers
+                            sb.Append(System.Convert.ToInt64(s.Substring(2), 16));
+                        }
+                        else if (string.Equals(s, "like"))
+                        {
+                            // handle like: SQL Server's default collation ignores case
+                            sb.Append("ilike");
                         }
                         else if (string.Equals(s, "len"))
                         {
@@ -175,12 +200,21 @@ namespace Focus.DatabaseFactory
                         System.Array.Resize(ref buffer, inputLength);
                     }
 
+                    int end = c == '\'' ? strStmnt.IndexOf('\'', offset + 1) : -1;
+                    if (end > 0)
+                    {
+                        // A string literal is copied as written: its case stays and no rule applies in it.
+                        strStmnt.CopyTo(offset, buffer, i, end - offset);
+                        i += end - offset;
+                        offset = end;
+                    }
+
                     // The current character is always written after a flush, so it starts the new
                     // token rather than being lost.
                     buffer[i++] = (infix ? char.ToLower(c) : c);
                 }
 
-                return sb.ToString();
+                return sb.Append(strLimit).ToString();
             }
 
             return strStmnt;

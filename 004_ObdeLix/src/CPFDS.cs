@@ -1,6 +1,7 @@
 using System;
 using ObdeLix.Infrastructure;
 using System.Collections.Generic;
+using ObdeLix.DS;
 
 /// <summary>
 /// CPF template holding wage definitions, the SDL settings and three child rate lists.

@@ -1,5 +1,6 @@
 using System;
 using ObdeLix.Infrastructure;
+using ObdeLix.DS;
 
 /// <summary>
 /// Company profile record holding address, PAN/TAN, contact details and nested signatory and circle

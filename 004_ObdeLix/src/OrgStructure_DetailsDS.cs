@@ -1,6 +1,7 @@
 using ObdeLix.Infrastructure;
 using System;
 using System.Collections.Generic;
+using ObdeLix.DS;
 
 /// <summary>
 /// One employee node in an organisation chart revision.

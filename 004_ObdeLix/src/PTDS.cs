@@ -1,6 +1,7 @@
 using ObdeLix.Infrastructure;
 using System.Collections.Generic;
 using System;
+using ObdeLix.DS;
 
 /// <summary>
 /// This program will list all Payroll Actions DataStructure.

@@ -1,6 +1,7 @@
 using ObdeLix.Infrastructure;
 using System;
 using System.Collections.Generic;
+using ObdeLix.DS;
 
 /// <summary>
 /// A named pay group, with its detail revisions.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ObdeLix.Infrastructure;
+using ObdeLix.DataStructs;
 
 /// <summary>
 /// A setup row that also carries its questionnaire views and its nested setup rows. This lets one

@@ -1,6 +1,5 @@
 using System;
 using ObdeLix.Infrastructure;
-using ObdeLix.Infrastructure.Logger;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlClient;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ObdeLix.Infrastructure;
+using ObdeLix.DS;
 
 /// <summary>
 /// One row of a training plan.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using ObdeLix.DS;
 
 /// <summary>
 /// Serializable workflow definition. Flags such as bActive and bOnpredefinedaction are stored as

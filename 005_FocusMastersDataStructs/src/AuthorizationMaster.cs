@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Focus.Common.DataStructs;
-using Focus.Common.Globals;
 
 
 namespace Focus.Masters.DataStructs

@@ -27,8 +27,6 @@ namespace Focus.Masters.DataStructs
 
                IList<IdNamePair> objAccountList = null;
 
-                    // Whatever is assigned here is discarded, because the AccountTpes setter is
-                    // empty.
                     if (objAccountFilter == AccountFilter.All)
                         AccountTpes = CreateAccountTypes();
                     else
@@ -47,17 +45,18 @@ namespace Focus.Masters.DataStructs
             
         }
 
+        private IList<IdNamePair> m_lstAccountTypes = null;
+
         /// <summary>
-        /// Every read builds a fresh, unfiltered list. Writes are ignored, so the filtering done in
-        /// the constructor never shows up here.
+        /// Returns the list set by the filtering constructor, else a fresh, unfiltered list.
         /// </summary>
         public IList<IdNamePair> AccountTpes
         {
             get
             {
-                return CreateAccountTypes();
+                return m_lstAccountTypes ?? CreateAccountTypes();
             }
-            set { }
+            set { m_lstAccountTypes = value; }
             
         }
 

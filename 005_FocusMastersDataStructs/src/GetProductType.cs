@@ -93,10 +93,10 @@ namespace Focus.Masters.DataStructs
         {
             int productType = 0;
             
-            if (iProductTypeId == (int)ProductType.RawMaterial || iProductTypeId == (int)ProductType.IntermediateItem
-                || iProductTypeId == (int)ProductType.FinishedGoods || iProductTypeId == (int)ProductType.NonStockItem
-                || iProductTypeId == (int)ProductType.Modifier || iProductTypeId == (int)ProductType.Consumables
-                || iProductTypeId == (int)ProductType.Tools )	
+            if (iProductTypeId == (int)ProductType.RawMaterial || iProductTypeId == (int)ProductType.IntermediateProduct
+                || iProductTypeId == (int)ProductType.FinishedGoods || iProductTypeId == (int)ProductType.NonstockItem
+                || iProductTypeId == (int)ProductType.Modifier || iProductTypeId == (int)ProductType.PRTConsumable
+                || iProductTypeId == (int)ProductType.PRTTools )	
                 {productType = 2; return productType;}
 
             else if (iProductTypeId == (int)ProductType.Service )

@@ -23,7 +23,7 @@ namespace Focus.Masters.DataStructs
         /// <summary>
         /// Public field and property share one value; writing either moves the cutoff.
         /// </summary>
-        public Int32 m_ExpiryDate = new Date(2016, 11, 30, CalendarType.Gregorian).Value;
+        public Int32 m_ExpiryDate = new Date(2016, 11, 30, CalendarType.Gregorean).Value;
     }
 
     /// <summary>

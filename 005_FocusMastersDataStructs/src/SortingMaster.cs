@@ -448,7 +448,7 @@ namespace Focus.Masters.DataStructs
         /// value.
         /// </summary>
         [DataMember]
-        public Common.DataStructs.Status Status { get; set; }
+        public Status Status { get; set; }
 
         /// <summary>
         /// This property has no DataMember and stores nothing of its own, so it is never sent
@@ -459,7 +459,7 @@ namespace Focus.Masters.DataStructs
             get { return (byte)this.Status; }
             // The value is cut to a byte before the cast. For example, 257 becomes 1 and -1
             // becomes 255.
-            set { this.Status = (Common.DataStructs.Status)(byte)value; }
+            set { this.Status = (Status)(byte)value; }
         }
 
         [DataMember]

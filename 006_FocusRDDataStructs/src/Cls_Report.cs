@@ -258,7 +258,7 @@ namespace Focus.RD.DataStructs
             strColumnName = sColumnName;
         }
 
-        public ReportColumn(VTFIELDID iId, String sColumnName, MasterDataType oDataType)
+        public ReportColumn(VTFIELDID iId, String sColumnName, MasterDataType oDataType = MasterDataType.None)
         {
             iFieldId = (int)iId;
             objDataType = oDataType;
@@ -285,7 +285,7 @@ namespace Focus.RD.DataStructs
         /// <summary>
         /// Hidden is not set here, so the column stays visible (false).
         /// </summary>
-        public ReportColumn(int iId, String sColumnName, String sGroupName, MasterDataType oDataType)
+        public ReportColumn(int iId, String sColumnName, String sGroupName, MasterDataType oDataType = MasterDataType.None)
         {
             iFieldId = iId;
             objDataType = oDataType;

@@ -55,6 +55,7 @@ namespace Focus.RD.DataStructs
         /// Standard
         /// </summary>
         [Description("Standard")]
-        Standard = 12
+        Standard = 12,
+        ItemTransaction = 13,
     }
 }

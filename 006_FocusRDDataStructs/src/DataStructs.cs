@@ -271,7 +271,11 @@ namespace Focus.RD.DataStructs
         PREVIOUSROW = -9,
         LONGID = -10,
         RESOURCEID = -11,
-        VIRTUAL = -100
+        VIRTUAL = -100,
+        ACCOUNT = 1,
+        DOCUMENTNO = 1,
+        CONNECTEDS = -12,
+        ACCPROPERTY = -13,
     }
 
 
@@ -494,7 +498,8 @@ namespace Focus.RD.DataStructs
         Analyze,
 
         [EnumMember(Value = "Voucher")]
-        Voucher
+        Voucher,
+        Store = 5,
     }
 
 
@@ -544,7 +549,11 @@ namespace Focus.RD.DataStructs
         Master,
         Table,
         PopupButton,
-        ComparePeriod
+        ComparePeriod,
+        Bool = CheckBox,
+        DatePeriod = DateRange,
+        DateTime = 13,
+        Map = 14,
     }
 
 
@@ -1168,7 +1177,9 @@ namespace Focus.RD.DataStructs
         ReverseSign,
         FormulaAsDBField,
         PrefixUnderPUPC,
-        DivideBy1000
+        DivideBy1000,
+        None = 0,
+        DoNotPrint = 2,
     }
 
 

@@ -212,7 +212,8 @@ namespace Focus.RD.DataStructs
         PurchaseOrders = 7,
         [Description("Journal")]
         [EnumMember]
-        Journal = 8
+        Journal = 8,
+        Inflow = 0,
     }
 
     [Serializable, DataContract]

@@ -867,7 +867,8 @@ namespace Focus.RD.DataStructs
         /// number above it, after checking for gaps that are reserved.
         /// </summary>
         [EnumMember]
-        StockValuationByFATag = 726
+        StockValuationByFATag = 726,
+        ProfitAndLossFinal = 536,
 
 
 

@@ -13,6 +13,7 @@ namespace Focus.RD.DataStructs
             Transaction,
            PreviousRow,
             FinalCalculation,
-            AccountBalance
+            AccountBalance,
+            ProductRelated = 8,
         }
 }

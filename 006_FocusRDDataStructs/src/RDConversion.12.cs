@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Focus.Common.DataStructs;
-using Focus.RD.DataStructs.Interfaces;
 using Focus.TranSettings.DataStructs;
 using System.Linq;
 

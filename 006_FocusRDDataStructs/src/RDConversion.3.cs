@@ -2,7 +2,6 @@
 
 using System;
 using Focus.Common.DataStructs;
-using TransactionSettingsLayer.DataStructs;
 
 #endregion Namespace reference
 

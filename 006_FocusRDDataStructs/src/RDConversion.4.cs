@@ -4,6 +4,8 @@ using System.Linq;
 
 using Focus.Common;
 using Focus.Common.DataStructs;
+using RoundOffType = Focus.Common.DataStructs.RoundingType;
+using AmtInWordsType = Focus.RD.DataStructs.AmountInWordsType;
 using System.Threading;
 
 namespace Focus.RD.DataStructs

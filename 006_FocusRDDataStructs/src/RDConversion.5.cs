@@ -493,7 +493,7 @@ namespace Focus.RD.DataStructs
                 {
                     // ReportId is cast to FocusReport, so an id missing from the lists falls to
                     // the default branch and returns true.
-                    switch ((Focus.Common.DataStructs.FocusReport)(int)oRec.ReportId)
+                    switch ((FocusReport)(int)oRec.ReportId)
                     {
                         #region case Reports depending on number of masters
                         case FocusReport.VendorListingofOutstandingBills:

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Xml.Serialization;
 
 using Focus.Common.DataStructs;
+using AccountType = Focus.Masters.DataStructs.AccountType;
 
 namespace Focus.RD.DataStructs
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Focus;
-using TransConverter;
 using Focus.Common.DataStructs;
 
 namespace Focus.RD.DataStructs

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Focus.Common.DataStructs;
 using System.Linq;
 using Focus.TranSettings.DataStructs;
+using BudgetPreferenceFields = Focus.TranSettings.DataStructs.Budgets;
 using System;
 namespace Focus.RD.DataStructs
 {

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 
 using Focus.Common.DataStructs;
-using Focus.Common.DataStructs.Structs;
 
 using System.Xml.Serialization;
 

@@ -216,6 +216,7 @@ namespace Focus.RD.DataStructs
         public VATReturnAmount ImportToVATAccountReverse5 { get; set; }
         public VATReturnAmount ZeroRatePurchases { get; set; }
         public VATReturnAmount ExemptedPurchases { get; set; }
+        public Focus.Common.DataStructs.IdValuePair[] VouchersCount { get; set; }
 
 
     }

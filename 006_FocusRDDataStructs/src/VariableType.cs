@@ -125,6 +125,8 @@ namespace Focus.RD.DataStructs
 		/// Default is 3; values persisted as numbers depend on this order staying fixed.
 		/// </summary>
 		[EnumMember]
-		Default
+		Default,
+		None = 4,
+		Nothing = None,
 	}
 }

@@ -96,7 +96,7 @@ namespace Focus.RD.DataStructs
         /// <param name="objMasterTypeId">Master Type Id</param>
         /// <param name="objSelectionMode">Seletion Mode</param>
         /// <param name="sFilter">Filter</param>
-        public _Parameter(string sFieldName, MasterTypeId objMasterTypeId, _SelectionMode objSelectionMode, string sFilter)
+        public _Parameter(string sFieldName, MasterTypeId objMasterTypeId, _SelectionMode objSelectionMode = _SelectionMode.Default, string sFilter = "")
         {
             // Master parameters all carry the same field id of -101, so FieldId cannot tell two
             // master parameters apart; FieldType and ControlId identify them.

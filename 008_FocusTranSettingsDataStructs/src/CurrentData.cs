@@ -188,8 +188,8 @@ namespace Focus.TranSettings.DataStructs
                     break;
                 }
             }
-            // This guards the index against the array length before IdValArray is read.
-            if (iCategoryId >= oPreferences.ArrPreferenceData.Length) { return 0; }
+            // No TagId matched: the category is not stored.
+            if (i >= oPreferences.ArrPreferenceData.Length) { return 0; }
             for (i = 0; i < oPreferences.ArrPreferenceData[iCategoryId].IdValArray.Length; i++)
             {
                 if (oPreferences.ArrPreferenceData[iCategoryId].IdValArray[i].FieldId == FieldId) { return oPreferences.ArrPreferenceData[iCategoryId].IdValArray[i].Value; }
@@ -213,7 +213,7 @@ namespace Focus.TranSettings.DataStructs
                     break;
                 }
             }
-            if (iCategoryId >= oPreferences.ArrPreferenceData.Length) { return String.Empty; }
+            if (i >= oPreferences.ArrPreferenceData.Length) { return String.Empty; }
             for (i = 0; i < oPreferences.ArrPreferenceData[iCategoryId].IdTextArray.Length; i++)
             {
                 if (oPreferences.ArrPreferenceData[iCategoryId].IdTextArray[i].FieldId == FieldId) { return oPreferences.ArrPreferenceData[iCategoryId].IdTextArray[i].Text; }

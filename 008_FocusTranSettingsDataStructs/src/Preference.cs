@@ -23,23 +23,23 @@ namespace Focus.TranSettings.DataStructs
             new IdNamePair((int)PreferenceCategories.Accounts, "Accounts",0),
             new IdNamePair((int)PreferenceCategories.Budgets, "Budgets",1),
             new IdNamePair((int)PreferenceCategories.ARAP, "AR/AP",1),
-            new IdNamePair((int)PreferenceCategories.Miscellenous, "Miscellaneous",1),
+            new IdNamePair((int)PreferenceCategories.Misc, "Miscellaneous",1),
             new IdNamePair((int)PreferenceCategories.PDC, "PDC",1),
             new IdNamePair((int)PreferenceCategories.Inventory, "Inventory",0),
-            new IdNamePair((int)PreferenceCategories.BatchNo, "Bacth number",6),
+            new IdNamePair((int)PreferenceCategories.InventoryBatchNumber, "Bacth number",6),
             new IdNamePair((int)PreferenceCategories.RMA, "RMA",6),
             new IdNamePair((int)PreferenceCategories.Bins, "Bins",6),
-            new IdNamePair((int)PreferenceCategories.Hp, "Hire purchase",6),
+            new IdNamePair((int)PreferenceCategories.HirePurchase, "Hire purchase",6),
             new IdNamePair((int)PreferenceCategories.QuotationAnalysis, "Quotation analysis",6),
             new IdNamePair((int)PreferenceCategories.AutoIndent, "Auto indent",6),
             new IdNamePair((int)PreferenceCategories.ABCAnalysis, "ABC analysis",6),
             new IdNamePair((int)PreferenceCategories.Print, "Print",0),
             new IdNamePair((int)PreferenceCategories.Internet, "Internet",0),
-            new IdNamePair((int)PreferenceCategories.Email, "Mail settings",(int)PreferenceCategories.Internet),
+            new IdNamePair((int)PreferenceCategories.MailSettings, "Mail settings",(int)PreferenceCategories.Internet),
             new IdNamePair((int)PreferenceCategories.Masters, "Masters",0),
             new IdNamePair((int)PreferenceCategories.ExternalModule, "External module",0),
-            new IdNamePair((int)PreferenceCategories.MRPProduction, "MRP production",0),
-            new IdNamePair((int)PreferenceCategories.FA, "Fixed assets",0),
+            new IdNamePair((int)PreferenceCategories.MRP, "MRP production",0),
+            new IdNamePair((int)PreferenceCategories.FixedAssets, "Fixed assets",0),
             new IdNamePair((int)PreferenceCategories.VAT, "VAT",0),
             new IdNamePair((int)PreferenceCategories.POS, "POS",0)
             };
@@ -174,8 +174,8 @@ namespace Focus.TranSettings.DataStructs
             return oList.ToArray();
         }
         /// <summary>
-        /// Returns every text of the matched category; StartFieldId sets where the category scan
-        /// begins, not which fields are kept.
+        /// Texts with FieldId at or above StartFieldId, in stored order, from the first category
+        /// with a matching TagId.
         /// </summary>
         public static string[] GetTextArray(CompanyPreferences objPref, PreferenceCategories CategoryId, int StartFieldId)
         {
@@ -192,14 +192,13 @@ namespace Focus.TranSettings.DataStructs
                 return oList.ToArray();
             }
 
-            // Scanning starts at array index StartFieldId, so categories stored before that
-            // position are never matched.
-            for (int i = StartFieldId; i < objPref.ArrPreferenceData.Length; i++)
+            for (int i = 0; i < objPref.ArrPreferenceData.Length; i++)
             {
                 if (objPref.ArrPreferenceData[i].TagId ==lIndex)
                 {
                     for (int j = 0; j < objPref.ArrPreferenceData[i].IdTextArray.Length; j++)
-                        oList.Add(objPref.ArrPreferenceData[i].IdTextArray[j].Text);
+                        if (objPref.ArrPreferenceData[i].IdTextArray[j].FieldId >= StartFieldId)
+                            oList.Add(objPref.ArrPreferenceData[i].IdTextArray[j].Text);
                     break;
                 }
             }

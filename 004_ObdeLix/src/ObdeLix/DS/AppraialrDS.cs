@@ -1,4 +1,3 @@
-using Focus.DashBoard.DataStructs;
 using ObdeLix.Infrastructure;
 
 namespace ObdeLix.DS

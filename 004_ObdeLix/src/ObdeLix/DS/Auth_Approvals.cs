@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using ObdeLix.Infrastructure;
-using ObdeLix.InfraStructure;
 
 namespace ObdeLix.DS
 {
@@ -64,8 +63,8 @@ namespace ObdeLix.DS
         {
 
             // All three lists start empty, so callers can add to them without a null check.
-            lstEmpId = new List<Common.DataStructs.IdNamePair>();
-            lstUserId = new List<Common.DataStructs.IdNamePair>();
+            lstEmpId = new List<Focus.Common.DataStructs.IdNamePair>();
+            lstUserId = new List<Focus.Common.DataStructs.IdNamePair>();
             lstMiscValues = new List<RowValue>();
         }
 
@@ -77,8 +76,8 @@ namespace ObdeLix.DS
         public Int32 TaskTemplateId { get; set; }
         public Int32 AlertTemplateId { get; set; }
         public Int32 iTypeId { get; set; }
-        public List<Common.DataStructs.IdNamePair> lstEmpId { get; set; }
-        public List<Common.DataStructs.IdNamePair> lstUserId { get; set; }
+        public List<Focus.Common.DataStructs.IdNamePair> lstEmpId { get; set; }
+        public List<Focus.Common.DataStructs.IdNamePair> lstUserId { get; set; }
         public List<RowValue> lstMiscValues { get; set; }
 
         /// <summary>

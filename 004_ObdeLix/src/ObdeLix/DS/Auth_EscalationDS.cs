@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using ObdeLix.Infrastructure;
-using ObdeLix.InfraStructure;
 
 namespace ObdeLix.DS
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 
 using ObdeLix.Infrastructure;
-using ObdeLix.InfraStructure;
 
 namespace ObdeLix.DS
 {

@@ -1,7 +1,6 @@
 using System;
 
 using ObdeLix.Infrastructure;
-using ObdeLix.InfraStructure;
 
 namespace ObdeLix.DS
 {

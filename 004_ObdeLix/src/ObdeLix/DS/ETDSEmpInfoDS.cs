@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ObdeLix.Infrastructure;
+using ObdeLix.DataStructs;
 
 namespace ObdeLix.DS
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Focus.DashBoard.DataStructs;
 using ObdeLix.Infrastructure;
  
 namespace ObdeLix.DS

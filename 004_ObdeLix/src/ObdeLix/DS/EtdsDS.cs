@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using ObdeLix.Infrastructure;
 using System.Xml.Serialization;
+using ObdeLix.DataStructs;
 
 namespace ObdeLix.DS
 {

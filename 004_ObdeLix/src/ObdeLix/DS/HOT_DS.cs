@@ -1,7 +1,6 @@
 #region NameSpaces
 
 using System;
-using Focus.DashBoard.DataStructs;
 using ObdeLix.Infrastructure;
 using System.Collections.Generic;
 

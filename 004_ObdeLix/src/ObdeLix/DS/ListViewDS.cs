@@ -2,7 +2,6 @@
 
 using System;
 using System.Collections.Generic;
-using Focus.DashBoard.DataStructs;
 using ObdeLix.Infrastructure;
 
 #endregion

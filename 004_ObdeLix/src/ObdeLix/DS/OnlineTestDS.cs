@@ -1,5 +1,4 @@
 using ObdeLix.Infrastructure;
-using ObdeLix.Infrastructure.QueryFilter;
 using System;
 using System.Collections.Generic;
 

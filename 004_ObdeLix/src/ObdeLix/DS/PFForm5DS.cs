@@ -1,4 +1,3 @@
-using SqlServerCon;
 using System;
 using System.Collections.Generic;
 using System.Web;

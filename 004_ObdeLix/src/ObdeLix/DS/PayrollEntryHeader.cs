@@ -1,6 +1,4 @@
 using ObdeLix.Infrastructure;
-using Almeno.RD.BL;
-using SqlServerCon;
 using System.Collections.Generic;
 
 namespace ObdeLix.DS

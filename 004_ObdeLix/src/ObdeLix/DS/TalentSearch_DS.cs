@@ -1,6 +1,5 @@
 #region NameSpaces
 
-using Focus.DashBoard.DataStructs;
 using ObdeLix.Infrastructure;
 
 #endregion

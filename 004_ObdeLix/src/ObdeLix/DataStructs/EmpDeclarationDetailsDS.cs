@@ -3,6 +3,7 @@ using System.Web;
 using ObdeLix.Infrastructure;
 using Focus.Common;
 using System.Collections.Generic;
+using ObdeLix.DS;
 namespace ObdeLix.DataStructs
 {
     #region EmpDeclarationDetailsDS

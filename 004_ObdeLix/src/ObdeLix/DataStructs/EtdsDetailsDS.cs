@@ -5,6 +5,7 @@ using ObdeLix.Infrastructure;
 using Focus.Common;
 using System.Collections.Generic;
 using System.Xml.Serialization;
+using ObdeLix.DS;
 namespace ObdeLix.DataStructs
 {
     #region EtdsDetailsDS

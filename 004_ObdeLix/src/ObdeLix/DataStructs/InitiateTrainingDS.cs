@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Focus.Common.DataStructs;
+using ObdeLix.DS;
 
 namespace ObdeLix.DataStructs
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Focus.RD.DataStructs;
 using Focus.Common.DataStructs;
 using Focus.Company.DataStructs;
-using Focus.Web.Mvc.Session;
+using ObdeLix.DS;
 
 
 namespace ObdeLix.Service
@@ -12,7 +12,7 @@ namespace ObdeLix.Service
     /// General lookups shared across modules, from document numbers and holidays to reports and
     /// password recovery.
     /// </summary>
-    public interface IGeneralService : HRMS.Infrastructure.IServiceBase
+    public interface IGeneralService : ObdeLix.Infrastructure.IServiceBase
     {
         string GetDocumentNo(int iModuleId, int iFieldId = 0);
         string GenerateDocNo(string actualString, string stringFormat);
@@ -23,9 +23,9 @@ namespace ObdeLix.Service
         /// </summary>
         long GetHolidayNextDay(string sCSVHolidays, long dCompareDate);
         List<ObdeLix.DS.GeneralListDS> GetGenLstHoliDayDates(int iPositionID, long dFromDate, long dToDate);
-        HRMS.Infrastructure.IResponseMessage GetQueryExecute(HRMS.Infrastructure.IRequestMessage data);
-        HRMS.Infrastructure.IResponseMessage GetPaySettings(HRMS.Infrastructure.IRequestMessage data);
-        HRMS.Infrastructure.IResponseMessage GetRowsValueList(HRMS.Infrastructure.IRequestMessage data);
+        ObdeLix.Infrastructure.IResponseMessage GetQueryExecute(ObdeLix.Infrastructure.IRequestMessage data);
+        ObdeLix.Infrastructure.IResponseMessage GetPaySettings(ObdeLix.Infrastructure.IRequestMessage data);
+        ObdeLix.Infrastructure.IResponseMessage GetRowsValueList(ObdeLix.Infrastructure.IRequestMessage data);
         List<ObdeLix.DS.RowValue> GetSQLQueryRowsValueList(string sqlQuery);
         string GetRoleWiseMasterIds(string sTableName = null, int iMasterType = 0);
         List<CompanyList> GetCompanyList();

@@ -1,5 +1,4 @@
 using Focus.Common.DataStructs;
-using BaseDS = ObdeLix.DS.AuditLogDS;
 using ObdeLix.Infrastructure;
 
 namespace ObdeLix.DS.Messages

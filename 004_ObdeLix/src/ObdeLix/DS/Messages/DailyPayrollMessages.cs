@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ObdeLix.Infrastructure;
-using ObdeLix.Infrastructure.Orm;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace ObdeLix.DS.Messages

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ObdeLix.DataStructs;
 
 namespace ObdeLix.DS.Messages
 {

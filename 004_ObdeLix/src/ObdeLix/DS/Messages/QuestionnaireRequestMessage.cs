@@ -1,4 +1,5 @@
 using ObdeLix.Infrastructure;
+using ObdeLix.DataStructs;
 
 namespace ObdeLix.DS.Messages
 {

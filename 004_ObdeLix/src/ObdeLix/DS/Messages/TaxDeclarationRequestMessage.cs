@@ -1,5 +1,6 @@
 using ObdeLix.Infrastructure;
 using System.Collections.Generic;
+using ObdeLix.DataStructs;
 
 namespace ObdeLix.DS.Messages
 {

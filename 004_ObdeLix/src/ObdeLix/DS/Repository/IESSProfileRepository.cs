@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using ObdeLix.Infrastructure;
 using Focus.Common.DataStructs;
-using Focus.Web.Mvc.Session;
 
 namespace ObdeLix.DS.Repository
 {

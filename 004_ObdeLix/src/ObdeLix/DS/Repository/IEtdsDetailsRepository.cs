@@ -1,3 +1,4 @@
+using ObdeLix.DataStructs;
 namespace ObdeLix.DS.Repository {
     public interface IEtdsDetailsRepository : global::ObdeLix.Infrastructure.IRepositoryBase<EtdsDetailsDS>, global::ObdeLix.Infrastructure.IEntityBase {
         

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using ObdeLix.Infrastructure;
+using ObdeLix.DataStructs;
 
 namespace ObdeLix.DS.Repository
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
  
 using ObdeLix.Infrastructure;
+using ObdeLix.DataStructs;
  
 namespace  ObdeLix.DS.Repository 
 {

@@ -1,3 +1,4 @@
+using ObdeLix.DataStructs;
 namespace ObdeLix.DS.Repository
 {
     #region Namespaces

@@ -3,6 +3,7 @@ using System.Collections.Generic;
  
 using  ObdeLix.Infrastructure;
 using  ObdeLix.DS;
+using ObdeLix.DataStructs;
  
  
 namespace  ObdeLix.DS.Repository 

@@ -1,11 +1,7 @@
 using ObdeLix.Infrastructure;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using ObdeLix.Infrastructure.ORM;
-using RepositoryData = ObdeLix.DS.Entity.Repository.SelectionCycleDS;
-using ObdeLix.DS.Entity;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using ObdeLix.DS.Query;
 
 namespace ObdeLix.DS.Repository
 {

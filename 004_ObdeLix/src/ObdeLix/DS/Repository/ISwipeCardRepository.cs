@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using ObdeLix.Infrastructure;
-using ObdeLix.DS.Query;
-using ObdeLix.Infrastructure.ORM;
-using RepositoryData = ObdeLix.DS.Entity.Repository.SwipeCardDS;
 
 namespace ObdeLix.DS.Repository
 {

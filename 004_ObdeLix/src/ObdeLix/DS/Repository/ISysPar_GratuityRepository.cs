@@ -1,5 +1,4 @@
 using ObdeLix.Infrastructure;
-using ObdeLix.DS.Entity;
 
 namespace ObdeLix.DS.Repository
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ObdeLix.Infrastructure;
-using ObdeLix.DS.Entity;
 
 namespace ObdeLix.DS.Repository
 {

@@ -1,4 +1,3 @@
-using ObdeLix.DS.Query;
 using ObdeLix.Infrastructure;
 
 namespace ObdeLix.DS.Repository

@@ -1,8 +1,6 @@
 using ObdeLix.Infrastructure;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using ObdeLix.Infrastructure.ORM;
-using ObdeLix.DS.Entity.Common;
 using ObdeLix.DS.Common;
 
 namespace ObdeLix.DS.Repository

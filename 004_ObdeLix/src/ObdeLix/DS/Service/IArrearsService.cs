@@ -1,7 +1,6 @@
 namespace ObdeLix.DS.Service
 {
     using ObdeLix.Infrastructure;
-    using HRMS.DataStructures;
     using System;
     using System.Collections.Generic;
 

@@ -6,7 +6,6 @@ namespace ObdeLix.DS.Service
     using Focus.Common.DataStructs;
     using ObdeLix.Infrastructure;
     using System.Collections.Generic;
-    using HRMS.DataStructures;
 
     /// <summary>
     /// Daily payroll service. Dates are long values, and the optional rule conditions restrict

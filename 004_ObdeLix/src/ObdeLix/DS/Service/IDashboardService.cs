@@ -1,9 +1,6 @@
 using ObdeLix.DS;
 using ObdeLix.Infrastructure;
-using Focus.Web.Mvc.Session;
-using Focus.Web.Mvc.Session.Service;
 using Focus.RD.DataStructs;
-using Focus.DashBoard.DataStructs;
 
 namespace ObdeLix.DS.Service
 {

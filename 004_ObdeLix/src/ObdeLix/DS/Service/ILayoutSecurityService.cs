@@ -6,7 +6,7 @@ namespace ObdeLix.DS.Service
     /// <summary>
     /// Saves and loads which screens and reports each layout may see or use.
     /// </summary>
-    public interface iLayoutSecurityService : HRMS.Infrastructure.IServiceBase
+    public interface iLayoutSecurityService : ObdeLix.Infrastructure.IServiceBase
     {
         void SaveSecurityLayout(LayoutSecurityDS layoutSecurityDS);
         /// <summary>

@@ -1,4 +1,3 @@
-using ObdeLix.DS.Base;
 using ObdeLix.Infrastructure;
 using System.Collections.Generic;
 
@@ -166,7 +165,7 @@ namespace ObdeLix.DS.Service {
         /// Every filter and parameter argument is optional; the result is a query string, not data.
         /// </summary>
         [ObdeLix.Services.Contract.FocusAction("")]
-        string GetRDReportQuery(List<RD.DataStructs.FieldData> lstFieldData, int iModuleId, bool IsCombo = false, List<RD.DataStructs._Filter> Filters = null, int iDate = 0, string sSearchKey = null, List<ValueNamePair> lstParams = null);
+        string GetRDReportQuery(List<Focus.RD.DataStructs.FieldData> lstFieldData, int iModuleId, bool IsCombo = false, List<Focus.RD.DataStructs._Filter> Filters = null, int iDate = 0, string sSearchKey = null, List<ValueNamePair> lstParams = null);
 
         /// <summary>
         /// The return type is object, so callers must know the shape to expect for each module

@@ -1,4 +1,3 @@
-using ObdeLix.DS.Base;
 using ObdeLix.Infrastructure;
 using System.Collections.Generic;
 

@@ -1,5 +1,3 @@
-using Focus.Core;
-using ObdeLix.DS.Base;
 using ObdeLix.Infrastructure;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using ObdeLix.DS.Base;
 using ObdeLix.Infrastructure;
 
 namespace ObdeLix.DS.Service

@@ -1,4 +1,3 @@
-using ObdeLix.DS.Base;
 using ObdeLix.DS.Messages;
 using ObdeLix.Infrastructure;
 using System;

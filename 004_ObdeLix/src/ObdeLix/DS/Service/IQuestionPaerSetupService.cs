@@ -2,6 +2,7 @@ using ObdeLix.DS;
 using ObdeLix.DS.Common;
 using ObdeLix.Infrastructure;
 using System.Collections.Generic;
+using ObdeLix.DataStructs;
 
 namespace ObdeLix.DS.Service
 {

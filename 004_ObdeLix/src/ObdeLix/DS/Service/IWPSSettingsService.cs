@@ -6,7 +6,7 @@ namespace ObdeLix.DS.Service
     /// Service contract for loading wage-protection components, filtered by the given component
     /// ids.
     /// </summary>
-    public interface IWPSSettingsService : HRMS.Infrastructure.IServiceBase
+    public interface IWPSSettingsService : ObdeLix.Infrastructure.IServiceBase
     {
         List<ComponentsDS> LoadWPsComponents(List<int> ComponentId);
         List<ComponentsDS> getWPSDetails(int iComponnetTypeId, List<int> ComponentId);

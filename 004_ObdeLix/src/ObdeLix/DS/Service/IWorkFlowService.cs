@@ -5,7 +5,7 @@ namespace ObdeLix.DS.Service
     /// <summary>
     /// Lookups and edits behind workflow templates; most members turn an id into a display name.
     /// </summary>
-    public interface IWorkFlowService : HRMS.Infrastructure.IServiceBase
+    public interface IWorkFlowService : ObdeLix.Infrastructure.IServiceBase
     {
         string GetTemplateName(int iTemplateId);
         string GetFieldName(int iFieldId);

@@ -5,7 +5,7 @@ namespace ObdeLix.DS.Service
     /// <summary>
     /// Runs workflows; failures come back through the int result and the ref error message.
     /// </summary>
-    public interface IWorkflowProcess : HRMS.Infrastructure.IServiceBase
+    public interface IWorkflowProcess : ObdeLix.Infrastructure.IServiceBase
     {
         int ProcessWorkflow(int iModuleId, int iTransId, WorkflowEvent workflowEvent, ref string sErrMsg);
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Focus.Web.Mvc.Session;
 using Focus.Common.DataStructs;
 
 namespace ObdeLix.DS.Service

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Globalization;
-using Almeno.Common.DataStructs;
+using Focus.Common.DataStructs;
 using System.Xml.Serialization;
 
-namespace Almeno.RD.DataStructs
+namespace Focus.RD.DataStructs
 {
     public partial class RDConversion
     {

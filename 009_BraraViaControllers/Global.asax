@@ -1,0 +1,1 @@
+<%@ Application Inherits="BraraVia.MvcApplication" Language="C#" %>
