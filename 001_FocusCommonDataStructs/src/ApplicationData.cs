@@ -77,7 +77,37 @@ namespace Focus.Common.DataStructs
         ///  PageBreak
         /// </summary>
         [EnumMember]
-        PageBreak
+        PageBreak,
+        Data = Normal,
+        DataRow = Normal,
+        NormalRow = Normal,
+        GeneralData = Normal,
+        Default = Normal,
+        Header = Heading,
+        Bold = HighLight,
+        BlankRow = Blank,
+        PDCRow = UnmaturedPDC,
+        GrandTotal = Total,
+        SubTotal = 20,
+        GroupTotal = 21,
+        SubTotalDebit = 22,
+        LinkTotal = 23,
+        LinkItem = 24,
+        ProfitLoss = 25,
+        Parent = 26,
+        Account = 27,
+        GroupAccount = 28,
+        GroupCreditAccount = 29,
+        FilteredRow = 30,
+        AfterBalanceRow = 31,
+        ExtraNextRow = 32,
+        RptHeader = 33,
+        PrintReportInfo = 34,
+        Transaction = 35,
+        BlueRow = 36,
+        BlueImageRow = 37,
+        specialrow = 38,
+        Task2 = 39,
 
     }
 
@@ -141,7 +171,12 @@ namespace Focus.Common.DataStructs
         [EnumMember]
         EMail,
         [EnumMember]
-        File
+        File,
+        Display = Screen,
+        INTERACTIVECHART = 20,
+        PRETTYFORM = 21,
+        WS = 22,
+        Xbrl = 23,
     }
 
     /// <summary>

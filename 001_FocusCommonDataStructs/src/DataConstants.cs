@@ -688,7 +688,9 @@ namespace Focus.Common.DataStructs
         [EnumMember]
         Field,
         [Description("Date Range")]
-        DateRange
+        DateRange,
+        NormalText = Value,
+        TableId = 4,
     }
 
     [Serializable]
@@ -821,7 +823,17 @@ namespace Focus.Common.DataStructs
         FFontCombo = 8,
         FFontBar = 9,
         BrowseButton = 10,
-        FNumericBox = 11
+        FNumericBox = 11,
+        String = TextBox,
+        Bool = CheckBox,
+        SelectField = Combobox,
+        DateTime = Date,
+        Color = FColorCombo,
+        Font = FFontCombo,
+        Numeric = FNumericBox,
+        Int = 12,
+        Byte = 13,
+        LiveValue = 14,
     }
 
     #endregion

@@ -64,16 +64,23 @@ namespace Focus.Common.DataStructs
         }
 
         /// <summary>
-        /// Month names and patterns of the calendar: Hijri from ar-SA, Shamsi from fa-IR, the
-        /// others from the current culture.
+        /// Month names and patterns of the calendar, from the current culture or else (Hijri, Shamsi)
+        /// ar-SA or fa-IR, whichever offers it; where neither does (Mono), the current culture's
+        /// Gregorian ones.
         /// </summary>
         internal static DateTimeFormatInfo GetFormat(CalendarType objType)
         {
-            if (objType != CalendarType.Hijri && objType != CalendarType.Shamsi)
-                return CultureInfo.CurrentCulture.DateTimeFormat;
-            DateTimeFormatInfo objFormat = (DateTimeFormatInfo)new CultureInfo(objType == CalendarType.Hijri ? "ar-SA" : "fa-IR").DateTimeFormat.Clone();
-            objFormat.Calendar = GetCalendar(objType);
-            return objFormat;
+            Calendar objCal = GetCalendar(objType);
+            foreach (CultureInfo objCulture in new[] { CultureInfo.CurrentCulture, new CultureInfo(objType == CalendarType.Shamsi ? "fa-IR" : "ar-SA") })
+            {
+                if (Array.Exists(objCulture.OptionalCalendars, c => c.GetType() == objCal.GetType()))
+                {
+                    DateTimeFormatInfo objFormat = (DateTimeFormatInfo)objCulture.DateTimeFormat.Clone();
+                    objFormat.Calendar = objCal;
+                    return objFormat;
+                }
+            }
+            return CultureInfo.CurrentCulture.DateTimeFormat;
         }
 
         /// <summary>

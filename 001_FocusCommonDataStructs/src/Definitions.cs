@@ -67,7 +67,20 @@ namespace Focus.Common.DataStructs
         Security = 15,
         [EnumMember]
         [System.ComponentModel.Description("Production")]
-        Production = 16
+        Production = 16,
+        Accounts = CoreTransactions,
+        FocusAccounts = CoreTransactions,
+        Finance = CoreTransactions,
+        Master = CoreMasters,
+        FixedAssets = FixAssets,
+        FocusInventory = Inventory,
+        Common = Inventory,
+        QC = Quality,
+        Restaurant = POS,
+        POSRestaurant = POS,
+        Loyalty = 20,
+        Ledger = 21,
+        Reports = 22,
     }
 
     /// <summary>

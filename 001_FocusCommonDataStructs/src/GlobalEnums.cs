@@ -573,7 +573,10 @@ namespace Focus.Common.DataStructs
         /// Nepali
         /// </summary>
         [EnumMember]
-        Nepali = 4
+        Nepali = 4,
+        Islamic = Hijri,
+        Arabic = Hijri,
+        Persian = Shamsi,
     }
     #endregion CalendarType
 

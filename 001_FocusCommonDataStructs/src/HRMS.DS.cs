@@ -530,6 +530,39 @@ namespace Focus.Common.DataStructs
         // Names used by 008 Preference.getColumntypeInfo; an alias equals the type of the same meaning.
         ReferenceValue, CompanyType, Currency, GroupNo, TDSCode, ID, LargeText, Mask, UniqueRecordID, MasterTypeID,
         String = Text, Integer = Number, Flag = Boolean, Numeric = BigNumber, Decimal = Fraction,
+        STRING = Text,
+        tString = Text,
+        Name = Text,
+        Data = Text,
+        INTEGER = Number,
+        tInt = Number,
+        Id = Number,
+        Autonumber = Number,
+        Bool = Boolean,
+        DATE = Date,
+        tDateTime = DateTime,
+        DECIMAL = Fraction,
+        Double = Fraction,
+        Float = Fraction,
+        DecimalValue = Fraction,
+        Image = Picture,
+        Long = BigNumber,
+        LONG = BigNumber,
+        DateArabic = Hijri,
+        DatePersian = Shamsi,
+        PickList = LOV,
+        DropDown = LOV,
+        MasterCollection = Master,
+        Amount = 100,
+        tAmount = Amount,
+        Quantity = 101,
+        Formula = 102,
+        List = 103,
+        Key = 104,
+        FlexiData = 105,
+        ChequeNumbers = 106,
+        BillNoList = 107,
+        None = 108,
     }
 
     /// <summary>
@@ -617,6 +650,9 @@ namespace Focus.Common.DataStructs
         Storer = 1006,
         [EnumMember]
         QCParameters = 501,
+        POSOutlet = Outlet,
+        POSCounter = Counter,
+        POSMember = Member,
     }
 
     /// <summary>

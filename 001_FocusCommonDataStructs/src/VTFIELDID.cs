@@ -799,5 +799,16 @@ namespace Focus.Common.DataStructs
         /// </summary>
         [Description("BOM Name")]
         FDF_BOMNAME,
+        VTFIELD_VOUCHER = FDF_DOCUMENTNO,
+        VTFIELDID_REFNO = FDF_DOCUMENTNO,
+        VTFIELD_DATE = FDF_DATE,
+        VTFIELDID_DATE = FDF_DATE,
+        VTFIELDID_ACCOUNT = FDF_CODE,
+        VTFIELD_ACCOUNT2 = FDF_CODE,
+        VTFIELDID_INV_ITEM = FDF_BODYPRODUCT,
+        VTFIELD_ALIAS = FDF_MASTER_ALIAS,
+        VTFIELDID_DUE_DATE = FDF_DUEDATE,
+        AlteredDate = FDF_MODIFIED_DATE,
+        VTFCheckDate01 = FDF_DATE,
     }
 }

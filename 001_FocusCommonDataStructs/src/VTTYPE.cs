@@ -166,6 +166,7 @@ namespace Focus.Common.DataStructs
         /// </summary>
         [Description("Stock check")]
         [EnumMember] WMSSTKCHK = (int)((int)0x30 << 8),//48
+        ALLVTTYPES = VOUCHERMASK,
 
     }
 }

@@ -51,6 +51,9 @@ namespace Example
             ExportImport.Export(xml, new OptionFlds("iCode", "Code"));
             Console.WriteLine("Exported/imported: " + ((OptionFlds)ExportImport.Import(xml, typeof(OptionFlds))).Display);
 
+            new XmlFile().SaveFlds(new[] { new OptionFlds("iCode", "Code"), new OptionFlds("sName", "Name") }, 0, "", 1);
+            Console.WriteLine("Option columns saved/loaded: " + string.Join(",", new XmlFile().LoadFlds(0, "", 1).Select(o => o.Name + "=" + o.Display)));
+
             Console.WriteLine("Validated: " + SentenceValidate.GetValidatedString("<script>alert(1)</script>x';drop") + ", DB status 18456: " + DBStatus.Status(18456) + ", field 76: " + new VoucherFields().GetFieldName(76));
         }
     }

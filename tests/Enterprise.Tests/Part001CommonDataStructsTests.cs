@@ -60,7 +60,7 @@ namespace Enterprise.Tests
             Assert.Equal((14 << 16) | (30 << 8), t.Value);
             Assert.Equal(0, new Time("12:05 AM").Hours);
             Assert.True(t > new Time("09:00"));
-            Assert.Equal(new Time("00:10"), new Time("23:50") + 20);
+            Assert.Equal(new Time("00:10").Value, (new Time("23:50") + 20).Value);
             Assert.Equal(new Time("01:15:00").Value, new Time("15:45") - t);
         }
 
