@@ -109,8 +109,8 @@ insert into mCore_Location values (1, 'Plant 1', 0, 0), (2, 'Plant 2', 0, 0);
 insert into mCore_Product (iMasterId, sName, iProductType) values
     (10, 'Steel Sheet', 2), (11, 'Paint', 2), (12, 'Assembly Labour', 1), (20, 'Steel Cabinet', 4);
 insert into muCore_Product_Replenishment values (20, 1);
-insert into mCore_WorkOrder values (1, 'WO-001', 0, 0);
-insert into muCore_WorkOrder values (1, 0);
+insert into mCore_WorkOrder values (1, 'WO-001', 0, 0), (2, 'WO-002', 0, 0);
+insert into muCore_WorkOrder values (1, 0), (2, 0);
 insert into mMRP_BomHeader values (1, 'Steel Cabinet', 0);
 insert into mMRP_BomVariantHeader values (1, 1, 'Default', 1), (2, 1, 'Painted', 1);
 insert into mMRP_BOMBody values
@@ -121,3 +121,13 @@ insert into cCore_Vouchers_0 values (6657, 'NDT74', 'Issue to Production'), (105
 insert into tCore_Header_0 (iHeaderId, iVoucherType, sVoucherNo, iDate) values (1, 1280, 'OS/1', (2025 << 16) | (4 << 8) | 1);
 insert into tCore_Data_0 (iBodyId, iHeaderId, iTransactionId) values (1, 1, 1), (2, 1, 2);
 insert into tCore_Indta_0 values (1, 10, 1, 100, 1000, 1000), (2, 11, 1, 20, 100, 100);
+-- An open production order of 10 steel cabinets for work order 1, of which 4 are received.
+insert into tMrp_ProdOrder_0 (iProdOrderId, sProdOrderNo, iDate, iOrderStatus, iVaraintId, iTagFilterId, iTagFilterValue)
+    values (1, 'PO-1', (2025 << 16) | (4 << 8) | 2, 2, 1, 3008, 1);
+insert into tMrp_ProdOrderBody_0 values (1, 20, 1, 10);
+insert into tCore_Header_0 (iHeaderId, iVoucherType, sVoucherNo, iDate) values (2, 1057, 'RP/1', (2025 << 16) | (4 << 8) | 3);
+insert into tCore_Header_2_0 values (2, 1, 0, 4);
+insert into tCore_HeaderData1057_0 values (2);
+insert into tCore_Data_0 (iBodyId, iHeaderId, iTransactionId) values (3, 2, 3);
+insert into tCore_Indta_0 values (3, 20, 2, 4, 200, 200);
+insert into tCore_Data_Tags_0 values (3, 1);

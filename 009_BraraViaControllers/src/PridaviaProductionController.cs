@@ -1149,7 +1149,7 @@ namespace BraraVia.Controllers
         public ActionResult DownloadLog(string file)
         {
             string Logpath = WebConfigurationManager.AppSettings["LOG_FILE_NAME"];
-            var storedBytes = System.IO.File.ReadAllBytes($@"C:\Windows\Temp\{Logpath}.txt");
+            var storedBytes = System.IO.File.ReadAllBytes(System.IO.Path.GetTempPath() + Logpath + ".txt");
 
             return File(storedBytes, "application/text", file + ".txt");
         }

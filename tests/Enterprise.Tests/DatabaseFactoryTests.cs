@@ -1,11 +1,59 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Text;
 using Focus.DatabaseFactory;
 using Xunit;
 
 namespace Enterprise.Tests
 {
+    /// <summary>Creates the sample PostgreSQL databases once per test run (009's Sql/setup.sh).</summary>
+    static class SampleDatabase
+    {
+        static readonly Lazy<int> exitCode = new Lazy<int>(() =>
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "009_BraraViaControllers")))
+                dir = Path.GetDirectoryName(dir);
+            var setup = Process.Start(new ProcessStartInfo("bash", Path.Combine(dir, "009_BraraViaControllers", "Sql", "setup.sh")) { UseShellExecute = false });
+            setup.WaitForExit();
+            return setup.ExitCode;
+        });
+
+        public static void Create() => Assert.Equal(0, exitCode.Value);
+    }
+
+    [Collection("PostgreSQL")]
     public class DatabaseFactoryTests
     {
+        [Fact]
+        public void GetDatabaseOpensTheCompanyDatabaseOnPostgreSql()
+        {
+            SampleDatabase.Create();
+            Assert.Equal(new[] { "127.0.0.1", "postgres", "focus" }, DatabaseWrapper.GetDatabaseDetails());
+            Assert.Equal("focus8010", DatabaseWrapper.GetDataBaseName(36));
+            Assert.Equal(1, DatabaseWrapper.GetInstanceId(36));
+            Assert.Equal("Raw Material Store", DatabaseWrapper.ExecuteScalar(36, "select top 1 sName from mCore_Warehouse with(readuncommitted) order by iMasterId", out string error));
+            Assert.Null(error);
+        }
+
+        [Fact]
+        public void ConvertSqlToPostgreWritesTSqlAsPostgreSql()
+        {
+            PostgreSQL.bUsePostgreSql = true;
+            Assert.Equal("select mp.sname \"productname\", abs(fqty) as quntity, coalesce(x,0) from mcore_product mp  where s = 'Default' and d < now() and (t & 65280) = 6656 and n ilike '%Steel%' limit 1",
+                PostgreSQL.ConvertSqlToPostgre("select top 1 mp.sName [ProductName], abs(fQty) as Quntity, isnull(x,0) from mCore_Product mp with(nolock) where s = 'Default' and d < getdate() and (t & 0xff00) = 6656 and n like '%Steel%'"));
+        }
+
+        [Fact]
+        public void ConvertSqlToPostgreGivesDeleteItsFromAndUpdateItsTable()
+        {
+            PostgreSQL.bUsePostgreSql = true;
+            Assert.Equal("delete from tmrp_prodorder_0 where s = 'With (x)'", PostgreSQL.ConvertSqlToPostgre("delete tMrp_ProdOrder_0 where s = 'With (x)'"));
+            Assert.Equal("update tcore_headerdata6657_0 h1 set receiptdocno='R/1' from tcore_header_0 h where (h1.iheaderid=h.iheaderid) and (ivouchertype=6657 and svoucherno='I/1')",
+                PostgreSQL.ConvertSqlToPostgre("update h1 set h1.ReceiptDocNo='R/1' from tCore_Header_0 h inner join tCore_HeaderData6657_0 h1 on h1.iHeaderId=h.iHeaderId where iVoucherType=6657 and sVoucherNo='I/1'"));
+        }
+
         [Fact]
         public void CompanyCodeIsBase36OfTheId()
         {

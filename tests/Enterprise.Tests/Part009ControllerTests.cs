@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Web.Mvc;
+using BraraVia.Controllers;
+using BraraVia.Models;
+using ErpApi;
+using Focus.DatabaseFactory;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    /// <summary>009's production batch order actions on the sample company 36 (PostgreSQL), posting
+    /// to the ERP API stand-in that App.config's Server_API_IP names.</summary>
+    [Collection("PostgreSQL")]
+    public class Part009ControllerTests
+    {
+        static readonly Lazy<ErpApiServer> api = new Lazy<ErpApiServer>(() =>
+        {
+            var server = new ErpApiServer("http://127.0.0.1:18091/", 36);
+            server.Start();
+            return server;
+        });
+
+        readonly PridaviaProductionController controller = new PridaviaProductionController();
+
+        public Part009ControllerTests() => SampleDatabase.Create();
+
+        static JObject Data(ActionResult result) => JObject.FromObject(((JsonResult)result).Data);
+
+        static string[] Names(JToken list, string name) => list.Select(i => (string)i[name]).ToArray();
+
+        static long Count(string sql) => Convert.ToInt64(DatabaseWrapper.ExecuteScalar(36, sql, out _));
+
+        [Fact]
+        public void PageFillsWarehousesLocationsAndItems()
+        {
+            Assert.IsType<ViewResult>(controller.ProductionBatchOrderCreation(36));
+            Assert.Equal(new[] { "Raw Material Store", "Finished Goods Store" }, ((IEnumerable<SelectListItem>)controller.ViewData["WareHouses"]).Select(i => i.Text));
+            Assert.Equal(new[] { "Plant 1", "Plant 2" }, ((IEnumerable<SelectListItem>)controller.ViewData["Locations"]).Select(i => i.Text));
+            Assert.Equal(new[] { "10", "11", "20" }, ((IEnumerable<SelectListItem>)controller.ViewData["GetAllItems"]).Select(i => i.Value));
+        }
+
+        [Fact]
+        public void ItemSearchFindsStockItemsByPartOfTheName()
+        {
+            Assert.Equal(new[] { "Steel Sheet", "Steel Cabinet" }, Names(Data(controller.GetTop50ItemList(36, "steel"))["Prolist"], "sName"));
+        }
+
+        [Fact]
+        public void DropDownsListOrdersBomsVariantsAndTheirItems()
+        {
+            JObject lists = Data(controller.GetDropDownsList(36));
+            Assert.Equal(new[] { "WO-001", "WO-002" }, Names(lists["Prolist"], "Text"));
+            Assert.Equal(new[] { "Painted", "Steel Cabinet" }, Names(lists["Prolist3"], "Text"));
+            Assert.Equal(new[] { "Steel Cabinet" }, Names(Data(controller.onChangeBomList(1, 36))["Bom"], "BomopName"));
+            JObject inputs = Data(controller.onChangeInterMediateItems(2, 36));
+            Assert.Equal(new[] { "Steel Sheet", "Paint", "Assembly Labour" }, Names(inputs["Ipslist"], "ProductName"));
+            Assert.Equal(1m, (decimal)inputs["OutPutQuntity"]);
+        }
+
+        [Fact]
+        public void OpenOrderShowsItsRemainingQuantity()
+        {
+            JObject order = Data(controller.onChangeProductsCheckQty(1, 36, 20));
+            Assert.Equal("PO-1", (string)order["ProdNo"]);
+            Assert.Equal(6m, (decimal)order["ReqQnty"]);
+        }
+
+        [Fact]
+        public void PostingProductionOrderPostsIssueAndReceiptAndWritesTheReceiptBack()
+        {
+            Assert.NotNull(api.Value);
+            var rows = new[] { 1, 2 }.Select(n => new PostingProOrdData
+            {
+                MainRowNo = n, PostingDate = "2025-06-01", ChallanNo = "C" + n, ChallanDate = "2025-06-01", WorkOrderNo = 2, ProductionOrdNo = "0",
+                ProductId = 20, IntermediateProduct = 1, BomId = 1, BatchSize = n, Quantity = n, IssueWareHouseId = 1, ReceiptWarehouseId = 2, LocationId = 1
+            }).ToList();
+
+            JObject result = Data(controller.PostingProductionOrder(rows, 36, 1, null, "session"));
+
+            Assert.Equal(new[] { 1, 2 }, result["SuccNos"].Select(n => (int)n));
+            Assert.Equal(2, Count("select count(*) from tMrp_ProdOrder_0 p join tMrp_ProdOrderBody_0 b on b.iProdOrderId = p.iProdOrderId where iTagFilterValue = 2"));
+            Assert.Equal(2, Count("select count(*) from tCore_Header_0 i join tCore_HeaderData6657_0 d on d.iHeaderId = i.iHeaderId join tCore_Header_0 r on r.iVoucherType = 1057 and r.sVoucherNo = d.ReceiptDocNo where i.iVoucherType = 6657"));
+        }
+
+        [Fact]
+        public void DownloadLogSendsTheLogWhereItIsWritten()
+        {
+            PridaviaProductionController.Log("log check");
+            var file = (FileContentResult)controller.DownloadLog("log");
+            Assert.Contains("log check", Encoding.UTF8.GetString(file.FileContents));
+        }
+    }
+}
