@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Net;
 using Newtonsoft.Json;
@@ -9,6 +10,9 @@ namespace Focus.Security.DataStructs
 {
     public class clsTELVORIX
     {
+        // The CRM's REST base URL, e.g. http://host:8181/crmservices/rest/
+        static readonly string sCrmUrl = ConfigurationManager.AppSettings["CRM_URL"];
+
         public bool SendNewLeadsToCRM(String strCDID, String strCompanyName)
         {
             if (strCDID.StartsWith("9999"))
@@ -52,7 +56,7 @@ namespace Focus.Security.DataStructs
             String strPassword = "YOUR_PASSWORD";
             String strGrant = "password";
             String strCompanyCode = "010";
-            String sUrlRequested = "http://crm-service.example:8181/crmservices/rest/oauth/authorize?grant_type=" + strGrant + "&client_id=" + strClient_id + "&client_secret=" + strClient_secret + "&username=" + strUserName + "&password=" + strPassword + "&companycode=" + strCompanyCode;
+            String sUrlRequested = sCrmUrl + "oauth/authorize?grant_type=" + strGrant + "&client_id=" + strClient_id + "&client_secret=" + strClient_secret + "&username=" + strUserName + "&password=" + strPassword + "&companycode=" + strCompanyCode;
              
             using (WebClient engine = new WebClient())
             {
@@ -73,7 +77,7 @@ namespace Focus.Security.DataStructs
 
         private AccountId_Object GetAccountIdFromCdid(string sToken,String sCdId)
         {
-            string sUrlRequested = "http://crm-service.example:8181/crmservices/rest/modules/v1.0/CustAssets?fields=AccountId__id&where=" + HttpUtility.UrlEncode(String.Format("Name like '%{0}%'", (sCdId ?? string.Empty).Replace("'", "''"))) + "&orderby=" + HttpUtility.UrlEncode("CreatedDate desc") + "&limit=1";
+            string sUrlRequested = sCrmUrl + "modules/v1.0/CustAssets?fields=AccountId__id&where=" + HttpUtility.UrlEncode(String.Format("Name like '%{0}%'", (sCdId ?? string.Empty).Replace("'", "''"))) + "&orderby=" + HttpUtility.UrlEncode("CreatedDate desc") + "&limit=1";
             AccountId_Object Custom = new AccountId_Object();
             using (WebClient engine = new WebClient())
             {
@@ -97,7 +101,7 @@ namespace Focus.Security.DataStructs
         private OutputData CreateLeadData(string sToken, Lead_Object OBJL)
         {
             OutputData OBJR = new OutputData();
-            string sUrlRequested = "http://crm-service.example:8181/crmservices/rest/modules/v1.0/Leads";
+            string sUrlRequested = sCrmUrl + "modules/v1.0/Leads";
             using (WebClient engine = new WebClient())
             {
                 try
@@ -320,7 +324,7 @@ namespace Focus.Security.DataStructs
 
         private Account_Details GetAccountDetails(string sToken,string sAccountId)
         {
-            string sUrlRequested = "http://crm-service.example:8181/crmservices/rest/modules/v1.0/Account/" + sAccountId;
+            string sUrlRequested = sCrmUrl + "modules/v1.0/Account/" + sAccountId;
             Account_Details Custom = new Account_Details();
             using (WebClient engine = new WebClient())
             {

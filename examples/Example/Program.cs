@@ -6,6 +6,8 @@ namespace Example
     {
         static void Main()
         {
+            Run("001 mail and SMS (aiosmtpd, stubs/HttpRecorder)", Part001Servers.Run);
+            Run("007 CRM lead push (stubs/Crm)", Part007Crm.Run);
             Run("001 Focus.Common.DataStructs", Part001.Run);
             Run("002 Focus.Company.DataStructs", Part002.Run);
             Run("003 Focus.DatabaseFactory", Part003.Run);

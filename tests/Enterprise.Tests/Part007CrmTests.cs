@@ -1,0 +1,43 @@
+using System.Configuration;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Crm;
+using Focus.Security.DataStructs;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    sealed class ModuleInitializerAttribute : Attribute { }
+}
+
+namespace Enterprise.Tests
+{
+    public class Part007CrmTests
+    {
+        // Under Mono the first use of System.Web (by any test) leaves ConfigurationManager.AppSettings empty:
+        // clsTELVORIX reads CRM_URL once, so have it read before any test runs.
+        [ModuleInitializer]
+        internal static void ReadCrmUrlFirst() => RuntimeHelpers.RunClassConstructor(typeof(clsTELVORIX).TypeHandle);
+
+        [Fact]
+        public void LeadIsPushedFromTheCdidsAccountOrFromTheCompanyName()
+        {
+            var crm = new CrmServer(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["CRM_URL"].Value).Start();
+            try
+            {
+                crm.Module("Account").Add(JObject.FromObject(new { Name = "Acme Traders", City = "Pune", Phone = "020-1234" }));
+                crm.Module("CustAssets").Add(JObject.FromObject(new { Name = "CD 4711 licence", AccountId__id = "1" }));
+                var telvorix = new clsTELVORIX();
+                Assert.True(telvorix.SendNewLeadsToCRM("4711", ""));
+                Assert.True(telvorix.SendNewLeadsToCRM("5000", "New Co"));
+                var leads = crm.Module("Leads");
+                Assert.Equal(2, leads.Count);
+                Assert.Equal(new[] { "Acme Traders", "4711", "Pune", "020-1234" }, new[] { leads[0]["FirstName"], leads[0]["LastName"], leads[0]["City"], leads[0]["Phone"] }.Select(v => (string)v));
+                Assert.Equal(new[] { "New Co", "Unknown" }, new[] { (string)leads[1]["Company"], (string)leads[1]["City"] });
+            }
+            finally { crm.Stop(); }
+        }
+    }
+}
