@@ -563,6 +563,8 @@ namespace Focus.Common.DataStructs
         ChequeNumbers = 106,
         BillNoList = 107,
         None = 108,
+        TextType = Text, ALPHANUM = Text, NUMERIC = Number, DecimalType = Fraction, DateType = Date, ListMaster = Master,
+        PAYERPINTEGRATION = 109,
     }
 
     /// <summary>

@@ -236,7 +236,12 @@ namespace Focus.Masters.DataStructs
         /// Trust Receipt
         /// </summary>
         [EnumMember, Description("Trust Receipt Account")]
-        TrustReceipt
+        TrustReceipt,
+        Expense = Expenses,
+        OtherExpense = OtherExpenses,
+        CostOfGoodsSold = Cost,
+        OtherIncome = 40,
+        AdditionalCost = 41,
     }
 
     /// <summary>

@@ -357,6 +357,8 @@ namespace Focus.RD.DataStructs
     [DataContract()]
     public class FieldData
     {
+        public String FieldCaption { get; set; }
+        public Int32 TypeId { get; set; }
         public Int32 ColumnId { get; set; }
         public Int32 FieldOrder { get; set; }
 

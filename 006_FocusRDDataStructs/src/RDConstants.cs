@@ -6,7 +6,7 @@ namespace Focus.RD.DataStructs
     /// Report ids the final-account layouts test for. The Dr/Cr forms are the same reports laid
     /// out by debit and credit.
     /// </summary>
-    public static class ReportIds
+    internal static class ReportIds
     {
         public const uint TrialBalance = (uint)FocusReport.TrialBalance;
         public const uint ProfitAndLoss = (uint)FocusReport.ProfitAndLoss;
@@ -19,7 +19,7 @@ namespace Focus.RD.DataStructs
     /// Ids of the report record inputs (RepRecord.Inputs) that have a name: input 3 holds the
     /// FinalReportColumnType.
     /// </summary>
-    public static class RepRecField
+    internal static class RepRecField
     {
         public const int ColumnType = 3;
         public const int AddSubTotals = 4;
@@ -28,7 +28,7 @@ namespace Focus.RD.DataStructs
     /// <summary>
     /// Cube column field ids that lead to an account, a product or a transaction.
     /// </summary>
-    public enum _SearchEntity
+    internal enum _SearchEntity
     {
         Account = 1,
         Product = 2,
@@ -38,7 +38,7 @@ namespace Focus.RD.DataStructs
     /// <summary>
     /// Report screen actions that rights can take away.
     /// </summary>
-    public enum ACTIONS
+    internal enum ACTIONS
     {
         SAVE = 1,
         PRINT,
@@ -53,7 +53,7 @@ namespace Focus.RD.DataStructs
     /// <summary>
     /// Ids of the advanced budget report's inputs.
     /// </summary>
-    public enum PropertyIDs
+    internal enum PropertyIDs
     {
         PeriodSelectionType = 1,
         EnableAccountingDate,
@@ -62,7 +62,7 @@ namespace Focus.RD.DataStructs
         BudgetStatus
     }
 
-    public static class PropertyValues
+    internal static class PropertyValues
     {
         public enum BudgetStatus
         {
@@ -72,7 +72,7 @@ namespace Focus.RD.DataStructs
         }
     }
 
-    public static class AdvanceBudget
+    internal static class AdvanceBudget
     {
         /// <summary>
         /// 0 is the plain layout; by year gives quarter columns, by overall year month columns.
@@ -88,25 +88,25 @@ namespace Focus.RD.DataStructs
     /// Field ids of the created and entry date/time columns, whose values follow the client's
     /// time zone.
     /// </summary>
-    public enum TransactionPlugins
+    internal enum TransactionPlugins
     {
         CreatedDate = VTFIELDID.FDF_CREATED_DATE,
         CreatedTime = VTFIELDID.FDF_TIME
     }
 
-    public enum FieldInfo
+    internal enum FieldInfo
     {
         EntryDate = -20,
         EntryTime = -21
     }
 
-    public enum FieldId
+    internal enum FieldId
     {
         RecordDateTimeId = -22,
         LastUpdatedDateTimeId = -23
     }
 
-    public enum HideColumnFieldId
+    internal enum HideColumnFieldId
     {
         AuditITransactionDate = -24,
         AuditLTransactionDate = -25
@@ -115,7 +115,7 @@ namespace Focus.RD.DataStructs
     /// <summary>
     /// Id of the default grouping column.
     /// </summary>
-    public enum DefaultColumns
+    internal enum DefaultColumns
     {
         GrpColId = RDFIELDID.GROUPING
     }
@@ -124,7 +124,7 @@ namespace Focus.RD.DataStructs
     /// Column ids of the value columns that sort specially: Value in the grouped registers,
     /// Stock Value in stock valuation.
     /// </summary>
-    public enum ReportColumnType
+    internal enum ReportColumnType
     {
         Amount = 5,
         Stock = 3
@@ -133,7 +133,7 @@ namespace Focus.RD.DataStructs
     /// <summary>
     /// FontClass.FontWeight codes: 0 normal, 1 bold.
     /// </summary>
-    public enum FontWeights : short
+    internal enum FontWeights : short
     {
         Normal = 0,
         Bold = 1
@@ -145,7 +145,7 @@ namespace Focus.Common.Constants
     /// <summary>
     /// Column alignment codes, as in Focus.RD.DataStructs.HAlignment.
     /// </summary>
-    public static class HorizontalAlign
+    internal static class HorizontalAlign
     {
         public const int Left = (int)Focus.RD.DataStructs.HAlignment.Left;
         public const int Right = (int)Focus.RD.DataStructs.HAlignment.Right;

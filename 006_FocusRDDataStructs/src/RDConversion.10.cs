@@ -117,7 +117,7 @@ namespace Focus.RD.DataStructs
                     {
                         dProfitOrLoss = objAccountTotalData.DebitYTD + objAccountTotalData.CreditYTD;
                     }
-                    dProfitOrLoss = FConvert.RoundOff(dProfitOrLoss, m_iDecimalInCurrency, RoundingType.ToNearest);
+                    dProfitOrLoss = FConvert.RoundOff(dProfitOrLoss, m_iDecimalInCurrency, RoundingType.Nearest);
 
                     // The profit or loss line is skipped when the rounded result is zero and for
                     // ReportIds.ProfitAndLoss. ProfitAndLossDrCr still gets it.
@@ -390,7 +390,7 @@ namespace Focus.RD.DataStructs
 
             // Rounded before the sign check, so a tiny remainder that rounds to zero gets no
             // label.
-            dAmount = FConvert.RoundOff(dAmount, m_iDecimalInCurrency, RoundingType.ToNearest);
+            dAmount = FConvert.RoundOff(dAmount, m_iDecimalInCurrency, RoundingType.Nearest);
             if (dAmount != decimal.Zero)
             {
                 bIsLoss = dAmount < decimal.Zero;
@@ -422,7 +422,7 @@ namespace Focus.RD.DataStructs
                     {
                         dAmount = objAccountTotalData.TagValues[iPosition].Data.DebitYTD + objAccountTotalData.TagValues[iPosition].Data.CreditYTD;
                     }
-                    dAmount = FConvert.RoundOff(dAmount, m_iDecimalInCurrency, RoundingType.ToNearest);
+                    dAmount = FConvert.RoundOff(dAmount, m_iDecimalInCurrency, RoundingType.Nearest);
 
                     if (dAmount != decimal.Zero)
                     {
@@ -536,8 +536,8 @@ namespace Focus.RD.DataStructs
                     dProfitOrLossPeriod = objAccountTotalData.Debit + objAccountTotalData.Credit;
                     dProfitOrLossYTD = objAccountTotalData.DebitYTD + objAccountTotalData.CreditYTD;
 
-                    dProfitOrLossPeriod = FConvert.RoundOff(dProfitOrLossPeriod, m_iDecimalInCurrency, RoundingType.ToNearest);
-                    dProfitOrLossYTD = FConvert.RoundOff(dProfitOrLossYTD, m_iDecimalInCurrency, RoundingType.ToNearest);
+                    dProfitOrLossPeriod = FConvert.RoundOff(dProfitOrLossPeriod, m_iDecimalInCurrency, RoundingType.Nearest);
+                    dProfitOrLossYTD = FConvert.RoundOff(dProfitOrLossYTD, m_iDecimalInCurrency, RoundingType.Nearest);
 
                     // Unlike the standard layout, the line is added here even when both results
                     // are zero. Only ReportIds.ProfitAndLoss skips it.

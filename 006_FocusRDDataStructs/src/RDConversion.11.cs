@@ -475,7 +475,7 @@ namespace Focus.RD.DataStructs
             oLineData.CellData = new object[iLength];
             // Amounts are rounded to currency decimals before the zero test, so a leftover
             // fraction smaller than one currency unit gives no label.
-            dDiffAmountYTD = FConvert.RoundOff(dDiffAmountYTD, m_iDecimalInCurrency, RoundingType.Normal);
+            dDiffAmountYTD = FConvert.RoundOff(dDiffAmountYTD, m_iDecimalInCurrency, RoundingType.Nearest);
             if (dDiffAmountYTD != decimal.Zero)
             {
                 bLoss = dDiffAmountYTD < decimal.Zero;
@@ -489,7 +489,7 @@ namespace Focus.RD.DataStructs
             }
             // dDiffAmount is rounded and tested after the year-to-date figure, so its sign is the
             // one that sets bLoss when it is non-zero.
-            dDiffAmount = FConvert.RoundOff(dDiffAmount, m_iDecimalInCurrency, RoundingType.Normal);
+            dDiffAmount = FConvert.RoundOff(dDiffAmount, m_iDecimalInCurrency, RoundingType.Nearest);
             if (dDiffAmount != decimal.Zero)
             {
                 bLoss = dDiffAmount < decimal.Zero;

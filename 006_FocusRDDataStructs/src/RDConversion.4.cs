@@ -33,6 +33,7 @@ namespace Focus.RD.DataStructs
                 int iTime = 0;
                 int iTranslatedDate = iDate;
                 FConvert.TranslateTimeZone(ref iTranslatedDate, ref iTime, m_dClientOffset, m_objCalType);
+                iDate = iTranslatedDate;
             }
 
             Date oDateObj = null;

@@ -342,8 +342,8 @@ namespace Focus.RD.DataStructs
                 }
                 // Rounded before the sign and zero checks so that small leftover amounts do not
                 // produce a profit line.
-                arrTotal[0] = FConvert.RoundOff(arrTotal[0], m_iDecimalInCurrency, RoundingType.TwoDecimal);
-                arrTotal[1] = FConvert.RoundOff(arrTotal[1], m_iDecimalInCurrency, RoundingType.TwoDecimal);
+                arrTotal[0] = FConvert.RoundOff(arrTotal[0], m_iDecimalInCurrency, RoundingType.Nearest);
+                arrTotal[1] = FConvert.RoundOff(arrTotal[1], m_iDecimalInCurrency, RoundingType.Nearest);
                 arrNegative[0] = arrTotal[0] < 0;
                 arrNegative[1] = arrTotal[1] < 0;
                 if (arrTotal[0] != 0)                 //Rown Data
@@ -490,7 +490,7 @@ namespace Focus.RD.DataStructs
                     // oTree holds the summed level-0 rows above this one; GetDifferenceAmount
                     // splits Debit + Credit into a one-sided balance, and the false flag treats
                     // that balance as a credit account.
-                    GetDifferenceAmount(oTree.Debit + oTree.Credit, ref dDebit, ref dCredit, false);        //P&L balance as Cr. Account
+                    GetDifferenceAmount(oTree.Debit + oTree.Credit, out dDebit, out dCredit, false);        //P&L balance as Cr. Account
                     if (dDebit != 0 || dCredit != 0)         //Factual Error - Planning GL Error Troubleshooting
                     {
                         // A loss when the debit side outweighs the credit, comparing the debit's

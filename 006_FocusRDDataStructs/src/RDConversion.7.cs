@@ -19,27 +19,27 @@ namespace Focus.RD.DataStructs
             int iStart = 0, i = 0, iPosition = 0;
             decimal dDrDiff = 0, dCrDiff = 0;
             //Debit
-            GetDifferenceAmount(objTreeData.Debit + objTreeData.Credit, ref dDrDiff, ref dCrDiff, false);
+            GetDifferenceAmount(objTreeData.Debit + objTreeData.Credit, out dDrDiff, out dCrDiff, false);
             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, INDEX_DEBIT, dDrDiff, dCrDiff, objTreeData.Debit, objTreeData.Credit);
-            GetDifferenceAmount(objTreeData.DebitOpBal + objTreeData.CreditOpBal, ref dDrDiff, ref dCrDiff, false);
+            GetDifferenceAmount(objTreeData.DebitOpBal + objTreeData.CreditOpBal, out dDrDiff, out dCrDiff, false);
             // The offsets +2 and +4 follow the fixed column order after each debit index: the main
             // pair, then the opening pair, then the YTD pair.
             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, INDEX_DEBIT + 2, dDrDiff, dCrDiff, objTreeData.DebitOpBal, objTreeData.CreditOpBal);
-            GetDifferenceAmount(objTreeData.DebitYTD + objTreeData.CreditYTD, ref dDrDiff, ref dCrDiff, false);
+            GetDifferenceAmount(objTreeData.DebitYTD + objTreeData.CreditYTD, out dDrDiff, out dCrDiff, false);
             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, INDEX_DEBIT + 4, dDrDiff, dCrDiff, objTreeData.DebitYTD, objTreeData.CreditYTD);
             //Transaction
-            GetDifferenceAmount(objTreeData.DebitTran + objTreeData.CreditTran, ref dDrDiff, ref dCrDiff, false);
+            GetDifferenceAmount(objTreeData.DebitTran + objTreeData.CreditTran, out dDrDiff, out dCrDiff, false);
             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, INDEX_TDEBIT, dDrDiff, dCrDiff, objTreeData.DebitTran, objTreeData.CreditTran);
-            GetDifferenceAmount(objTreeData.DebitOpBalTran + objTreeData.CreditOpBalTran, ref dDrDiff, ref dCrDiff, false);
+            GetDifferenceAmount(objTreeData.DebitOpBalTran + objTreeData.CreditOpBalTran, out dDrDiff, out dCrDiff, false);
             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, INDEX_TDEBIT + 2, dDrDiff, dCrDiff, objTreeData.DebitOpBalTran, objTreeData.CreditOpBalTran);
-            GetDifferenceAmount(objTreeData.DebitYTDTran + objTreeData.CreditYTDTran, ref dDrDiff, ref dCrDiff, false);
+            GetDifferenceAmount(objTreeData.DebitYTDTran + objTreeData.CreditYTDTran, out dDrDiff, out dCrDiff, false);
             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, INDEX_TDEBIT + 4, dDrDiff, dCrDiff, objTreeData.DebitYTDTran, objTreeData.CreditYTDTran);
             //Local
-            GetDifferenceAmount(objTreeData.DebitLocal + objTreeData.CreditLocal, ref dDrDiff, ref dCrDiff, false);
+            GetDifferenceAmount(objTreeData.DebitLocal + objTreeData.CreditLocal, out dDrDiff, out dCrDiff, false);
             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, INDEX_LDEBIT, dDrDiff, dCrDiff, objTreeData.DebitLocal, objTreeData.CreditLocal);
-            GetDifferenceAmount(objTreeData.DebitOpBalLocal + objTreeData.CreditOpBalLocal, ref dDrDiff, ref dCrDiff, false);
+            GetDifferenceAmount(objTreeData.DebitOpBalLocal + objTreeData.CreditOpBalLocal, out dDrDiff, out dCrDiff, false);
             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, INDEX_LDEBIT + 2, dDrDiff, dCrDiff, objTreeData.DebitOpBalLocal, objTreeData.CreditOpBalLocal);
-            GetDifferenceAmount(objTreeData.DebitYTDLocal + objTreeData.CreditYTDLocal, ref dDrDiff, ref dCrDiff, false);
+            GetDifferenceAmount(objTreeData.DebitYTDLocal + objTreeData.CreditYTDLocal, out dDrDiff, out dCrDiff, false);
             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, INDEX_LDEBIT + 4, dDrDiff, dCrDiff, objTreeData.DebitYTDLocal, objTreeData.CreditYTDLocal);
             switch (iFormatType)
             {
@@ -52,12 +52,12 @@ namespace Focus.RD.DataStructs
                         for (i = 0, iPosition = STATIC_COLUMNS; i < objTreeData.TagValues.Length; i++, iPosition += FIXED_TAG_COLUMNS)
                         {
                             //Debit
-                            GetDifferenceAmount(objTreeData.TagValues[i].Data.Debit + objTreeData.TagValues[i].Data.Credit, ref dDrDiff, ref dCrDiff, false);
+                            GetDifferenceAmount(objTreeData.TagValues[i].Data.Debit + objTreeData.TagValues[i].Data.Credit, out dDrDiff, out dCrDiff, false);
                             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, iPosition, dDrDiff, dCrDiff, 
                                                             objTreeData.TagValues[i].Data.Debit, objTreeData.TagValues[i].Data.Credit);
-                            GetDifferenceAmount(objTreeData.TagValues[i].Data.DebitOpBal + objTreeData.TagValues[i].Data.CreditOpBal, ref dDrDiff, ref dCrDiff, false);
+                            GetDifferenceAmount(objTreeData.TagValues[i].Data.DebitOpBal + objTreeData.TagValues[i].Data.CreditOpBal, out dDrDiff, out dCrDiff, false);
                             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, iPosition + 2, dDrDiff, dCrDiff, objTreeData.TagValues[i].Data.DebitOpBal, objTreeData.TagValues[i].Data.CreditOpBal);
-                            GetDifferenceAmount(objTreeData.TagValues[i].Data.DebitYTD + objTreeData.TagValues[i].Data.CreditYTD, ref dDrDiff, ref dCrDiff, false);
+                            GetDifferenceAmount(objTreeData.TagValues[i].Data.DebitYTD + objTreeData.TagValues[i].Data.CreditYTD, out dDrDiff, out dCrDiff, false);
                             this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, iPosition + 4, dDrDiff, dCrDiff, objTreeData.TagValues[i].Data.DebitYTD, objTreeData.TagValues[i].Data.CreditYTD);
                         }
                     }
@@ -72,13 +72,13 @@ namespace Focus.RD.DataStructs
                             for (i = 0, iPosition = STATIC_COLUMNS; i < objTreeData.TagValues.Length; i++, iPosition += FIXED_TAG_COLUMNS)
                             {
                                 //Debit
-                                GetDifferenceAmount(objTreeData.TagValues[i].Data.Debit + objTreeData.TagValues[i].Data.Credit, ref dDrDiff, ref dCrDiff, false);
+                                GetDifferenceAmount(objTreeData.TagValues[i].Data.Debit + objTreeData.TagValues[i].Data.Credit, out dDrDiff, out dCrDiff, false);
                                  this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, iPosition, dDrDiff, dCrDiff,
                                                             objTreeData.TagValues[i].Data.Debit, objTreeData.TagValues[i].Data.Credit);
-                                GetDifferenceAmount(objTreeData.TagValues[i].Data.DebitOpBal + objTreeData.TagValues[i].Data.CreditOpBal, ref dDrDiff, ref dCrDiff, false);
+                                GetDifferenceAmount(objTreeData.TagValues[i].Data.DebitOpBal + objTreeData.TagValues[i].Data.CreditOpBal, out dDrDiff, out dCrDiff, false);
                                  this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, iPosition + 2, dDrDiff, dCrDiff, 
                                     objTreeData.TagValues[i].Data.DebitOpBal, objTreeData.TagValues[i].Data.CreditOpBal);
-                                GetDifferenceAmount(objTreeData.TagValues[i].Data.DebitYTD + objTreeData.TagValues[i].Data.CreditYTD, ref dDrDiff, ref dCrDiff, false);
+                                GetDifferenceAmount(objTreeData.TagValues[i].Data.DebitYTD + objTreeData.TagValues[i].Data.CreditYTD, out dDrDiff, out dCrDiff, false);
                                  this.UpdateTagwiseDataByRowType(objTreeData, iRowType, ref objLineData, iPosition + 4, dDrDiff, dCrDiff, 
                                     objTreeData.TagValues[i].Data.DebitYTD, objTreeData.TagValues[i].Data.CreditYTD);
                             }

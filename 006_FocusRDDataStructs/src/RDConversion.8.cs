@@ -117,8 +117,8 @@ namespace Focus.RD.DataStructs
 
                     // Rounding to the currency decimals before the sign test keeps a leftover such
                     // as 0.004 from being shown as profit or loss.
-                    arrPLProfitLoss[0] = FConvert.RoundOff(arrPLProfitLoss[0], m_iDecimalInCurrency, RoundingType.Normal);
-                    arrPLProfitLoss[1] = FConvert.RoundOff(arrPLProfitLoss[1], m_iDecimalInCurrency, RoundingType.Normal);
+                    arrPLProfitLoss[0] = FConvert.RoundOff(arrPLProfitLoss[0], m_iDecimalInCurrency, RoundingType.Nearest);
+                    arrPLProfitLoss[1] = FConvert.RoundOff(arrPLProfitLoss[1], m_iDecimalInCurrency, RoundingType.Nearest);
 
                     // A negative amount marks the loss side; differing signs for the two amounts
                     // tell GetProfitLossLine that period and YTD land on opposite sides.
@@ -439,7 +439,7 @@ namespace Focus.RD.DataStructs
                 decimal decPLPYTD = objAccountTotalData.DebitYTD + objAccountTotalData.CreditYTD;
 
                 // Only the period amount is rounded; the YTD amount is used as it stands.
-                decPLP = FConvert.RoundOff(decPLP, m_iDecimalInCurrency, RoundingType.Normal);
+                decPLP = FConvert.RoundOff(decPLP, m_iDecimalInCurrency, RoundingType.Nearest);
 
                 if ((decPLP != 0 || decPLPYTD != 0) && objRec.ReportId != (uint)FocusReport.ProfitAndLoss)
                 {

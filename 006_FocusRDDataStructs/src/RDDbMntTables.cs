@@ -88,7 +88,7 @@ namespace Focus.RD.DataStructs
                                                         , string.Format("cCore_ReportColumnsOrder_{0}", arrYearIds[iCtr])));
 
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_ReportColumnsFunction(arrYearIds[iCtr])
-                                                        , string.Format("cCore_ReportColumnsFunction{0}", arrYearIds[iCtr])));
+                                                        , string.Format("cCore_ReportColumnsFunction_{0}", arrYearIds[iCtr])));
 
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_ReportFilter(arrYearIds[iCtr])
                                                         , string.Format("cCore_ReportFilter_{0}", arrYearIds[iCtr])));
@@ -103,7 +103,7 @@ namespace Focus.RD.DataStructs
                                                      , string.Format("cCore_InvoiceBodyValue_{0}", arrYearIds[iCtr])));
 
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_InvoiceBodyGroup(arrYearIds[iCtr])
-                                                     , string.Format("cCore_InvoiceBodyValue_{0}", arrYearIds[iCtr])));
+                                                     , string.Format("cCore_InvoiceBodyGroup_{0}", arrYearIds[iCtr])));
 
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_InvoiceBodyFont(arrYearIds[iCtr])
                                                      , string.Format("cCore_InvoiceBodyFont_{0}", arrYearIds[iCtr])));
@@ -153,7 +153,7 @@ namespace Focus.RD.DataStructs
                 // From here on the builders always emit CREATE TABLE regardless of year, so these
                 // tables start empty in every new year rather than being copied.
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_ReportSchedule(arrYearIds[iCtr])
-                                                    , string.Format("cCore_ReportSchedule{0}", arrYearIds[iCtr])));
+                                                    , string.Format("cCore_ReportSchedule_{0}", arrYearIds[iCtr])));
                 // cCore_PrintReportParam references cCore_PrintTemplate, so the template table is
                 // created first.
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_PrintTemplate(arrYearIds[iCtr])
@@ -174,7 +174,7 @@ namespace Focus.RD.DataStructs
                                                     , string.Format("mCore_LockExeption_{0}", arrYearIds[iCtr])));
 
                 lstCreateScript.Add(new IdNamePair(iIndex++, tCore_Skid(arrYearIds[iCtr])
-                                                    , string.Format("tCore_Skid{0}", arrYearIds[iCtr])));
+                                                    , string.Format("tCore_Skid_{0}", arrYearIds[iCtr])));
 
                 // The EDI tables form a chain of foreign keys: header, then set body, then grid
                 // info, then transform info, then transform data. Transaction set, then tran
@@ -267,7 +267,7 @@ namespace Focus.RD.DataStructs
                     , string.Format("cCore_ScreenCustomization_{0}", arrYearIds[iCtr])));
 
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_VoucherFavorite(arrYearIds[iCtr])
-                , string.Format("cCore_VoucherFavorite{0}", arrYearIds[iCtr])));
+                , string.Format("cCore_VoucherFavorite_{0}", arrYearIds[iCtr])));
 
             }
 

@@ -528,7 +528,7 @@ namespace Focus.RD.DataStructs
             this.iNoOfDecimal = 2;
 
             this.dRoundOff = 0.01;
-            this.iRoundingType = RoundingType.Normal;
+            this.iRoundingType = RoundingType.Nearest;
 
             this.sCurrencyUnit = this.sCurrencySubUnit = this.sConnector = this.sCurrencyUnitAlias = this.sCurrencySubUnitAlias = this.sConnectorAlias = String.Empty;
         }
@@ -546,7 +546,7 @@ namespace Focus.RD.DataStructs
             this.iNoOfDecimal = 2;
 
             this.dRoundOff = 0.01;
-            this.iRoundingType = RoundingType.Normal;
+            this.iRoundingType = RoundingType.Nearest;
 
             this.sCurrencyUnit = this.sCurrencySubUnit = this.sConnector = this.sCurrencyUnitAlias = this.sCurrencySubUnitAlias = this.sConnectorAlias = String.Empty;
         }
@@ -569,7 +569,7 @@ namespace Focus.RD.DataStructs
             this.dRoundOff = dCurrencyRoundOff;
             // Every constructor starts with Normal rounding. Other modes must be set through the
             // RoundingType property.
-            this.iRoundingType = RoundingType.Normal;
+            this.iRoundingType = RoundingType.Nearest;
 
             this.sCurrencyUnit = this.sCurrencySubUnit = this.sConnector = this.sCurrencyUnitAlias = this.sCurrencySubUnitAlias = this.sConnectorAlias = String.Empty;
         }

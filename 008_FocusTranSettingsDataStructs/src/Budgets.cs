@@ -43,6 +43,7 @@ namespace Focus.TranSettings.DataStructs
         HideBudgetPlansWhoseDateCrossed,
         [EnumMember]
         [Description("Send emails for budget authorization")]
-        SendEmailForBudgetAuthorization
+        SendEmailForBudgetAuthorization,
+        Tags = BudgetGroup,
     }
 }

@@ -146,6 +146,7 @@ namespace Focus.TranSettings.DataStructs
         DocumentStorage = 41,
         /// <summary> Maps to the ESigning preferences category. </summary>
         [EnumMember]
-        ESigning = 42
+        ESigning = 42,
+        Budget = Budgets,
     }
 }

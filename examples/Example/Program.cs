@@ -12,6 +12,7 @@ namespace Example
             Run("002 Focus.Company.DataStructs", Part002.Run);
             Run("003 Focus.DatabaseFactory", Part003.Run);
             Run("005 Focus.Masters.DataStructs", Part005.Run);
+            Run("006 Focus.RD.DataStructs", Part006.Run);
             Run("007 Focus.Security.DataStructs", Part007.Run);
             Run("008 Focus.TranSettings.DataStructs", Part008.Run);
         }
