@@ -1,26 +1,17 @@
 using System.Configuration;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using Crm;
 using Focus.Security.DataStructs;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
-namespace System.Runtime.CompilerServices
-{
-    [AttributeUsage(AttributeTargets.Method)]
-    sealed class ModuleInitializerAttribute : Attribute { }
-}
+// The parts keep process-wide state (CurrentData, the sample database): one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Enterprise.Tests
 {
     public class Part007CrmTests
     {
-        // Under Mono the first use of System.Web (by any test) leaves ConfigurationManager.AppSettings empty:
-        // clsTELVORIX reads CRM_URL once, so have it read before any test runs.
-        [ModuleInitializer]
-        internal static void ReadCrmUrlFirst() => RuntimeHelpers.RunClassConstructor(typeof(clsTELVORIX).TypeHandle);
-
         [Fact]
         public void LeadIsPushedFromTheCdidsAccountOrFromTheCompanyName()
         {
