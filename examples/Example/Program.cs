@@ -11,6 +11,7 @@ namespace Example
             Run("001 Focus.Common.DataStructs", Part001.Run);
             Run("002 Focus.Company.DataStructs", Part002.Run);
             Run("003 Focus.DatabaseFactory", Part003.Run);
+            Run("004 ObdeLix", Part004.Run);
             Run("005 Focus.Masters.DataStructs", Part005.Run);
             Run("006 Focus.RD.DataStructs", Part006.Run);
             Run("007 Focus.Security.DataStructs", Part007.Run);

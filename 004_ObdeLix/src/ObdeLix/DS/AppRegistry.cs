@@ -7,12 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Net.Mail;
 using System.Runtime.Remoting;
 
-using Focus.Web.SessionState;
-using Focus.Core;
-using Focus.CacheManager;
-using Focus.DataStructs;
-using Focus.TemplateClass;
-
 namespace ObdeLix.DS
 {
     #region Enums
@@ -887,7 +881,12 @@ namespace ObdeLix.DS
         GOALSHEETTARGET = 13, GOALSHEETTRACKING = 14, 
         REPORTS = 15, REQUESTFORM = 16, FOCUSHOMEWE = 17, EMPLOYEE = 18, ORGANIZATION = 19,
         PROBATION = 20, SHIFTSATTENDANCE=21, COMPENSATIONBENEFITS=22, MOVEMENTSALLOCATIONS=23, SEPARATION=24, 
-        ADDITIONALSETTINGS=25, STATUTORYFORMS=26
+        ADDITIONALSETTINGS=25, STATUTORYFORMS=26,
+        // Module types of the pay report designer (PayReportDS), as the PayScreens of the same
+        // screen; those with no such screen have numbers of their own.
+        EmployeeMaster = 1004, PayRecruitmentEvaluation = 6035, AnnualLeave = 2011, PayrollArrear = 9099, TimeSheet = 9348,
+        Shifts = 2005, FAPosting = 9151, Overtime = 9140, Expense = 9131, Loan = 16, PayrollTransaction = 33,
+        Vacation = 9401, FinalSettlement = 9402, OtherPaymentDeduction = 9403, Attendance = 9404, Employee = 9405
     }
     public enum MonthEndDate
     {

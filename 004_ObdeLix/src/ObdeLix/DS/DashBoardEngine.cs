@@ -4,6 +4,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using Focus.DashBoard.DataStructs;
+using Focus.RD.DataStructs;
 using Focus.Common.DataStructs;
 using ObdeLix.DS.Repository;
 using ObdeLix.DS.Service;
@@ -1180,7 +1181,7 @@ namespace ObdeLix.DS
         public void GetStartEndDate_Dashlets(DashletsRange iDashletsRange, ref int iStartDate, ref int iEndDate)
         {
 
-            Common.DataStructs.FConvert.LogFile("Dashboard.txt", iDashletsRange.ToString());
+            Focus.Common.DataStructs.FConvert.LogFile("Dashboard.txt", iDashletsRange.ToString());
 			// 1 = Financial Year, # 2 = Calender Year, 3 = Previous Calender Year, 4 = Last 12 months, 5 = Last Half month, 
             // 6 = Current Month, # 7 = Current Quarter, 8 = Current Week, 9 = Current Half Month,10 = Current Month,
             // 11 = Current Quarter,12 = Current Week, 13 = Today,14 = Last Quarter, 15 = Yesterday, 16 = Day Before Yesterday
@@ -2960,7 +2961,7 @@ namespace ObdeLix.DS
                     strSummary);
                 }
                 else if (employeeStatus == (int)EmployeeStatus.TEMPORARY
-                    || employeeStatus == (int)EmployeeStatus.CONFIRMED)
+                    || employeeStatus == (int)EmployeeStatus.PERMANENT)
                 {
                                     // TEMPORARY and CONFIRMED both count by joining month with no
                                     // status filter, because the status condition is commented
@@ -3088,7 +3089,7 @@ namespace ObdeLix.DS
 			select @PresentEmp = {4}(iStatus) from tuPay_DailyPayroll_Details where iStatus= {0} and dDate between dbo.DateToInt(GETDATE()) and dbo.DateToInt(GETDATE())
 			select @AbsentEmp = {4}(iStatus) from tuPay_DailyPayroll_Details where iStatus = {1} and dDate between dbo.DateToInt(GETDATE()) and dbo.DateToInt(GETDATE())
 			Select @TotalEmp TotalEmp, @PresentEmp PresentEmp, @AbsentEmp AbsentEmp 
-                ", (int)MonthTypeDay.Present, (int)MonthTypeDay.Absent, iStartDate, iEndDate, strSummary);
+                ", (int)DailyAttendanceStatus.PRESENT, (int)DailyAttendanceStatus.ABSENT, iStartDate, iEndDate, strSummary);
             }
             else if (objDashlets.DashletType == DashletType.Pivot)
             {
@@ -3105,7 +3106,7 @@ namespace ObdeLix.DS
                   and dpay.iTransId = dpd.iDailyPayrollDetails
                   where emp.iMasterId > 0  
                     AND dpay.dFromDate >= {1} and dToDate <= {2}
-                  group by dept.sName  ", (int)MonthTypeDay.Present, iStartDate, iEndDate, strSummary);
+                  group by dept.sName  ", (int)DailyAttendanceStatus.PRESENT, iStartDate, iEndDate, strSummary);
             }
 
             string strErrMsg = string.Empty;
@@ -3563,7 +3564,7 @@ namespace ObdeLix.DS
             if (Helper.IsLoginFromFocus)
             {
                 IGeneralService generalService = Factory.GetObject<IGeneralService>(AppServices.GeneralService);
-                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)ModuleType.Employee);
+                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)PayScreens.EMPLOYEE);
                 if (!string.IsNullOrEmpty(strEmployeeRoles))
                 {
                     strEmployeeRoleCondition = string.Format(" and B.iEmpId in ({0}) ", strEmployeeRoles);
@@ -3668,7 +3669,7 @@ namespace ObdeLix.DS
             {
 
                 IGeneralService generalService = Factory.GetObject<IGeneralService>(AppServices.GeneralService);
-                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)ModuleType.Employee);
+                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)PayScreens.EMPLOYEE);
                 if (!string.IsNullOrEmpty(strEmployeeRoles))
                 {
                     strEmployeeRoleCondition = string.Format(" and lapp.iEmpId in ({0}) ", strEmployeeRoles);
@@ -3820,7 +3821,7 @@ namespace ObdeLix.DS
             if (Helper.IsLoginFromFocus)
             {
                 IGeneralService generalService = Factory.GetObject<IGeneralService>(AppServices.GeneralService);
-                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)ModuleType.Employee);
+                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)PayScreens.EMPLOYEE);
                 if (!string.IsNullOrEmpty(strEmployeeRoles))
                 {
                     strEmployeeRoleCondition = string.Format(" and emp.iMasterId in ({0}) ", strEmployeeRoles);
@@ -3988,7 +3989,7 @@ namespace ObdeLix.DS
             {
 
                 IGeneralService generalService = Factory.GetObject<IGeneralService>(AppServices.GeneralService);
-                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)ModuleType.Employee);
+                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)PayScreens.EMPLOYEE);
                 if (!string.IsNullOrEmpty(strEmployeeRoles))
                 {
                     strEmployeeRoleCondition = string.Format(" and e.iMasterId in ({0}) ", strEmployeeRoles);
@@ -4109,7 +4110,7 @@ namespace ObdeLix.DS
             {
 
                 IGeneralService generalService = Factory.GetObject<IGeneralService>(AppServices.GeneralService);
-                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)ModuleType.Employee);
+                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)PayScreens.EMPLOYEE);
                 if (!string.IsNullOrEmpty(strEmployeeRoles))
                 {
                     strEmployeeRoleCondition = string.Format(" and e.iMasterId in ({0}) ", strEmployeeRoles);
@@ -4232,7 +4233,7 @@ namespace ObdeLix.DS
             {
 
                 IGeneralService generalService = Factory.GetObject<IGeneralService>(AppServices.GeneralService);
-                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)ModuleType.Employee);
+                strEmployeeRoles = generalService.GetRoleWiseMasterIds(null, (int)PayScreens.EMPLOYEE);
                 if (!string.IsNullOrEmpty(strEmployeeRoles))
                 {
                     strEmployeeRoleCondition = string.Format(" and e.iMasterId in ({0}) ", strEmployeeRoles);

@@ -99,7 +99,7 @@ namespace ObdeLix.DS
             {
                 // As in IntToDate, 0 is replaced by today under Hijri.
                 if (dt == 0) dt = GetCurrentDate();
-                return Helper.GetDateFormat(Convert.ToString(new Date((int)dt, (Focus.Common.DataStructs.CalendarType)m_calendar)));
+                return Helper.GetDateFormat(new Date((int)dt, (Focus.Common.DataStructs.CalendarType)m_calendar).ToString());
             }
             else
             {

@@ -50,11 +50,11 @@ namespace ObdeLix.DS
                 // year and month produce a different Gregorian DateTime.
                 switch (cType)
                 {
-                    case (int)CalendarType.HIJRI_CALENDER:
+                    case (int)CalendarType.Hijri:
                         return new DateTime(year, month, day, hour, minute, second, new HijriCalendar());
-                    case (int)CalendarType.PERSIAN_CALENDER:
+                    case (int)CalendarType.Shamsi:
                         return new DateTime(year, month, day, hour, minute, second, new PersianCalendar());
-                    case (int)CalendarType.GREGORIAN_CALENDER:
+                    case (int)CalendarType.Gregorean:
                     // Any unknown calendar type is treated as Gregorian.
                     default:
                         return new DateTime(year, month, day, hour, minute, second);
@@ -154,7 +154,7 @@ namespace ObdeLix.DS
     /// <summary>
     /// Time-of-day value stored as an int in the form used by Common.DataStructs.Time.
     /// </summary>
-    public class FPayTime : Common.DataStructs.Time
+    public class FPayTime : Focus.Common.DataStructs.Time
     {
         public FPayTime(DateTime dt) : base(dt) { }
 
@@ -184,11 +184,11 @@ namespace ObdeLix.DS
         {
             try
             {
-                return Common.DataStructs.Time.IntToTime(Convert.ToInt32(dt));
+                return Focus.Common.DataStructs.Time.IntToTime(Convert.ToInt32(dt));
             }
             catch (Exception)
             {
-                return Common.DataStructs.Time.IntToTime((int)GetCurrentTime());
+                return Focus.Common.DataStructs.Time.IntToTime((int)GetCurrentTime());
             }
         }
 
@@ -200,7 +200,7 @@ namespace ObdeLix.DS
         {
             try
             {
-                return Common.DataStructs.Time.TimeToInt(dt.Value);
+                return Focus.Common.DataStructs.Time.TimeToInt(dt.Value);
             }
             catch (Exception)
             {

@@ -31,7 +31,6 @@ using Focus.Company.DataStructs;
 using ObdeLix.DS.Repository;
 using Focus.Security.DataStructs;
 using System.Collections.Specialized;
-using Focus.RD.BL;
 using Newtonsoft.Json;
 using ObdeLix.DS.Common;
 
@@ -95,7 +94,7 @@ namespace ObdeLix.DS
 		                "MM/dd/yyyy H:mm:ss", "MM/dd/yyyy H:mm:ss","MM-dd-yyyy hh:mm:ss",
 		                "MM/dd/yyyy hh:mm:ss tt", "M/dd/yyyy hh:mm:ss tt", "M/d/yyyy hh:mm:ss tt",
 		                "M/d/yyyy h:mm:ss tt", "MM/dd/yyyy h:mm:ss tt", "MM/dd/yyyy h:mm:ss tt",
-		                "dd/m/yyyy","dd/mm/yyyy","d/mm/yyyy","d/m/yyyy","MM/d/yy",
+		                "dd/M/yyyy","dd/MM/yyyy","d/MM/yyyy","d/M/yyyy","MM/d/yy",
 		                "MM/dd/yy","M/d/yy","MM-dd-yy HH:mm:ss",
 		                "MM/dd/yy HH:mm:ss", "M/dd/yy HH:mm:ss","M/d/yy HH:mm:ss",
 		                "M/d/yy H:mm:ss", "MM/dd/yy H:mm:ss", "MM/dd/yy H:mm:ss",
@@ -604,7 +603,7 @@ namespace ObdeLix.DS
             {
                 if (obj.GetType().Name == "Decimal")
                 {
-                    val = Decimal.ToInt64((decimal)GetRealValue(obj));
+                    val = Decimal.ToInt64((decimal)obj);
                 }
                 else
                 {
@@ -1944,11 +1943,11 @@ namespace ObdeLix.DS
         {
             return 1;  //This Time format is constant.
         }
-        public static int GetCalendarType()
+        public static byte GetCalendarType()
         {
             if (Helper.GetSessionDTO != null && GetSessionDTO.globalPref != null && GetSessionDTO.globalPref.iCalendarType != -1)
             {
-                return GetSessionDTO.globalPref.iCalendarType;
+                return (byte)GetSessionDTO.globalPref.iCalendarType;
             }
             else
             {
@@ -1957,7 +1956,7 @@ namespace ObdeLix.DS
                 ICommonMethodsRepository objCommonMethodsRepository = Factory.GetObject<ICommonMethodsRepository>("CommonMethodsRepository");
                 int iCalendarType = GetIntValue(objCommonMethodsRepository.GetSqlSingleValueResult(sQuery, ref  sCacheKeys));
                 GetSessionDTO.globalPref.iCalendarType = iCalendarType;
-                return iCalendarType;
+                return (byte)iCalendarType;
             }
         }
 
@@ -3967,14 +3966,14 @@ namespace ObdeLix.DS
         public static int GetBaseCurrency()
         {
             string sCacheKeys = string.Empty;
-            string sQuery = string.Format("SELECT iValue FROM cCore_PreferenceVal{0} WHERE iCategory = {1} AND iFieldId = {2}", Focus.Common.DataStructs.FConvert.GetSuffix(GetCompanyID), (int)PreferenceCategory.GENERAL, 10);
+            string sQuery = string.Format("SELECT iValue FROM cCore_PreferenceVal{0} WHERE iCategory = {1} AND iFieldId = {2}", Focus.Common.DataStructs.FConvert.GetSuffix(GetCompanyID), (int)Focus.TranSettings.DataStructs.PreferenceCategories.Misc, 10);
             return GetIntValue(Factory.GetObject<ICommonMethodsRepository>("CommonMethodsRepository").GetSqlSingleValueResult(sQuery, ref  sCacheKeys));
         }
 
         public static bool GetNumericSeparator()
         {
             string sCacheKeys = string.Empty;
-            string sQuery = string.Format("SELECT iValue FROM cCore_PreferenceVal{0} WHERE iCategory = {1} AND iFieldId = {2}", Focus.Common.DataStructs.FConvert.GetSuffix(GetCompanyID), (int)PreferenceCategory.GENERAL, 12);
+            string sQuery = string.Format("SELECT iValue FROM cCore_PreferenceVal{0} WHERE iCategory = {1} AND iFieldId = {2}", Focus.Common.DataStructs.FConvert.GetSuffix(GetCompanyID), (int)Focus.TranSettings.DataStructs.PreferenceCategories.Misc, 12);
             return GetBoolValue(Factory.GetObject<ICommonMethodsRepository>("CommonMethodsRepository").GetSqlSingleValueResult(sQuery, ref  sCacheKeys));
         }
 
@@ -4466,7 +4465,7 @@ namespace ObdeLix.DS
             object resStr = new object();
             try
             {
-                HCM.Common.DataStructs.FFormula objHCMFFormula = new HCM.Common.DataStructs.FFormula((Focus.Common.DataStructs.CalendarType)GetCalendarType());
+                Focus.Common.DataStructs.FFormula objHCMFFormula = new Focus.Common.DataStructs.FFormula((Focus.Common.DataStructs.CalendarType)GetCalendarType());
                 resStr = objHCMFFormula.Result(sFormula, false);
             }
             catch (Exception ex)

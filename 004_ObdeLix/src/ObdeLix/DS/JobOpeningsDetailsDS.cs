@@ -50,6 +50,10 @@ namespace ObdeLix.DS
 
         #region Public Member Variables
 
+        public string CompCode { get; set; }
+        public object lstExtraFields { get; set; }
+        public string RuleConditionJS { get; set; }
+
         [DataMember]
         public int iBodyId { get; set; }
         [DataMember]

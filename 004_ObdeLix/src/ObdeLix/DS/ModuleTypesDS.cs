@@ -71,5 +71,6 @@ namespace ObdeLix.DS
         public string sAppName { get; set; }
         public int Id1 { get; set; }
         public bool bIsPreference { get; set; }
+        public int iModuleId { get; set; }
     }
 }

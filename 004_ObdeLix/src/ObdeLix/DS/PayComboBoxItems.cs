@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ObdeLix.Infrastructure;
 
 namespace ObdeLix.DS
 {

@@ -98,7 +98,6 @@ namespace ObdeLix.DS
             return lstVouchers.ToArray();
         }
 
-        private Dictionary<int, string> lstDictDBFields;
         public string GeRDQueryForPayroll(FDataStructs._Reports reports, FDataStructs.RepRecord repRecord, int iCompId)
         {
             List<IdNamePair> lstVouchers = new List<IdNamePair>();
@@ -308,8 +307,8 @@ namespace ObdeLix.DS
             {
                 string sErrMsg = string.Empty;
                 List<ComponentsDS> lstComponent = Factory.GetObject<IComponentsRepository>("ComponentsRepository").FindAll(ref sErrMsg).ToList();
-                List<ComponentsDS> lstEarnings = lstComponent.FindAll(p => p.iType == (int)Components.ComponentType.Earning);
-                List<ComponentsDS> lstDeductions = lstComponent.FindAll(p => p.iType == (int)Components.ComponentType.Deduction);
+                List<ComponentsDS> lstEarnings = lstComponent.FindAll(p => p.iType == (int)Components.Earning);
+                List<ComponentsDS> lstDeductions = lstComponent.FindAll(p => p.iType == (int)Components.Deduction);
                 string Cols = string.Empty;
                 // Each component gives three pivot columns: its name, name_Currency and
                 // name_Account. For example, an earning "Basic" followed by a deduction "Tax"
@@ -375,7 +374,7 @@ namespace ObdeLix.DS
 			                                                      union
                                                          select  iDeductionAccount,DeductionComponent+'_Account'
      	                                                    )C(Val,Col))d
-	                                                              Pivot(max(Val) for Col in ({2}))pvt", iDate, (int)Employee.EmployeeStatus.TERMINATED, Cols);
+	                                                              Pivot(max(Val) for Col in ({2}))pvt", iDate, (int)EmployeeStatus.TERMINATED, Cols);
             }
 
             return strQuery;
@@ -403,8 +402,8 @@ namespace ObdeLix.DS
                 string sErrMsg = string.Empty;
                 List<ComponentsDS> lstComponent = Factory.GetObject<IComponentsRepository>("ComponentsRepository").FindAll(ref sErrMsg).ToList();
 
-                List<ComponentsDS> Earnings = lstComponent.FindAll(p => p.iType == (int)Components.ComponentType.Earning);
-                List<ComponentsDS> Deductions = lstComponent.FindAll(p => p.iType == (int)Components.ComponentType.Deduction);
+                List<ComponentsDS> Earnings = lstComponent.FindAll(p => p.iType == (int)Components.Earning);
+                List<ComponentsDS> Deductions = lstComponent.FindAll(p => p.iType == (int)Components.Deduction);
 
                 int iField;
                 int iGroupId;
@@ -636,7 +635,7 @@ namespace ObdeLix.DS
                     }
                 }
 
-                if (reports.Parameters[0].FieldType == FDataStructs._FieldType.MASTER && !string.IsNullOrEmpty(fieldName) && !string.IsNullOrEmpty(sSelectedIds))
+                if (reports.Parameters[0].FieldType == FDataStructs._FieldType.Master && !string.IsNullOrEmpty(fieldName) && !string.IsNullOrEmpty(sSelectedIds))
                 {
                     // The condition swaps the name column for the master id column, for example
                     // "emp.sName" becoming "emp.iMasterId in(3,7)".

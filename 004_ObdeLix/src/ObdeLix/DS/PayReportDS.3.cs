@@ -1,4 +1,5 @@
 using Focus.Common.DataStructs;
+using SalaryComponentType = ObdeLix.DS.Components;
 using ObdeLix.DS.Repository;
 using ObdeLix.Infrastructure;
 using Focus.RD.DataStructs;

@@ -1,6 +1,3 @@
-using ObdeLix.Infrastructure.DS.HRMETMgmt;
-using ObdeLix.Infrastructure.DS.MngrKPIMgmt;
-using ObdeLix.Infrastructure.DS.PayrollMgmt;
 using System.Collections.Generic;
 using System.IO.Compression;
 using System.Web;
@@ -8,10 +5,8 @@ using System.Web.Hosting;
 
 namespace ObdeLix.DS
 {
-    public class PayReportDS
+    public partial class PayReportDS
     {
-        private Dictionary<int, string> lstDictDBFields;
-
         /// <summary>
         /// Returns a + b without the + operator. "Sum" holds the pending carries and "carry" holds
         /// the running sum. Overflow wraps, as unchecked addition does.

@@ -27,7 +27,7 @@ public class QuartzSchdule_Helper
             if(Helper.GetSessionDTO!=null)
             {
                 SchedulerFactory =  new StdSchedulerFactory(Helper.GetQuartzADOProperties());
-                return SchedulerFactory.GetScheduler();
+                return SchedulerFactory.GetScheduler().Result;
             }    
             else
                 return null;

@@ -25,7 +25,5 @@ namespace ObdeLix.DS
 
     public class AcknowledgeType { }
 
-    public class SessionDTO { }
-
     public enum SortOrderEnum { }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Focus.Common.DataStructs;
-using ObdeLix.DS;
 
 namespace Focus.DashBoard.DataStructs
 {
@@ -67,7 +66,5 @@ namespace Focus.DashBoard.DataStructs
         void GetStartEndDate_Dashlets(DashletsRange iDashletsRange, ref int iStartDate, ref int iEndDate);
         List<IdNamePair> GetVariables();
         List<IdNamePair> GetDataSetType();
-        List<FieldData> GetXAxisFields(int[] iArrDataSetType, bool bConsiderVoucherWithDataOnly);
-        List<FieldData> GetYAxisFields(int iDataSetType, bool bConsiderVoucherWithDataOnly);
     }
 }

@@ -1,0 +1,80 @@
+using Focus.Security.DataStructs;
+
+namespace ObdeLix.DS
+{
+    /// <summary>
+    /// The login session's values that Helper and MenuHelper read; the program that loads this
+    /// library fills it at login and hands it in through FAppContext.sessionDTO.
+    /// </summary>
+    public class SessionDTO
+    {
+        public SessionGlobalPref globalPref { get; set; } = new SessionGlobalPref();
+        public DetailedMenuPermission[] Actions { get; set; }
+        public int iLoginLoggerId { get; set; }
+        public int Focus8LogId { get; set; }
+        public int LoginID { get; set; }
+        public string sSessionId { get; set; }
+        public string User { get; set; }
+        public object GlobalPreferences { get; set; }
+        public object PriorityOrder { get; set; }
+        public object LeaveEmpstatus { get; set; }
+        public object PayrollComponents { get; set; }
+    }
+
+    /// <summary>
+    /// The login's company, user and display settings. iCalendarType and DefaultLanguageId are -1
+    /// until read from the company database.
+    /// </summary>
+    public class SessionGlobalPref
+    {
+        public int CompId { get; set; }
+        public string CompName { get; set; }
+        public int UserId { get; set; }
+        public string UserName { get; set; }
+        public int EmpId { get; set; }
+        public int iRoleId { get; set; }
+        public int IsLoginFrom { get; set; }
+        public bool IsLoginFromFocus { get; set; }
+        public int LanguageId { get; set; }
+        public int AlternateLanguageId { get; set; }
+        public int DefaultLanguageId { get; set; } = -1;
+        public int iCalendarType { get; set; } = -1;
+        public string sDateFormat { get; set; }
+        public int[] AppInfRights { get; set; }
+        public string HostName { get; set; }
+        public string FileAppPath { get; set; }
+        public string FileDBPath { get; set; }
+        public string FileDBConnectionString { get; set; }
+    }
+}
+
+namespace Focus.Web.Mvc.Session
+{
+    using System.Web;
+
+    /// <summary>
+    /// The session of the current login, set by the program that loads this library: kept in the
+    /// web request's session where there is one, else for the whole process.
+    /// </summary>
+    public static class FAppContext
+    {
+        private static ObdeLix.DS.SessionDTO processSession;
+
+        public static ObdeLix.DS.SessionDTO sessionDTO
+        {
+            get
+            {
+                System.Web.SessionState.HttpSessionState session = HttpContext.Current == null ? null : HttpContext.Current.Session;
+                return session != null ? (ObdeLix.DS.SessionDTO)session["sessionDTO"] : processSession;
+            }
+            set
+            {
+                System.Web.SessionState.HttpSessionState session = HttpContext.Current == null ? null : HttpContext.Current.Session;
+                if (session != null)
+                    session["sessionDTO"] = value;
+                else
+                    processSession = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using Focus.Common.DataStructs;
+using Focus.RD.DataStructs;
+using Focus.Web.Mvc.Session;
+using ObdeLix.DS;
+using ObdeLix.DS.Repository;
+using ObdeLix.Infrastructure;
+using ObdeLix.UI.Controllers;
+using Xunit;
+using DateInterval = ObdeLix.DS.DateInterval;
+
+namespace Enterprise.Tests
+{
+    public class Part004LogicTests
+    {
+        class ProgressStore : IProgressDataProvider
+        {
+            public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
+            public void Set(string taskId, string progress, int durationInSeconds = 300) { Values[taskId] = progress; }
+            public string Get(string taskId) { string s; return Values.TryGetValue(taskId, out s) ? s : null; }
+        }
+
+        // A repository the web app registers in Factory, answering every call from fixed rows.
+        class Repo : RealProxy
+        {
+            readonly Func<string, object> answer;
+            Repo(Type t, Func<string, object> a) : base(t) { answer = a; }
+            public static T Of<T>(Func<string, object> a) { return (T)new Repo(typeof(T), a).GetTransparentProxy(); }
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                return new ReturnMessage(answer(call.MethodName), call.Args, call.ArgCount, call.LogicalCallContext, call);
+            }
+        }
+
+        public Part004LogicTests()
+        {
+            // The login's session as the web app sets it.
+            FAppContext.sessionDTO = new SessionDTO();
+            FAppContext.sessionDTO.globalPref.iCalendarType = (int)CalendarType.Gregorean;
+            FAppContext.sessionDTO.globalPref.sDateFormat = "dd/MM/yyyy";
+        }
+
+        [Fact]
+        public void ValuesAreCoercedSerializedZippedAndCompared()
+        {
+            Assert.Equal(42, Helper.GetIntValue("42"));
+            Assert.Equal(0, Helper.GetIntValue("4x"));
+            Assert.Equal(12.5m, Helper.GetDecimal("12.5"));
+            Assert.Equal(123456789012L, Helper.GetInt64Value(123456789012m));
+            Assert.True(Helper.GetBoolValue("1") && Helper.GetBoolValue("True") && !Helper.GetBoolValue("no"));
+            Assert.Equal(new DateTime(2024, 3, 5), Helper.GetDateValue("05-03-2024"));
+            Assert.Equal(new DateTime(2024, 3, 25), Helper.GetDateValue("25/03/2024"));
+            Assert.Null(Helper.GetDateValue("0"));
+
+            var item = new ComboBoxItems { ID = 7, Name = "Basic" };
+            Assert.Equal("{\"ID\":7,\"Name\":\"Basic\"}", Helper.ObjectToJSON(item));
+            Assert.Equal("Basic", Helper.JSONToObject<ComboBoxItems>(Helper.ObjectToJSON(item)).Name);
+            Assert.Equal(7, Helper.GetXmlToGeneric<ComboBoxItems>(Helper.GetGenericToXml(item)).ID);
+            var diff = Helper.ObjectCompare(item, new ComboBoxItems { ID = 7, Name = "HRA" }).Single();
+            Assert.Equal(new object[] { "Name", "Basic", "HRA" }, new[] { diff.sName, diff.OldValue, diff.NewValue });
+
+            string dir = Path.Combine(Path.GetTempPath(), "Part004Test" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "a.txt"), "pay");
+            string zip = Helper.GetFileToZip(dir);
+            Helper.GetZipToFile(zip, dir + "Out");
+            Assert.Equal("pay", File.ReadAllText(Path.Combine(dir + "Out", "a.txt")));
+            File.Delete(zip);
+            Directory.Delete(dir, true);
+            Directory.Delete(dir + "Out", true);
+        }
+
+        [Fact]
+        public void PayrollDatesFollowTheSessionCalendar()
+        {
+            int jan1 = FPayDate.DateToInt(new DateTime(2024, 1, 1)), mar31 = FPayDate.DateToInt(new DateTime(2024, 3, 31));
+            Assert.Equal((2024 << 16) | (1 << 8) | 1, jan1);
+            Assert.Equal(new DateTime(2024, 3, 31), FPayDate.IntToDate(mar31));
+            Assert.Equal("31/03/2024", FPayDate.IntToString(mar31));
+            Assert.Equal(91, FPayDate.DateDiff(jan1, mar31));
+            Assert.Equal(3, FPayDate.DateDiff(jan1, mar31, DateInterval.Month));
+            Assert.Equal(Tuple.Create(0f, 3f, 1f), FPayDate.DateDiffInDMY(jan1, FPayDate.DateToInt(new DateTime(2025, 3, 31)), DateInterval.Year));
+            Assert.Equal(29, FPayDate.DaysInMonth(2, 2024));
+            Assert.Equal(28, FPayDate.DaysInMonth(2, 1900));
+            Assert.Equal(FPayDate.DateToInt(new DateTime(2024, 2, 1)), FPayDate.GetMonthStartDate(FPayDate.DateToInt(new DateTime(2024, 2, 10))));
+            Assert.Equal(FPayDate.DateToInt(new DateTime(2024, 2, 29)), FPayDate.GetMonthEndDate(FPayDate.DateToInt(new DateTime(2024, 2, 10))));
+            Assert.Equal(new DateTime(2024, 2, 29), FPayDate.Add(FPayDate.DateToInt(new DateTime(2024, 1, 31)), 1, Focus.Common.DataStructs.DateAdd.Month));
+            Assert.Equal(new DateTime(2025, 6, 20), FPayDate.GetNextAnniversary(new DateTime(2015, 6, 20), new DateTime(2024, 7, 1)));
+            Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), FPayDateTime.IntToDateTime(FPayDateTime.DateTimeToInt(new DateTime(2024, 3, 5, 14, 30, 0))));
+            Assert.Equal(510, FPayTime.TimeDiff(new FPayTime(new DateTime(1, 1, 1, 9, 15, 0)).Value, new FPayTime(new DateTime(1, 1, 1, 17, 45, 0)).Value));
+        }
+
+        [Fact]
+        public void HijriSessionPacksHijriParts()
+        {
+            FAppContext.sessionDTO.globalPref.iCalendarType = (int)CalendarType.Hijri;
+            int d = FPayDate.DateToInt(new DateTime(2024, 3, 22));
+            Assert.Equal((1445 << 16) | (9 << 8) | 13, d);
+            Assert.Equal(new DateTime(2024, 3, 22), FPayDate.IntToDate(d));
+            Assert.Equal(30, FPayDate.DaysInMonth(9, 1445));
+        }
+
+        [Fact]
+        public void PayComponentsAreRounded()
+        {
+            Assert.Equal(1235, Helper.RoundPayComponent(1234.56, 0));
+            Assert.Equal(-1234, Helper.RoundPayComponent(-1234.56, 1));
+            Assert.Equal(-1235, Helper.RoundPayComponent(-1234.56, 2));
+            Assert.Equal(1234.6, Helper.RoundPayComponent(1234.56, 3, true, 1));
+            Assert.Equal(1250, Helper.RoundPayComponent(1234.56, 3, false, 50));
+            Assert.Equal(1250, Helper.RoundtoSignificance(1234.56, 50));
+            Assert.Equal(3, Helper.GetRoundValue(2.5));
+            Assert.Equal(1230, Helper.GetTaxRoundValue(1234.56));
+        }
+
+        [Fact]
+        public void AmountsAreWrittenInWords()
+        {
+            Assert.StartsWith("One Thousand Two Hundred Thirty Four Rupees and Fifty", Helper.ConvertMoneyToText("1,234.50"));
+            Assert.Throws<ArgumentException>(() => Helper.ConvertMoneyToText("12a"));
+            Assert.Equal("TWELVE", Helper.GetNumberToWord("1234567", NumberWords.Lakh));
+            Assert.Equal("THIRTY FOUR", Helper.GetNumberToWord("1234567", NumberWords.Thousand));
+            Assert.Equal("FIVE", Helper.GetNumberToWord("1234567", NumberWords.Hundred));
+            Assert.Equal("ZERO", Helper.GetNumberToWord("1234567", NumberWords.Crore));
+        }
+
+        [Fact]
+        public void WhereClausesAreBuilt()
+        {
+            Assert.Equal("((12=0 AND isnull(iEmpId,0)=isnull(iEmpId,0)) OR (12> 0 AND iEmpId=12))", Helper.GetDynamicWhere("iEmpId", 12, DynamicWhere.INT));
+            Assert.Equal("(('E''1'='' AND isnull(sCode,'')=isnull(sCode,'')) OR ('E''1'<> '' AND sCode='E''1'))", Helper.GetDynamicWhere("sCode", "E'1", DynamicWhere.STRING));
+            Assert.Contains("iTag in (3,'x''y')", Helper.GetDynamicWhere("iTag", "3,x'y", DynamicWhere.INT_IN));
+            Assert.Equal(" like %an%", Helper.GetOperatorString((int)RecordOperator.Contains, "an"));
+            Assert.Equal(">=5", Helper.GetOperatorString((int)RecordOperator.GreaterThanOrEquals, "5"));
+            Assert.Equal("==Number(5)", Helper.GetOperatorStringJS((int)RecordOperator.Is, "5"));
+            Assert.Contains("so.name='vPay_Employee'", Helper.GetPrimaryKeyQuery("vPay_Employee"));
+            Assert.Contains("TableName='tPay_Loan' and RefTableName='mPay_Employee'", Helper.GetForeignKeyQuery("tPay_Loan", "mPay_Employee"));
+        }
+
+        [Fact]
+        public void CompanyCodesAreBase36()
+        {
+            Assert.Equal("123", Helper.GetCompanyCodeById(1371));
+            Assert.Equal("0ZZ", Helper.GetCompanyCodeById(1295));
+            Assert.Equal(1371, Helper.GetCompanyId("123"));
+            Assert.Equal(1295, Helper.GetCompanyId("0zz"));
+        }
+
+        [Fact]
+        public void FormulasAreEvaluated()
+        {
+            Assert.Equal("180", Helper.F8_FormulaEval("(1200+300)*12/100"));
+            Assert.Equal("9", Helper.F8_FormulaEval("MAX(3,9)"));
+            string sResult = "x";
+            Assert.True(Helper.FormulaEvalution(1004, 1, "", ref sResult));
+            Assert.Equal(string.Empty, sResult);
+        }
+
+        [Fact]
+        public void DropDownListsAndLayoutDictionaries()
+        {
+            Assert.Equal("Monday", PayComboBoxItems.DaysList.Single(c => c.ID == 1).Name);
+            Assert.Same(PayComboBoxItems.DaysList, PayComboBoxItems.DaysList);
+            Assert.Equal(0, LayoutExtensions.LayoutDataTypes()["Text"]);
+            Assert.Equal(new[] { "", "Multiple Choice Single Answer", "Multiple Choice Multiple Answer", "True / False" },
+                LayoutExtensions.QuestionTypes((int)ModuleList.ResumeBankQuestionTemplate).Keys);
+            Assert.Equal(ComponentType.LOANS, ComponentType.DAILYINPUT.StringToEnum("LOANS"));
+            Assert.Equal(ComponentType.DAILYINPUT, ComponentType.EARNINGS.StringToEnum("loans"));
+        }
+
+        [Fact]
+        public void PayReportQueriesAndFieldIds()
+        {
+            var report = new PayReportDS();
+            string columns = report.GetStaticModuleQuery((int)Modules.PayRecruitmentEvaluation, true);
+            Assert.StartsWith("select jo.sName JobOpening", columns.Trim());
+            Assert.EndsWith(" where 1=2 ", columns);
+            Assert.DoesNotContain("1=2", report.GetStaticModuleQuery((int)Modules.PayRecruitmentEvaluation, false));
+            Assert.Equal(string.Empty, report.GetStaticModuleQuery((int)Modules.PayrollTransaction, true));
+
+            Factory.Register("ComponentsRepository", Repo.Of<IComponentsRepository>(m => new List<ComponentsDS> { new ComponentsDS { sName = "Basic", iType = (int)ComponentType.EARNINGS } }));
+            Factory.Register("TagDetailsRepository", Repo.Of<ITagDetailsRepository>(m => new List<TagDetailsDS> { new TagDetailsDS { sModuleName = "Branch", TableName = "mCore_Branch", iERPModuleId = 3 } }));
+            Factory.Register("EmployeeRepository", Repo.Of<IEmployeeRepository>(m => new List<Tuple<int, string, string, int>> { Tuple.Create(7001, "sName", "Name", (int)MasterDataType.Text) }));
+            Factory.Register("CommonMethodsRepository", Repo.Of<ICommonMethodsRepository>(m => 1));
+            var fields = report.GetModuleFields_Payroll();
+            var chosen = new[] { "Net", "Basic_Calc", "Branch", "Name" }.Select(n => new FieldData { FieldId = fields.Single(f => f.ColumnName == n).FieldId }).ToList();
+            chosen.Add(new FieldData { FieldId = fields.Single(f => f.ColumnName == "Start Date").FieldId | (1 << 28) });
+            string sql = report.GetRDQuery(chosen, (int)Modules.PayrollTransaction, null, 132644865, 132645919, new _Reports(), new RepRecord { IsSelectAll = true });
+            Assert.Contains("select  0[HeaderId],(fTotalEarnings-fTotalDeductions) Net,fE0,m0.sName,emp.sName,DATENAME(year,dbo.IntToDate(freq.dFromDate)) ", sql);
+            Assert.Contains("pd.iPayrollRefType in(0)", sql);
+            Assert.Contains("dToDate between 132644865 and 132645919", sql);
+            Assert.Contains("left join mCore_Branch m0 WITH (READUNCOMMITTED) on m0.iMasterId=iTag3", sql);
+            Assert.Contains("and attn.iApprovalStatus=1", sql);
+
+            int iFieldId = 0x20001234;
+            Assert.Equal(2, PayReportDS.GetSubFieldId(ref iFieldId));
+            Assert.Equal(0x1234, iFieldId);
+        }
+
+        [Fact]
+        public void ProgressIsReportedAndBitsConverted()
+        {
+            var store = new ProgressStore();
+            var progress = new ProgressManagerDS(store);
+            progress.SetCompleted("t1", 150);
+            Assert.Equal("100 %", progress.GetStatus("t1"));
+            progress.SetCompleted("t1", -5);
+            Assert.Equal("0 %", store.Values["t1"]);
+            progress.SetCompleted("t1", "Posting");
+            Assert.Equal("Posting", progress.GetStatus("t1"));
+            Assert.Equal("...", progress.GetStatus("none"));
+            Assert.Equal("...", progress.GetStatus(null));
+            Assert.Equal(42, 42.ToBinary().ToNumeral());
+            Assert.True(42.ToBinary()[1] && !42.ToBinary()[0]);
+        }
+    }
+}
