@@ -89,6 +89,20 @@ namespace Focus.DatabaseFactory
                     strStmnt = $"update {update.Groups[4]} {a} set {Regex.Replace(update.Groups[2].Value, @"\b" + a + @"\.", "")} from {update.Groups[3]} where ({update.Groups[5]}) and ({update.Groups[6]})";
                 }
 
+                // handle "insert ... select SCOPE_IDENTITY()": the new row's identity comes back from the insert
+                strStmnt = Regex.Replace(strStmnt, @"(\binsert\s.*?)\s+select\s+scope_identity\(\)\s*$", "$1 returning lastval()", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+
+                // handle "if exists (q) insert into t(c) values(v)" and "if exists (q) update/select ... where w":
+                // PostgreSQL has if in functions only, so the test goes into the statement's where
+                var ifExists = Regex.Match(strStmnt, @"^\s*if\s+exists\s*(\((?>'[^']*'|[^()']+|\((?<d>)|\)(?<-d>))*\))\s*(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+                if (ifExists.Success)
+                {
+                    string test = "exists " + ifExists.Groups[1].Value, rest = ifExists.Groups[2].Value;
+                    var insert = Regex.Match(rest, @"^(insert\s+into\s+[^(]+\([^)]*\))\s*values\s*\(((?>'[^']*'|[^()']+|\((?<d>)|\)(?<-d>))*)\)", RegexOptions.IgnoreCase);
+                    strStmnt = insert.Success ? $"{insert.Groups[1]} select {insert.Groups[2]} where {test}{rest.Substring(insert.Length)}"
+                        : new Regex(@"\bwhere\b(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline).Replace(rest, $"where {test} and ($1)", 1);
+                }
+
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 string strLimit = null;
 
@@ -161,6 +175,18 @@ namespace Focus.DatabaseFactory
                             // handle hexadecimal numbers
                             sb.Append(System.Convert.ToInt64(s.Substring(2), 16));
                         }
+                        else if (string.Equals(s, "dateadd") || string.Equals(s, "datediff") || string.Equals(s, "datepart") || string.Equals(s, "datename"))
+                        {
+                            // handle the date part of dateadd(yy, ...): the database's functions take it as text
+                            Match part = Regex.Match(new string(arrStmnt, offset, inputLength - offset), @"^\(\s*(\w+)");
+                            sb.Append(s);
+                            if (part.Success)
+                            {
+                                sb.Append("('").Append(part.Groups[1].Value).Append('\'');
+                                offset += part.Length;
+                                c = offset < inputLength ? arrStmnt[offset] : '\0';
+                            }
+                        }
                         else if (string.Equals(s, "like"))
                         {
                             // handle like: SQL Server's default collation ignores case
@@ -203,8 +229,9 @@ namespace Focus.DatabaseFactory
                     int end = c == '\'' ? strStmnt.IndexOf('\'', offset + 1) : -1;
                     if (end > 0)
                     {
-                        // A string literal is copied as written: its case stays and no rule applies in it.
-                        strStmnt.CopyTo(offset, buffer, i, end - offset);
+                        // A string literal is copied as written: its case stays and no rule applies in it; only a
+                        // name compared with information_schema's table_name is lowercased, as PostgreSQL keeps it.
+                        (Regex.IsMatch(sb.ToString() + new string(buffer, 0, i), @"table_name\s*=\s*n?$") ? new string(arrStmnt) : strStmnt).CopyTo(offset, buffer, i, end - offset);
                         i += end - offset;
                         offset = end;
                     }

@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Creates (or resets) the sample PostgreSQL databases: the central focus8erp and company 36's
-# focus8010. Idempotent; run as root. Starts PostgreSQL if it isn't running and gives the postgres
-# user the password that 003's XMLFiles/DbConfig.xml uses.
+# focus8010, with 004's HR/payroll tables (004_ObdeLix/Sql/hcm.sql). Idempotent; run as root. Starts
+# PostgreSQL if it isn't running and gives the postgres user the password that 003's XMLFiles/DbConfig.xml uses.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 service postgresql start >/dev/null
@@ -13,3 +13,5 @@ for db in focus8erp focus8010; do
 done
 psql -d focus8erp -f - < "$here/../../003_FocusDatabaseFactory/Sql/focus8erp.sql"
 psql -d focus8010 -f - < "$here/focus8010.sql"
+psql -d focus8010 -f - < "$here/../../004_ObdeLix/Sql/quartz.sql"
+psql -d focus8010 -f - < "$here/../../004_ObdeLix/Sql/hcm.sql"

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using Focus.Common.DataStructs;
-using Focus.RD.DataStructs;
 using Focus.Web.Mvc.Session;
 using ObdeLix.DS;
-using ObdeLix.DS.Repository;
 using ObdeLix.Infrastructure;
 using ObdeLix.UI.Controllers;
 using Xunit;
@@ -23,19 +19,6 @@ namespace Enterprise.Tests
             public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
             public void Set(string taskId, string progress, int durationInSeconds = 300) { Values[taskId] = progress; }
             public string Get(string taskId) { string s; return Values.TryGetValue(taskId, out s) ? s : null; }
-        }
-
-        // A repository the web app registers in Factory, answering every call from fixed rows.
-        class Repo : RealProxy
-        {
-            readonly Func<string, object> answer;
-            Repo(Type t, Func<string, object> a) : base(t) { answer = a; }
-            public static T Of<T>(Func<string, object> a) { return (T)new Repo(typeof(T), a).GetTransparentProxy(); }
-            public override IMessage Invoke(IMessage msg)
-            {
-                var call = (IMethodCallMessage)msg;
-                return new ReturnMessage(answer(call.MethodName), call.Args, call.ArgCount, call.LogicalCallContext, call);
-            }
         }
 
         public Part004LogicTests()
@@ -183,20 +166,6 @@ namespace Enterprise.Tests
             Assert.EndsWith(" where 1=2 ", columns);
             Assert.DoesNotContain("1=2", report.GetStaticModuleQuery((int)Modules.PayRecruitmentEvaluation, false));
             Assert.Equal(string.Empty, report.GetStaticModuleQuery((int)Modules.PayrollTransaction, true));
-
-            Factory.Register("ComponentsRepository", Repo.Of<IComponentsRepository>(m => new List<ComponentsDS> { new ComponentsDS { sName = "Basic", iType = (int)ComponentType.EARNINGS } }));
-            Factory.Register("TagDetailsRepository", Repo.Of<ITagDetailsRepository>(m => new List<TagDetailsDS> { new TagDetailsDS { sModuleName = "Branch", TableName = "mCore_Branch", iERPModuleId = 3 } }));
-            Factory.Register("EmployeeRepository", Repo.Of<IEmployeeRepository>(m => new List<Tuple<int, string, string, int>> { Tuple.Create(7001, "sName", "Name", (int)MasterDataType.Text) }));
-            Factory.Register("CommonMethodsRepository", Repo.Of<ICommonMethodsRepository>(m => 1));
-            var fields = report.GetModuleFields_Payroll();
-            var chosen = new[] { "Net", "Basic_Calc", "Branch", "Name" }.Select(n => new FieldData { FieldId = fields.Single(f => f.ColumnName == n).FieldId }).ToList();
-            chosen.Add(new FieldData { FieldId = fields.Single(f => f.ColumnName == "Start Date").FieldId | (1 << 28) });
-            string sql = report.GetRDQuery(chosen, (int)Modules.PayrollTransaction, null, 132644865, 132645919, new _Reports(), new RepRecord { IsSelectAll = true });
-            Assert.Contains("select  0[HeaderId],(fTotalEarnings-fTotalDeductions) Net,fE0,m0.sName,emp.sName,DATENAME(year,dbo.IntToDate(freq.dFromDate)) ", sql);
-            Assert.Contains("pd.iPayrollRefType in(0)", sql);
-            Assert.Contains("dToDate between 132644865 and 132645919", sql);
-            Assert.Contains("left join mCore_Branch m0 WITH (READUNCOMMITTED) on m0.iMasterId=iTag3", sql);
-            Assert.Contains("and attn.iApprovalStatus=1", sql);
 
             int iFieldId = 0x20001234;
             Assert.Equal(2, PayReportDS.GetSubFieldId(ref iFieldId));

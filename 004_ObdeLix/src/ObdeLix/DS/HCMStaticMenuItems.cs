@@ -1255,13 +1255,18 @@ namespace ObdeLix.DS
                 // These keywords are added after the XML ones. DbConnectionStringBuilder.Add
                 // replaces an existing key, so these values override the same settings in the XML.
                 connectionString.Add("Persist Security Info", false);
-                connectionString.Add("Connection Timeout", 100);
-                connectionString.Add("Connection Lifetime", 0);
+                // SQL Server's timeout, lifetime and pool size keywords: PostgreSQL's provider knows
+                // none of them, and 003's DatabaseWrapper leaves them out for it too.
+                if (DatabaseType != "Npgsql")
+                {
+                    connectionString.Add("Connection Timeout", 100);
+                    connectionString.Add("Connection Lifetime", 0);
+                    connectionString.Add("Max Pool Size", 20);
+                    connectionString.Add("Min Pool Size", 5);
+                }
                 // Enlist lets connections join the ambient TransactionScope that the query methods
                 // open around their readers.
                 connectionString.Add("Enlist", true);
-                connectionString.Add("Max Pool Size", 20);
-                connectionString.Add("Min Pool Size", 5);
                 connectionString.Add("Pooling", true);
                 connectionString.Add("Application Name", "HCM");
                 // A new GenericDatabase is created on every call, and every query method calls

@@ -4450,9 +4450,10 @@ namespace ObdeLix.DS
             objNameValueCollection.Add("quartz.jobStore.dataSource", "focusds_" + Helper.GetCompanyCode);
             objNameValueCollection.Add("quartz.jobStore.tablePrefix", "QRTZ_");
             objNameValueCollection.Add("quartz.jobStore.clustered", "false");
-            objNameValueCollection.Add("quartz.jobStore.driverDelegateType", "Quartz.Impl.AdoJobStore.SqlServerDelegate, Quartz");
+            objNameValueCollection.Add("quartz.jobStore.driverDelegateType", Focus.DatabaseFactory.PostgreSQL.bUsePostgreSql ? "Quartz.Impl.AdoJobStore.PostgreSQLDelegate, Quartz" : "Quartz.Impl.AdoJobStore.SqlServerDelegate, Quartz");
+            objNameValueCollection.Add("quartz.serializer.type", "binary");
             objNameValueCollection.Add("quartz.dataSource.focusds_" + Helper.GetCompanyCode + ".connectionString", objcore.GetDBConnectionString());
-            objNameValueCollection.Add("quartz.dataSource.focusds_" + Helper.GetCompanyCode + ".provider", "SqlServer-20");
+            objNameValueCollection.Add("quartz.dataSource.focusds_" + Helper.GetCompanyCode + ".provider", Focus.DatabaseFactory.PostgreSQL.bUsePostgreSql ? "Npgsql" : "SqlServer");
 
 
             return objNameValueCollection;

@@ -1,0 +1,148 @@
+// Stand-in for the repositories of the HR/payroll server that loads 004 (not in this repository):
+// the members 004's jobs call. A member that runs a statement the library hands it runs it, turned
+// into PostgreSQL by 003's converter, on the logged-in company's database (003's DatabaseWrapper);
+// one that reads a list reads its table (004_ObdeLix/Sql/hcm.sql). Any other member throws
+// NotSupportedException.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using Focus.DatabaseFactory;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using ObdeLix.DS;
+using ObdeLix.DS.Repository;
+using ObdeLix.Infrastructure;
+
+namespace HrServer
+{
+    public static partial class Server
+    {
+        static partial void RegisterRepositories()
+        {
+            Factory.Register(AppFxRepository.CommonMethodsRepository, Repository.Of<ICommonMethodsRepository>(new CommonMethods()));
+            Factory.Register(AppFxRepository.ComponentsRepository, Repository.Of<IComponentsRepository>(new TableList<ComponentsDS>("select * from cPay_Components order by iSequenceId")));
+            Factory.Register("TagDetailsRepository", Repository.Of<ITagDetailsRepository>(new TableList<TagDetailsDS>("select * from cPay_Tags order by iBodyId")));
+            Factory.Register("EmployeeRepository", Repository.Of<IEmployeeRepository>(new Employees()));
+        }
+    }
+
+    /// <summary>
+    /// A repository interface whose members run the public method of the same name and parameters
+    /// of the object behind it; the others throw NotSupportedException.
+    /// </summary>
+    class Repository : RealProxy
+    {
+        readonly object members;
+
+        Repository(Type type, object members) : base(type)
+        {
+            this.members = members;
+        }
+
+        public static T Of<T>(object members) => (T)new Repository(typeof(T), members).GetTransparentProxy();
+
+        public override IMessage Invoke(IMessage msg)
+        {
+            var call = (IMethodCallMessage)msg;
+            MethodInfo method = members.GetType().GetMethod(call.MethodName, ((MethodInfo)call.MethodBase).GetParameters().Select(p => p.ParameterType).ToArray());
+            if (method == null)
+                return new ReturnMessage(new NotSupportedException(call.MethodBase.DeclaringType.Name + "." + call.MethodName), call);
+            object[] args = call.Args;
+            try
+            {
+                return new ReturnMessage(method.Invoke(members, args), args, args.Length, call.LogicalCallContext, call);
+            }
+            catch (TargetInvocationException e)
+            {
+                return new ReturnMessage(e.InnerException, call);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Runs the statements it is handed on the logged-in company's database (GetRowValuesDirect: on the
+    /// database of the company with the code given); a failure gives its message and no result.
+    /// </summary>
+    class CommonMethods
+    {
+        static T Run<T>(int iCompId, string sqlQuery, ref string sErrorMsg, Func<Database, string, T> run)
+        {
+            try
+            {
+                Database db = DatabaseWrapper.GetDatabase(iCompId);
+                return run(db, PostgreSQL.ConvertSqlToPostgre(sqlQuery));
+            }
+            catch (Exception e)
+            {
+                sErrorMsg = e.Message;
+                return default(T);
+            }
+        }
+
+        static List<RowValue> Rows(DataSet dataSet)
+        {
+            var rows = new List<RowValue>();
+            foreach (DataRow dataRow in dataSet == null ? new DataRow[0] : dataSet.Tables[0].Select())
+            {
+                var row = new RowValue();
+                foreach (DataColumn column in dataRow.Table.Columns)
+                    row[column.ColumnName] = dataRow[column];
+                rows.Add(row);
+            }
+            return rows;
+        }
+
+        public DataSet GetDataSet(string sqlQuery, ref string sErrorMsg) => Run(Helper.GetCompanyID, sqlQuery, ref sErrorMsg, (db, sql) => db.ExecuteDataSet(CommandType.Text, sql));
+
+        public object GetExecuteScalar(string sqlQuery, ref string sErrorMsg) => Run(Helper.GetCompanyID, sqlQuery, ref sErrorMsg, (db, sql) => db.ExecuteScalar(CommandType.Text, sql));
+
+        public object GetSqlSingleValueResult(string strQuery, ref string sErrorMsg) => GetExecuteScalar(strQuery, ref sErrorMsg);
+
+        public List<RowValue> GetSQLQueryRowsValueList(string sqlQuery, ref string sErrorMsg) => Rows(GetDataSet(sqlQuery, ref sErrorMsg));
+
+        public string GetDBConnectionString() => DatabaseWrapper.GetDatabase(Helper.GetCompanyID).ConnectionString;
+
+        public List<RowValue> GetRowValuesDirect(string sqlQuery, string sCompCode, ref string sErrorMsg) =>
+            Rows(Run((int)Helper.GetCompanyId(sCompCode), sqlQuery, ref sErrorMsg, (db, sql) => db.ExecuteDataSet(CommandType.Text, sql)));
+    }
+
+    /// <summary>FindAll of a list repository: the rows of its table, each column in the property of its name.</summary>
+    class TableList<T> where T : new()
+    {
+        readonly string query;
+
+        public TableList(string query)
+        {
+            this.query = query;
+        }
+
+        public IEnumerable<T> FindAll(ref string strErrMsg)
+        {
+            return new CommonMethods().GetSQLQueryRowsValueList(query, ref strErrMsg).Select(row =>
+            {
+                var item = new T();
+                foreach (string column in row.Keys)
+                {
+                    PropertyInfo property = typeof(T).GetProperty(column, BindingFlags.IgnoreCase | BindingFlags.Public | BindingFlags.Instance);
+                    if (property != null && row[column] != DBNull.Value)
+                        property.SetValue(item, Convert.ChangeType(row[column], property.PropertyType));
+                }
+                return item;
+            }).ToList();
+        }
+    }
+
+    class Employees
+    {
+        /// <summary>The employee master's (module 1004) shown fields: id, column, caption and data type.</summary>
+        public List<Tuple<int, string, string, int>> LoadEmployeeInformationColumnsForRD()
+        {
+            string strErrMsg = null;
+            return new CommonMethods().GetSQLQueryRowsValueList("select iFieldId, sFieldName, sCaption, iDataTypeId from vPay_Fields where iTypeId = 1004 and iLanguageId = 0 and bHidden = 0 order by iFieldId", ref strErrMsg)
+                .Select(row => Tuple.Create(Helper.GetIntValue(row["iFieldId"]), Helper.GetStringValue(row["sFieldName"]), Helper.GetStringValue(row["sCaption"]), Helper.GetIntValue(row["iDataTypeId"]))).ToList();
+        }
+    }
+}

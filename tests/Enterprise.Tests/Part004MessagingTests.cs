@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Focus.DatabaseFactory;
+using HttpRecorder;
+using ObdeLix.DS;
+using ObdeLix.DS.Common;
+using ObdeLix.DS.REDIS;
+using Xunit;
+using IdNamePair = Focus.Common.DataStructs.IdNamePair;
+
+namespace Enterprise.Tests
+{
+    // 004's jobs that need a server, run through the HR server stand-in's registrations (stubs/HrServer).
+    public class Part004MessagingTests
+    {
+        static string Setting(string key) => ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key].Value;
+
+        static void Until(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(100);
+        }
+
+        static HttpRecorderServer Gateway(string url) => new HttpRecorderServer(new Uri(url).GetLeftPart(UriPartial.Authority) + "/").Start();
+
+        [Fact]
+        public void SsoRecordIsSavedLoadedAndDeletedOnRedis()
+        {
+            string id = Guid.NewGuid().ToString();
+            SSO.SaveLoginCredentialsToRedis(7, "asha", "0A0", "hcm-1", id);
+            SSO.SaveLoginCredentialsToRedis(7, "asha", "0A0", "crm-1", id, SSOAPPId.CRM);
+            var user = new FSSOUserDetails();
+            Assert.True(SSO.LoadLoginCredentialsFromRedis(ref user, id));
+            Assert.Equal(new[] { "crm-1", "hcm-1" }, user.details.Select(d => d.sSessionId));
+            SSO.DeleteLoginCredentialsFromRedis(id, SSOAPPId.CRM);
+            SSO.LoadLoginCredentialsFromRedis(ref user, id);
+            Assert.Equal("asha hcm-1", user.sUserName + " " + user.details.Single().sSessionId);
+            SSO.DeleteLoginCredentialsFromRedis(id);
+            Assert.False(SSO.LoadLoginCredentialsFromRedis(ref user, id));
+        }
+
+        [Fact]
+        public void LoggerAndLogFileWrite()
+        {
+            HrServer.Server.Start();
+            string mark = Guid.NewGuid().ToString("N");
+            Logger.Warn("payroll " + mark);
+            Logger.GetMailLogger().Info("mail " + mark);
+            LogFile.CreateLogFile(new List<IdNamePair> { new IdNamePair(1, (object)"tax missing") { Name = "E7" } }, "log" + mark);
+            string Read(string file) { using (var r = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))) return r.ReadToEnd(); }
+            Assert.Contains("WARN  payroll " + mark, Read(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logs/HrServer.log")));
+            Assert.Contains("INFO  mail " + mark, Read(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logs/HrServerMail.log")));
+            Assert.Equal("<p><font color=\"#FF0000\">E7</font color> tax missing</p>", File.ReadAllText(Path.GetTempPath() + "log" + mark + ".txt").Trim());
+        }
+
+        [Fact]
+        public void InterviewInvitationIsMailedWithItsCalendar()
+        {
+            string host = Setting("SMTP_HOST"), port = Setting("SMTP_PORT");
+            string dir = Path.Combine(Path.GetTempPath(), "mail" + Guid.NewGuid().ToString("N"));
+            Process smtpd = Process.Start("/usr/bin/python3", $"-m aiosmtpd -n -l {host}:{port} -c aiosmtpd.handlers.Mailbox {dir}");
+            try
+            {
+                Until(() => { try { new TcpClient(host, int.Parse(port)).Close(); return true; } catch (SocketException) { return false; } });
+                HrServer.Server.Start();
+                var start = new DateTime(2024, 1, 5, 9, 0, 0);
+                var events = new List<VCalenderDS> { new VCalenderDS { Summary = "Interview", StartDateTime = start, EndDateTime = start.AddHours(1), RemiderTimeMins = 15, CalGUID = "g1" } };
+                Assert.Equal(1, new MessageSender().SendCalender(events, "candidate@example.com"));
+                Until(() => Directory.Exists(Path.Combine(dir, "new")) && Directory.GetFiles(Path.Combine(dir, "new")).Any());
+                string received = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "new")).Single());
+                Assert.Contains("Subject: Interview Schedule Calender", received);
+                Assert.Contains("To: candidate@example.com", received);
+                string ics = File.ReadAllText(Path.GetTempPath() + Regex.Match(received, @"RecruitmentSchedule\d+\.ics").Value);
+                Assert.Contains("DTSTART:" + start.ToUniversalTime().ToString("yyyyMMdd\\THHmmss\\Z") + "\n", ics);
+                Assert.Contains("TRIGGER:-PT15M\n", ics);
+            }
+            finally { smtpd.Kill(); }
+        }
+
+        [Fact]
+        public void SmsIsAGetToTheGateway()
+        {
+            var gateway = Gateway(Setting("SMS_GATEWAY_URL"));
+            try
+            {
+                HrServer.Server.Start();
+                new MessageSender().SendSMS(new SMSMessage { sPhoneNo = "9876543210", Message = "Payslip ready" });
+                Assert.Equal("GET /sms?to=9876543210&text=Payslip%20ready", gateway.Requests.Select(r => r.Method + " " + r.Url.PathAndQuery).Single());
+            }
+            finally { gateway.Stop(); }
+        }
+
+        [Fact]
+        public void NotificationOfAnSmsMessageGoesToTheGateway()
+        {
+            var gateway = Gateway(Setting("SMS_GATEWAY_URL"));
+            try
+            {
+                HrServer.Server.Start();
+                new MessageSender().SendNotificationMessage(new SMSMessage { sPhoneNo = "9123456789", Message = "Leave approved" });
+                Until(() => gateway.Requests.Count > 0);
+                Assert.Equal("/sms?to=9123456789&text=Leave%20approved", gateway.Requests.Single().Url.PathAndQuery);
+            }
+            finally { gateway.Stop(); }
+        }
+
+        [Fact]
+        public void WebRequestGoesToTheApplicationUrlOfTheCompanySettings()
+        {
+            SampleDatabase.Create();
+            HrServer.Server.Start();
+            var app = new HttpRecorderServer((string)DatabaseWrapper.ExecuteScalar(36, "select sApplicationUrl from cPay_Settings", out string error)).Start();
+            try
+            {
+                Assert.Equal("OK", Helper.ExecuteWebrequest("010", "Payroll", "Process", "HCM", "iPayGroupId=1"));
+                Assert.Equal("GET /HCM/Payroll/Process?iPayGroupId=1", app.Requests.Select(r => r.Method + " " + r.Url.PathAndQuery).Single());
+            }
+            finally { app.Stop(); }
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Focus.DatabaseFactory;
+using Focus.Web.Mvc.Session;
+using ObdeLix.DS;
+using ObdeLix.DS.Repository;
+using ObdeLix.Infrastructure;
+using Quartz;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    [Collection("PostgreSQL")]
+    public class Part004QuartzTests
+    {
+        public class PayrollJob : IJob
+        {
+            public static readonly ManualResetEventSlim Fired = new ManualResetEventSlim();
+            public Task Execute(IJobExecutionContext context) { Fired.Set(); return Task.CompletedTask; }
+        }
+
+        [Fact]
+        public async Task SchedulerOnPostgreSqlJobStoreFiresAScheduledJob()
+        {
+            SampleDatabase.Create();
+            // The login's session: company 36, whose database the login opens.
+            FAppContext.sessionDTO = new SessionDTO();
+            FAppContext.sessionDTO.globalPref.CompId = 36;
+            DatabaseWrapper.GetDatabase(36);
+            HrServer.Server.Start();
+
+            IScheduler scheduler = new QuartzSchdule_Helper().Scheduler;
+            await scheduler.Clear();
+            await scheduler.ScheduleJob(JobBuilder.Create<PayrollJob>().WithIdentity("payroll").Build(), TriggerBuilder.Create().StartNow().Build());
+            Assert.Equal("HCM_JobScheduler_010", scheduler.SchedulerName);
+            Assert.Equal(1L, DatabaseWrapper.ExecuteScalar(36, "select count(*) from qrtz_job_details where job_name = 'payroll'", out _));
+            await scheduler.Start();
+            try { Assert.True(PayrollJob.Fired.Wait(30000)); }
+            finally { await scheduler.Shutdown(true); }
+        }
+    }
+}

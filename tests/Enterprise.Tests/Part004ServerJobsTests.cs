@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Focus.Common.DataStructs;
+using Focus.DashBoard.DataStructs;
+using Focus.DatabaseFactory;
+using Focus.RD.DataStructs;
+using Focus.Security.DataStructs;
+using Focus.Web.Mvc.Session;
+using ObdeLix.DS;
+using ObdeLix.DS.Common;
+using MenuActions = ObdeLix.DS.MenuActions;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    // 004's jobs that ask the HR/payroll server (stubs/HrServer) for its repositories, on company 36's
+    // sample database.
+    [Collection("PostgreSQL")]
+    public class Part004ServerJobsTests
+    {
+        public Part004ServerJobsTests()
+        {
+            SampleDatabase.Create();
+            HrServer.Server.Start();
+            // The login's session as the web app sets it: company 36, user 2, logged in from the ERP.
+            FAppContext.sessionDTO = new SessionDTO();
+            FAppContext.sessionDTO.globalPref.CompId = 36;
+            FAppContext.sessionDTO.globalPref.UserId = 2;
+            FAppContext.sessionDTO.globalPref.iCalendarType = (int)CalendarType.Gregorean;
+            FAppContext.sessionDTO.globalPref.sDateFormat = "dd/MM/yyyy";
+        }
+
+        [Fact]
+        public void DashletsAreReadFromTheCompanyDatabase()
+        {
+            var engine = new DashBoardEngine();
+            int iStart = 0, iEnd = 0;
+            engine.GetStartEndDate_Dashlets(DashletsRange.FinancialYear, ref iStart, ref iEnd);
+            Assert.Equal(new[] { Date.DateToInt(new DateTime(DateTime.Today.Year, 1, 1)), Date.DateToInt(new DateTime(DateTime.Today.Year, 12, 31)) }, new[] { iStart, iEnd });
+
+            var dashlet = new Dashlets { DashletType = DashletType.Chart, DashletsDetail = new[] { new DashletsDetail
+                { DatasetId = (int)DashletIdType.Gender, Summary = DataSetSummary.COUNT, DashletsRange = DashletsRange.FinancialYear, Caption = "Head count" } } };
+            var info = (DashletInfo)engine.GetDashletData(1, ref dashlet, 2);
+            Assert.Equal(new[] { "Head count" }, info.yAxisSeriesName);
+            Assert.Equal(new Dictionary<string, string> { ["FEMALE"] = "2", ["MALE"] = "1" }, info.lstDashletData.ToDictionary(d => d.xAxis, d => d.yAxis.Single()));
+
+            Assert.Equal("Total Employees", engine.GetVariables(DashletModuleType.Hr)[1].Name);
+            Assert.Equal("Head Count by Gender", engine.GetDataSetType(DashletModuleType.Hr).Single(p => p.ID == 102).Name);
+            Assert.Equal("Gender", engine.GetXAxisFields(new[] { (int)DashletIdType.Gender }, false).Single().FieldCaption);
+        }
+
+        [Fact]
+        public void MenusAndRightsComeFromTheCompanyDatabaseAndTheSession()
+        {
+            var menus = HCMStaticMenuItems.GetHCMStaticMenus(2, 0, 36);
+            Assert.Contains(menus, m => m.MenuId == 81001 && m.MenuText == "Leaves");
+            Assert.Contains(menus, m => m.MenuGroupId == 81002 && m.MenuText == "Employee");
+            Assert.Contains("focus8010", HCMStaticMenuItems.GetDatabase(36).ConnectionString.ToLower());
+
+            FAppContext.sessionDTO.Actions = new[]
+            {
+                new DetailedMenuPermission { MenuType = 9, MenuId = 9020, TypeId = 9020, ActionId = new[] { (int)MenuActions.ACCESS, (int)MenuActions.ADD } },
+                new DetailedMenuPermission { MenuType = 0, MenuId = 1004, TypeId = 1004, ActionId = new[] { 1, 10025, 10030 } },
+            };
+            Assert.Equal(9020, MenuHelper.GetMenuId((int)PayScreens.LEAVE_APPLICATION, 9));
+            Assert.Equal("", MenuHelper.GetRights(PayScreens.LEAVE_APPLICATION, MenuActions.ADD, iMenuId: 13));
+            Assert.Equal("disabled=disabled", MenuHelper.GetRights(PayScreens.LEAVE_APPLICATION, MenuActions.DELETE, iMenuId: 13));
+            Assert.Equal(new[] { 1, 2 }, MenuHelper.GetActions(PayScreens.LEAVE_APPLICATION));
+            Assert.Equal(new[] { 25, 30 }, MenuHelper.MasterGroupRights(1004));
+        }
+
+        [Fact]
+        public void PayReportFieldsAndQueryComeFromTheRepositories()
+        {
+            var report = new PayReportDS();
+            Assert.Equal("jobopening", report.GetModuleFields((int)Modules.PayRecruitmentEvaluation).First().ColumnName);
+
+            var fields = report.GetModuleFields_Payroll();
+            var chosen = new[] { "Net", "Basic_Calc", "Branch", "Name" }.Select(n => new FieldData { FieldId = fields.Single(f => f.ColumnName == n).FieldId }).ToList();
+            chosen.Add(new FieldData { FieldId = fields.Single(f => f.ColumnName == "Start Date").FieldId | (1 << 28) });
+            string sql = report.GetRDQuery(chosen, (int)Modules.PayrollTransaction, null, 132644865, 132645919, new _Reports(), new RepRecord { IsSelectAll = true });
+            Assert.Contains("select  0[HeaderId],(fTotalEarnings-fTotalDeductions) Net,fE0,m0.sName,emp.sName,DATENAME(year,dbo.IntToDate(freq.dFromDate)) ", sql);
+            Assert.Contains("pd.iPayrollRefType in(0)", sql);
+            Assert.Contains("dToDate between 132644865 and 132645919", sql);
+            Assert.Contains("left join mCore_Branch m0 WITH (READUNCOMMITTED) on m0.iMasterId=iTag3", sql);
+            Assert.Contains("and attn.iApprovalStatus=1", sql);
+        }
+
+        [Fact]
+        public void LoginsAreLoggedInTheCompanyDatabase()
+        {
+            LoginLogger.Save(new LoginLoggerDS { sLoginName = "o'neil", iUserType = 1, iInDateTime = 20250410093000, sIPAddress = "127.0.0.1", iLoginId = 2 });
+            int iLoginLogId = Helper.LoginLoggerId;
+            Assert.True(iLoginLogId > 0);
+            LoginLogger.Save(new LoginLoggerDS { iLoginLogId = iLoginLogId, iOutDateTime = 20250410180000 });
+            Assert.Equal(0, Helper.LoginLoggerId);
+            Assert.Equal(20250410180000L, DatabaseWrapper.ExecuteScalar(36, "select iOutDateTime from tPay_LogLoginDetails where sLoginName = 'o''neil'", out string error));
+        }
+    }
+}
