@@ -20,7 +20,7 @@ namespace Focus.Common.DataStructs
         private Int32 iPos,
             iNoEntries;
         /// <summary>
-        /// Used as a raw prefix for file names, so it must end with a directory separator.
+        /// Used as a raw prefix for file names, so it must end with a backslash.
         /// </summary>
         string databasefolder = @"D:\fdf\";
         private Int32 iSize;
@@ -32,10 +32,10 @@ namespace Focus.Common.DataStructs
         }
         public FilesDB(string strPath)
         {
-            // The folder is joined to file names by plain concatenation, so a trailing separator
+            // The folder is joined to file names by plain concatenation, so a trailing backslash
             // is added here.
-            if (!strPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
-                strPath += Path.DirectorySeparatorChar;
+            if (!strPath.EndsWith(@"\"))
+                strPath += @"\";
             databasefolder = strPath;
             bReaderOpened = bWriterOpened = false;
             m_AuditType = AuditType.Transactions;

@@ -244,25 +244,26 @@ namespace Focus.Common.DataStructs
     }
 
     /// <summary>
-    /// Day 0 through Second 5. Hour, Minute and Second are 3, 4 and 5 here but 0, 1 and 2 in
-    /// AddTime, so convert between the two by name rather than by casting.
+    /// Days 0 through Sec 5. Hour, Min and Sec are 3, 4 and 5 here but 0, 1 and 2 in AddTime, so
+    /// convert between the two by name rather than by casting.
     /// </summary>
     [Serializable]
     [DataContract]
     public enum AddDateTime : byte
     {
         [EnumMember]
-        Day,
+        Days,
         [EnumMember]
-        Month,
+        Months,
         [EnumMember]
-        Year,
+        Years,
         [EnumMember]
         Hour,
         [EnumMember]
-        Minute,
+        Min,
         [EnumMember]
-        Second
+        Sec,
+        Day = Days, Month = Months, Year = Years, Minute = Min, Second = Sec
     }
 
     [Serializable]

@@ -131,11 +131,10 @@ namespace Focus.RD.DataStructs
     }
 
     /// <summary>
-    /// FontClass.FontWeight codes: 0 normal, 1 bold.
+    /// FontClass.FontWeight code for bold.
     /// </summary>
     internal enum FontWeights : short
     {
-        Normal = 0,
         Bold = 1
     }
 }
@@ -149,6 +148,5 @@ namespace Focus.Common.Constants
     {
         public const int Left = (int)Focus.RD.DataStructs.HAlignment.Left;
         public const int Right = (int)Focus.RD.DataStructs.HAlignment.Right;
-        public const int Center = (int)Focus.RD.DataStructs.HAlignment.Center;
     }
 }

@@ -18,8 +18,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         public string ConnectionString { get; }
 
-        public DbProviderFactory DbProviderFactory => factory;
-
         public DbConnection CreateConnection()
         {
             DbConnection connection = factory.CreateConnection();

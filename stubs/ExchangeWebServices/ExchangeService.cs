@@ -3,14 +3,12 @@
 // Send fails plainly, as with an unreachable server.
 using System;
 using System.Collections.Generic;
-using System.Net;
 
 namespace Microsoft.Exchange.WebServices.Data
 {
     public class WebCredentials
     {
-        public WebCredentials(string username, string password) { Credentials = new NetworkCredential(username, password); }
-        public NetworkCredential Credentials { get; }
+        public WebCredentials(string username, string password) { }
     }
 
     public class ExchangeService
@@ -22,8 +20,7 @@ namespace Microsoft.Exchange.WebServices.Data
 
     public class MessageBody
     {
-        public MessageBody(string text) { Text = text; }
-        public string Text { get; set; }
+        public MessageBody(string text) { }
     }
 
     public class EmailAddressCollection : List<string> { }

@@ -17,7 +17,7 @@ namespace HrServer
         static partial void RegisterMessaging()
         {
             log4net.Config.XmlConfigurator.Configure(new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log4net.config")));
-            Factory.Register("MailSettingsRepository", new MailSettingsRepository());
+            Factory.Register("MailSettingsRepository", Repository.Of<IMailSettingsRepository>(new MailSettingsRepository()));
             Factory.Register("MailSender", new MailSender());
             Factory.Register("SMSSender", new SmsSender());
             Factory.Register("NotificationMessageSender", new NotificationMessageSender());
@@ -64,21 +64,15 @@ namespace HrServer
     }
 
     /// <summary>The server's mail and SMS gateway settings, from its appSettings (SMTP_HOST, SMTP_PORT, MAIL_FROM, SMS_GATEWAY_URL).</summary>
-    class MailSettingsRepository : IMailSettingsRepository
+    class MailSettingsRepository
     {
-        public IEnumerable<MailSettingsDS> FindAll(ref string strErrMsg) => new[] { GetMailSettingsDS() };
-
-        public MailSettingsDS GetMailSettingsDS() => new MailSettingsDS
+        public IEnumerable<MailSettingsDS> FindAll(ref string strErrMsg) => new[] { new MailSettingsDS
         {
             sSMTPAddress = ConfigurationManager.AppSettings["SMTP_HOST"],
             iSMTPPort = int.Parse(ConfigurationManager.AppSettings["SMTP_PORT"]),
             sEmailId = ConfigurationManager.AppSettings["MAIL_FROM"]
-        };
+        } };
 
         public SMSSettingsDS GetSmsSettings() => new SMSSettingsDS { sUrl = ConfigurationManager.AppSettings["SMS_GATEWAY_URL"] };
-
-        public IEnumerable<MailSettingsDS> FindBy(MailSettingsDS entity, ref string strErrMsg) => throw new NotSupportedException("settings come from the config");
-        public void AddSmsSettings(SMSSettingsDS sMSSettingsDS) => throw new NotSupportedException("settings come from the config");
-        public void UpdateSmsSettings(SMSSettingsDS sMSSettingsDS) => throw new NotSupportedException("settings come from the config");
     }
 }

@@ -4,7 +4,7 @@ using System;
 
 namespace Itenso.TimePeriod
 {
-    public enum SeekBoundaryMode { Fill, Next }
+    public enum SeekBoundaryMode { Next }
 
     /// <summary>Adds a time span to a moment; no periods are excluded, so it is plain addition.</summary>
     public class DateAdd
@@ -29,14 +29,12 @@ namespace Itenso.TimePeriod
             if (from.AddMonths(months) > to) months--;
             Months = sign * months;
             Years = sign * (months / 12);
-            ElapsedYears = Years;
             ElapsedMonths = sign * (months % 12);
             ElapsedDays = sign * (to - from.AddMonths(months)).Days;
         }
 
         public int Years { get; private set; }
         public int Months { get; private set; }
-        public int ElapsedYears { get; private set; }
         public int ElapsedMonths { get; private set; }
         public int ElapsedDays { get; private set; }
     }

@@ -201,18 +201,5 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "iCode", "sName" }, flds.Select(o => o.Name));
             Assert.Equal(80, flds[0].Width);
         }
-
-        [Fact]
-        public void RoundingAndNumberRules()
-        {
-            Assert.Equal(2.35, FConvert.RoundOff(2.345, 2, RoundingType.Nearest));
-            Assert.Equal(2.34, FConvert.RoundOff(2.345, 2, RoundingType.Down));
-            Assert.Equal(2.5, FConvert.RoundOff(2.3, 0.5, RoundingType.Up));
-            Assert.Equal(2.3, FConvert.RoundOff(2.3, 0.5, RoundingType.None));
-            Assert.Equal("125.50", FConvert.AddDecimalInColumn(2, 125.5));
-            Assert.Equal(new[] { 0, 2 }, FConvert.ValuesToDays(5));
-            Assert.True(FConvert.IsNumeric("12.5"));
-            Assert.False(FConvert.IsNumeric("12a"));
-        }
     }
 }

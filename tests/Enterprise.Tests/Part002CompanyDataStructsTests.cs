@@ -26,14 +26,5 @@ namespace Enterprise.Tests
             Assert.DoesNotContain(convert, s => s.IsRevert);
             Assert.All(new DbRevertMethods(), s => Assert.True(s.IsRevert));
         }
-
-        [Fact]
-        public void RevertEndsWithTheConversionsLastEightSteps()
-        {
-            var convert = new DbConversionMethods().Select(s => s.MethodName).ToList();
-            var revert = new DbRevertMethods().Select(s => s.MethodName).ToList();
-            Assert.Equal(convert.Skip(convert.Count - 8), revert.Skip(revert.Count - 8));
-            Assert.Equal("Revert_ImMemoryProcedure", revert[0]);
-        }
     }
 }

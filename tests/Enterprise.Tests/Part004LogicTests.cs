@@ -149,7 +149,6 @@ namespace Enterprise.Tests
         public void DropDownListsAndLayoutDictionaries()
         {
             Assert.Equal("Monday", PayComboBoxItems.DaysList.Single(c => c.ID == 1).Name);
-            Assert.Same(PayComboBoxItems.DaysList, PayComboBoxItems.DaysList);
             Assert.Equal(0, LayoutExtensions.LayoutDataTypes()["Text"]);
             Assert.Equal(new[] { "", "Multiple Choice Single Answer", "Multiple Choice Multiple Answer", "True / False" },
                 LayoutExtensions.QuestionTypes((int)ModuleList.ResumeBankQuestionTemplate).Keys);

@@ -84,19 +84,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void SmsIsAGetToTheGateway()
-        {
-            var gateway = Gateway(Setting("SMS_GATEWAY_URL"));
-            try
-            {
-                HrServer.Server.Start();
-                new MessageSender().SendSMS(new SMSMessage { sPhoneNo = "9876543210", Message = "Payslip ready" });
-                Assert.Equal("GET /sms?to=9876543210&text=Payslip%20ready", gateway.Requests.Select(r => r.Method + " " + r.Url.PathAndQuery).Single());
-            }
-            finally { gateway.Stop(); }
-        }
-
-        [Fact]
         public void NotificationOfAnSmsMessageGoesToTheGateway()
         {
             var gateway = Gateway(Setting("SMS_GATEWAY_URL"));
@@ -105,7 +92,7 @@ namespace Enterprise.Tests
                 HrServer.Server.Start();
                 new MessageSender().SendNotificationMessage(new SMSMessage { sPhoneNo = "9123456789", Message = "Leave approved" });
                 Until(() => gateway.Requests.Count > 0);
-                Assert.Equal("/sms?to=9123456789&text=Leave%20approved", gateway.Requests.Single().Url.PathAndQuery);
+                Assert.Equal("GET /sms?to=9123456789&text=Leave%20approved", gateway.Requests.Select(r => r.Method + " " + r.Url.PathAndQuery).Single());
             }
             finally { gateway.Stop(); }
         }

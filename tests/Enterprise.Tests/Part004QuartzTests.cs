@@ -1,3 +1,4 @@
+using System.Data.Common;
 using System.Threading;
 using System.Threading.Tasks;
 using Focus.DatabaseFactory;
@@ -33,7 +34,13 @@ namespace Enterprise.Tests
             await scheduler.Clear();
             await scheduler.ScheduleJob(JobBuilder.Create<PayrollJob>().WithIdentity("payroll").Build(), TriggerBuilder.Create().StartNow().Build());
             Assert.Equal("HCM_JobScheduler_010", scheduler.SchedulerName);
-            Assert.Equal(1L, DatabaseWrapper.ExecuteScalar(36, "select count(*) from qrtz_job_details where job_name = 'payroll'", out _));
+            var db = DatabaseWrapper.GetDatabase(36);
+            DbCommand command = db.GetSqlStringCommand("select count(*) from qrtz_job_details where job_name = @name");
+            DbParameter name = command.CreateParameter();
+            name.ParameterName = "name";
+            name.Value = "payroll";
+            command.Parameters.Add(name);
+            Assert.Equal(1L, db.ExecuteScalar(command));
             await scheduler.Start();
             try { Assert.True(PayrollJob.Fired.Wait(30000)); }
             finally { await scheduler.Shutdown(true); }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Common;
 using System.Linq;
 using Focus.Common.DataStructs;
 using Focus.DashBoard.DataStructs;
@@ -95,7 +96,13 @@ namespace Enterprise.Tests
             Assert.True(iLoginLogId > 0);
             LoginLogger.Save(new LoginLoggerDS { iLoginLogId = iLoginLogId, iOutDateTime = 20250410180000 });
             Assert.Equal(0, Helper.LoginLoggerId);
-            Assert.Equal(20250410180000L, DatabaseWrapper.ExecuteScalar(36, "select iOutDateTime from tPay_LogLoginDetails where sLoginName = 'o''neil'", out string error));
+            var db = DatabaseWrapper.GetDatabase(36);
+            DbCommand command = db.GetSqlStringCommand("select iOutDateTime from tPay_LogLoginDetails where sLoginName = @name");
+            DbParameter name = command.CreateParameter();
+            name.ParameterName = "name";
+            name.Value = "o'neil";
+            command.Parameters.Add(name);
+            Assert.Equal(20250410180000L, db.ExecuteScalar(command));
         }
     }
 }

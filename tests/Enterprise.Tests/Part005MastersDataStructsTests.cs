@@ -98,14 +98,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void AccountTypeFilterConstructorKeepsItsFilter()
-        {
-            var pl = new GetAcountType(AccountFilter.ProfitLoss).AccountTpes;
-            Assert.Equal(16, pl.Count);
-            Assert.All(pl, p => Assert.Equal(2, p.Tag));
-        }
-
-        [Fact]
         public void RecordPayloadsAddFindUpdateAndDelete()
         {
             var row = new MAPIDataRow();

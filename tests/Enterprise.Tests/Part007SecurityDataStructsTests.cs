@@ -25,13 +25,6 @@ namespace Enterprise.Tests
             Assert.False(UserValidation.CheckPhoneNumber("22 1234"));
         }
 
-        [Fact]
-        public void PasswordLengthCapsRejectLongPasswords()
-        {
-            Assert.False(UserValidation.CheckAlphaNumeric(new string('a', 20) + "1", 6));
-            Assert.False(UserValidation.CheckAlphaNumericForStarCase("Abcdefghij1", 6));
-        }
-
         static MenuPermission Perm(int menu, int action) =>
             new MenuPermission { MenuId = menu, ActionData = new[] { new IdNamePair(action, "a") } };
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Text;
 using System.Web.Mvc;
@@ -19,7 +20,7 @@ namespace Enterprise.Tests
     {
         static readonly Lazy<ErpApiServer> api = new Lazy<ErpApiServer>(() =>
         {
-            var server = new ErpApiServer("http://127.0.0.1:18091/", 36);
+            var server = new ErpApiServer(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Server_API_IP"].Value + "/", 36);
             server.Start();
             return server;
         });
@@ -32,7 +33,19 @@ namespace Enterprise.Tests
 
         static string[] Names(JToken list, string name) => list.Select(i => (string)i[name]).ToArray();
 
-        static long Count(string sql) => Convert.ToInt64(DatabaseWrapper.ExecuteScalar(36, sql, out _));
+        static long Count(string sql, params object[] values)
+        {
+            var db = DatabaseWrapper.GetDatabase(36);
+            var command = db.GetSqlStringCommand(sql);
+            for (int i = 0; i < values.Length; i++)
+            {
+                var parameter = command.CreateParameter();
+                parameter.ParameterName = "p" + i;
+                parameter.Value = values[i];
+                command.Parameters.Add(parameter);
+            }
+            return Convert.ToInt64(db.ExecuteScalar(command));
+        }
 
         [Fact]
         public void PageFillsWarehousesLocationsAndItems()
@@ -82,8 +95,8 @@ namespace Enterprise.Tests
             JObject result = Data(controller.PostingProductionOrder(rows, 36, 1, null, "session"));
 
             Assert.Equal(new[] { 1, 2 }, result["SuccNos"].Select(n => (int)n));
-            Assert.Equal(2, Count("select count(*) from tMrp_ProdOrder_0 p join tMrp_ProdOrderBody_0 b on b.iProdOrderId = p.iProdOrderId where iTagFilterValue = 2"));
-            Assert.Equal(2, Count("select count(*) from tCore_Header_0 i join tCore_HeaderData6657_0 d on d.iHeaderId = i.iHeaderId join tCore_Header_0 r on r.iVoucherType = 1057 and r.sVoucherNo = d.ReceiptDocNo where i.iVoucherType = 6657"));
+            Assert.Equal(2, Count("select count(*) from tMrp_ProdOrder_0 p join tMrp_ProdOrderBody_0 b on b.iProdOrderId = p.iProdOrderId where iTagFilterValue = @p0", 2));
+            Assert.Equal(2, Count("select count(*) from tCore_Header_0 i join tCore_HeaderData6657_0 d on d.iHeaderId = i.iHeaderId join tCore_Header_0 r on r.iVoucherType = @p0 and r.sVoucherNo = d.ReceiptDocNo where i.iVoucherType = @p1", 1057, 6657));
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using Focus.DashBoard.DataStructs;
 using ObdeLix.Infrastructure;
 
 namespace ObdeLix.DS

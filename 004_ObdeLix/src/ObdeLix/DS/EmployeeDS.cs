@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Focus.DashBoard.DataStructs;
 using ObdeLix.Infrastructure;
  
 namespace ObdeLix.DS

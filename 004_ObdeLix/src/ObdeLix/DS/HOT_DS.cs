@@ -1,6 +1,7 @@
 #region NameSpaces
 
 using System;
+using Focus.DashBoard.DataStructs;
 using ObdeLix.Infrastructure;
 using System.Collections.Generic;
 

@@ -31,6 +31,7 @@ using Focus.Company.DataStructs;
 using ObdeLix.DS.Repository;
 using Focus.Security.DataStructs;
 using System.Collections.Specialized;
+using Focus.RD.BL;
 using Newtonsoft.Json;
 using ObdeLix.DS.Common;
 

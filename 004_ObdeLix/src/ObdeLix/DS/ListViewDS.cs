@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using Focus.DashBoard.DataStructs;
 using ObdeLix.Infrastructure;
 
 #endregion

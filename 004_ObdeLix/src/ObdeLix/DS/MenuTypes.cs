@@ -32,9 +32,7 @@ namespace ObdeLix.Infrastructure
 
     public enum TransactionScopeOption
     {
-        Required = System.Transactions.TransactionScopeOption.Required,
-        RequiresNew = System.Transactions.TransactionScopeOption.RequiresNew,
-        Suppress = System.Transactions.TransactionScopeOption.Suppress
+        Required = System.Transactions.TransactionScopeOption.Required
     }
 
     /// <summary>Transaction scopes of the data reads, at read-committed isolation.</summary>

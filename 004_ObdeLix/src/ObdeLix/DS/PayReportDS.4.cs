@@ -1310,4 +1310,20 @@ namespace ObdeLix.DS
             return OrderByCondition;
         }
     }
+
+    /// <summary>
+    /// Report header with two column lists; the constructor creates both lists so callers can add
+    /// to them directly.
+    /// </summary>
+    public class ReportInfoDS
+    {
+        public ReportInfoDS()
+        {
+            lstColumns = new List<IdNamePair>();
+            lstColumnsNames = new List<IdNamePair>();
+        }
+        public string sHeader { get; set; }
+        public List<IdNamePair> lstColumns { get; set; }
+        public List<IdNamePair> lstColumnsNames { get; set; }
+    }
 }

@@ -1,6 +1,7 @@
+using System.Web;
 using Focus.Security.DataStructs;
 
-namespace ObdeLix.DS
+namespace Focus.Web.Mvc.Session
 {
     /// <summary>
     /// The login session's values that Helper and MenuHelper read; the program that loads this
@@ -46,11 +47,6 @@ namespace ObdeLix.DS
         public string FileDBPath { get; set; }
         public string FileDBConnectionString { get; set; }
     }
-}
-
-namespace Focus.Web.Mvc.Session
-{
-    using System.Web;
 
     /// <summary>
     /// The session of the current login, set by the program that loads this library: kept in the
@@ -58,14 +54,14 @@ namespace Focus.Web.Mvc.Session
     /// </summary>
     public static class FAppContext
     {
-        private static ObdeLix.DS.SessionDTO processSession;
+        private static SessionDTO processSession;
 
-        public static ObdeLix.DS.SessionDTO sessionDTO
+        public static SessionDTO sessionDTO
         {
             get
             {
                 System.Web.SessionState.HttpSessionState session = HttpContext.Current == null ? null : HttpContext.Current.Session;
-                return session != null ? (ObdeLix.DS.SessionDTO)session["sessionDTO"] : processSession;
+                return session != null ? (SessionDTO)session["sessionDTO"] : processSession;
             }
             set
             {

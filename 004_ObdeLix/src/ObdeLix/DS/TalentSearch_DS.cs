@@ -1,5 +1,6 @@
 #region NameSpaces
 
+using Focus.DashBoard.DataStructs;
 using ObdeLix.Infrastructure;
 
 #endregion

@@ -15,8 +15,5 @@ namespace ObdeLix.Infrastructure
     [Serializable]
     public class EntityBase : IEntityBase
     {
-        public EntityBase()
-        {
-        }
     }
 }

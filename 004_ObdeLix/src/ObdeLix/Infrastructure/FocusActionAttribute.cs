@@ -10,9 +10,6 @@ namespace ObdeLix.Services.Contract
     {
         public FocusActionAttribute(string action)
         {
-            Action = action;
         }
-
-        public string Action { get; }
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Focus.RD.DataStructs;
 using Focus.Common.DataStructs;
 using Focus.Company.DataStructs;
-using ObdeLix.DS;
+using Focus.Web.Mvc.Session;
 
 
 namespace ObdeLix.Service

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Focus.Common.DataStructs;
 
 namespace Focus.DashBoard.DataStructs
 {
@@ -62,9 +61,5 @@ namespace Focus.DashBoard.DataStructs
 
     public interface IDashBoardEngine
     {
-        object GetDashletData(int iDashletId, ref Dashlets objDashlets, int iUserId);
-        void GetStartEndDate_Dashlets(DashletsRange iDashletsRange, ref int iStartDate, ref int iEndDate);
-        List<IdNamePair> GetVariables();
-        List<IdNamePair> GetDataSetType();
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using ObdeLix.Infrastructure;
 using Focus.Common.DataStructs;
+using Focus.Web.Mvc.Session;
 
 namespace ObdeLix.DS.Repository
 {

@@ -1,6 +1,8 @@
 using ObdeLix.DS;
 using ObdeLix.Infrastructure;
+using Focus.Web.Mvc.Session;
 using Focus.RD.DataStructs;
+using Focus.DashBoard.DataStructs;
 
 namespace ObdeLix.DS.Service
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Focus.Web.Mvc.Session;
 using Focus.Common.DataStructs;
 
 namespace ObdeLix.DS.Service
