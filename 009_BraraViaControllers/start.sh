@@ -37,4 +37,6 @@ http {
 }
 EOF
 nohup nginx -c "$run/nginx.conf" -p "$run" > "$run/nginx.log" 2>&1 &
+# FastCGI takes a few seconds to listen: print the URL once it does.
+for i in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/19000) 2>/dev/null && break; sleep 1; done
 echo "http://127.0.0.1:18080/PridaviaProduction/ProductionBatchOrderCreation?CompanyId=36"
