@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace Focus.DatabaseFactory
@@ -80,6 +81,48 @@ namespace Focus.DatabaseFactory
         {
             if (PostgreSQL.bUsePostgreSql)
             {
+                // handle a batch of local variables, a statement a line: "declare @v type", "set @v = x" or "select @v = x ...",
+                // "if c begin ... end else begin ... end", then a select. PostgreSQL has variables in functions only, so
+                // each later @v takes its value in brackets ("(x)", "(select x ...)"), a value set in an if becomes
+                // "case when c then x else y end", and the select is left
+                if (Regex.IsMatch(strStmnt, @"^\s*declare\s+@", RegexOptions.IgnoreCase))
+                {
+                    var values = new Dictionary<string, string>(System.StringComparer.OrdinalIgnoreCase);
+                    Dictionary<string, string> before = null, then = null;
+                    string test = null, select = "";
+                    MatchEvaluator value = v => values.TryGetValue(v.Value, out string x) ? "(" + x + ")" : v.Value;
+                    foreach (string line in Regex.Replace(strStmnt, @"--.*", "").Split('\n'))
+                    {
+                        Match set = Regex.Match(line, @"^\s*(?:set\s+|(select\s+))(@\w+)\s*=\s*(.*?)\s*$", RegexOptions.IgnoreCase), word = Regex.Match(line, @"^\s*(?:(declare|if|begin|else|end)\b(.*))?$", RegexOptions.IgnoreCase);
+                        string w = word.Groups[1].Value.ToLower();
+                        if (select.Length > 0 || !set.Success && !word.Success)
+                            select += line + "\n";
+                        else if (set.Success)
+                            values[set.Groups[2].Value] = set.Groups[1].Value + Regex.Replace(set.Groups[3].Value, @"@\w+", value);
+                        else if (w == "if")
+                        {
+                            test = Regex.Replace(word.Groups[2].Value, @"@\w+", value);
+                            before = new Dictionary<string, string>(values, values.Comparer);
+                        }
+                        else if (w == "else")
+                        {
+                            then = values;
+                            values = new Dictionary<string, string>(before, values.Comparer);
+                        }
+                        else if (w == "end" && then != null)
+                        {
+                            foreach (string v in then.Keys.Union(values.Keys).ToList())
+                                values[v] = $"case when {test} then {(then.TryGetValue(v, out string x) ? x : "null")} else {(values.TryGetValue(v, out string y) ? y : "null")} end";
+                            then = null;
+                        }
+                    }
+                    strStmnt = Regex.Replace(select, @"@\w+", value);
+                }
+
+                // handle "convert(date, x)" and an alias given as a string, "x as 'name'"
+                strStmnt = Regex.Replace(strStmnt, @"\bconvert\s*\(\s*date\s*,\s*((?>'[^']*'|[^()']+|\((?<d>)|\)(?<-d>))*)\)", "cast($1 as date)", RegexOptions.IgnoreCase);
+                strStmnt = Regex.Replace(strStmnt, @"\bas\s+'(\w+)'", "as \"$1\"", RegexOptions.IgnoreCase);
+
                 // handle "update a set a.x = ... from t b join t2 a on ... where ...": PostgreSQL names the
                 // updated table after update and takes the join's condition into the where
                 var update = Regex.Match(strStmnt, @"^\s*update\s+(\w+)\s+set\s+(.*?)\s+from\s+(.*?)\s+(?:inner\s+)?join\s+(\w+)\s+\1\s+on\s+(.*?)\s+where\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);

@@ -1,8 +1,8 @@
 -- The HR/payroll tables of company 36's database focus8010 (PostgreSQL) that 004's jobs read: the
 -- dashboard (vaPay_Employee, tPay_ListMaster), the customization menus and menu rights (cPay_*),
 -- the pay report fields (cPay_Components, cPay_Tags, vPay_Fields, the recruitment evaluation), the pay
--- settings (cPay_Settings), the login log; PostgreSQL stand-ins for SQL Server's DATEADD, DATEDIFF and
--- for dbo.IntToDate; a few rows. Loaded by 009's Sql/setup.sh after focus8010.sql.
+-- settings (cPay_Settings), the login log; PostgreSQL stand-ins for SQL Server's date functions, its
+-- datetime, + on strings and dbo.IntToDate; a few rows. Loaded by 009's Sql/setup.sh after focus8010.sql.
 drop table if exists vaPay_Employee, tPay_ListMaster, cPay_Application, cPay_ModuleTypes, cPay_AppModules,
     cPay_ModuleLanguage, cPay_Authorization, cPay_Menus, cPay_Components, cPay_Tags, vPay_Fields, cPay_Settings,
     tPay_Evalution, tPay_JobOpenings, tPay_SelectionCycle, tPay_Rounds, tPay_Candidate, mPay_Employee,
@@ -27,6 +27,17 @@ $$ select case when p in ('yy', 'yyyy', 'year') then extract(year from b) - extr
     else b::date - a::date end::int $$;
 create or replace function datediff(p text, a int, b timestamptz) returns int language sql stable as
 $$ select datediff(p, timestamp '1900-01-01' + a * interval '1 day', b) $$;
+-- SQL Server's YEAR, MONTH, DAY and DATEPART (the weekday from Sunday = 1, as with its default DATEFIRST), its
+-- datetime type and + on strings.
+create or replace function year(d timestamptz) returns int language sql stable as $$ select extract(year from d)::int $$;
+create or replace function month(d timestamptz) returns int language sql stable as $$ select extract(month from d)::int $$;
+create or replace function day(d timestamptz) returns int language sql stable as $$ select extract(day from d)::int $$;
+create or replace function datepart(p text, d timestamptz) returns int language sql stable as
+$$ select case when p in ('dw', 'weekday') then extract(dow from d) + 1 else date_part(p, d) end::int $$;
+drop domain if exists datetime;
+create domain datetime as timestamp;
+drop operator if exists + (text, text);
+create operator + (function = textcat, leftarg = text, rightarg = text);
 
 -- Employees as of each revision, and the list masters (type 9074: employee status).
 create table vaPay_Employee (iMasterId int, iRevisionDate timestamp, iStatus int default 0, iEmployeeStatus int, iGender int);

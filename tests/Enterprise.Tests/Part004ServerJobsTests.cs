@@ -39,6 +39,15 @@ namespace Enterprise.Tests
             int iStart = 0, iEnd = 0;
             engine.GetStartEndDate_Dashlets(DashletsRange.FinancialYear, ref iStart, ref iEnd);
             Assert.Equal(new[] { Date.DateToInt(new DateTime(DateTime.Today.Year, 1, 1)), Date.DateToInt(new DateTime(DateTime.Today.Year, 12, 31)) }, new[] { iStart, iEnd });
+            // The T-SQL batches: local variables and an if (the half of today's month), convert(date, x) (the week
+            // from Sunday), an alias in quotes (the quarter up to the next one's first day).
+            DateTime today = DateTime.Today;
+            engine.GetStartEndDate_Dashlets(DashletsRange.CurHalfMonth, ref iStart, ref iEnd);
+            Assert.Equal((today.Day < 16 ? new[] { 1, 15 } : new[] { 16, DateTime.DaysInMonth(today.Year, today.Month) }).Select(d => Date.DateToInt(today.AddDays(d - today.Day))), new[] { iStart, iEnd });
+            engine.GetStartEndDate_Dashlets(DashletsRange.CurWeek_Pivot, ref iStart, ref iEnd);
+            Assert.Equal(new[] { 0, 6 }.Select(d => Date.DateToInt(today.AddDays(d - (int)today.DayOfWeek))), new[] { iStart, iEnd });
+            engine.GetStartEndDate_Dashlets(DashletsRange.CurQuarter_Pivot, ref iStart, ref iEnd);
+            Assert.Equal(new[] { 0, 3 }.Select(m => Date.DateToInt(new DateTime(today.Year, today.Month - (today.Month - 1) % 3, 1).AddMonths(m))), new[] { iStart, iEnd });
 
             var dashlet = new Dashlets { DashletType = DashletType.Chart, DashletsDetail = new[] { new DashletsDetail
                 { DatasetId = (int)DashletIdType.Gender, Summary = DataSetSummary.COUNT, DashletsRange = DashletsRange.FinancialYear, Caption = "Head count" } } };
