@@ -244,7 +244,7 @@ namespace Focus.Common.DataStructs
     }
 
     /// <summary>
-    /// Days 0 through Sec 5. Hour, Min and Sec are 3, 4 and 5 here but 0, 1 and 2 in AddTime, so
+    /// Day 0 through Second 5. Hour, Minute and Second are 3, 4 and 5 here but 0, 1 and 2 in AddTime, so
     /// convert between the two by name rather than by casting.
     /// </summary>
     [Serializable]
@@ -252,18 +252,17 @@ namespace Focus.Common.DataStructs
     public enum AddDateTime : byte
     {
         [EnumMember]
-        Days,
+        Day,
         [EnumMember]
-        Months,
+        Month,
         [EnumMember]
-        Years,
+        Year,
         [EnumMember]
         Hour,
         [EnumMember]
-        Min,
+        Minute,
         [EnumMember]
-        Sec,
-        Day = Days, Month = Months, Year = Years, Minute = Min, Second = Sec
+        Second
     }
 
     [Serializable]
