@@ -171,13 +171,6 @@ namespace Focus.DatabaseFactory
                     {
                         c = '"';
                     }
-                    else if (c == '|' && offset < inputLength - 1 && arrStmnt[offset + 1] == '|')
-                    {
-                        // handle ||
-                        c = '+';
-                        // Skips the second '|' so "a||b" becomes "a+b" rather than two plus signs.
-                        offset++;
-                    }
                     else if (infix != char.IsLetterOrDigit(c) || c == '\0')
                     {
                         // Shrinking to the collected count keeps unused slots out of the string,

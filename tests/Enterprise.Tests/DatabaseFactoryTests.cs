@@ -41,8 +41,8 @@ namespace Enterprise.Tests
         public void ConvertSqlToPostgreWritesTSqlAsPostgreSql()
         {
             PostgreSQL.bUsePostgreSql = true;
-            Assert.Equal("select mp.sname \"productname\", abs(fqty) as quntity, coalesce(x,0) from mcore_product mp  where s = 'Default' and d < now() and (t & 65280) = 6656 and n ilike '%Steel%' limit 1",
-                PostgreSQL.ConvertSqlToPostgre("select top 1 mp.sName [ProductName], abs(fQty) as Quntity, isnull(x,0) from mCore_Product mp with(nolock) where s = 'Default' and d < getdate() and (t & 0xff00) = 6656 and n like '%Steel%'"));
+            Assert.Equal("select mp.sname \"productname\", abs(fqty) as quntity, coalesce(x,0), a||b from mcore_product mp  where s = 'Default' and d < now() and (t & 65280) = 6656 and n ilike '%Steel%' limit 1",
+                PostgreSQL.ConvertSqlToPostgre("select top 1 mp.sName [ProductName], abs(fQty) as Quntity, isnull(x,0), a||b from mCore_Product mp with(nolock) where s = 'Default' and d < getdate() and (t & 0xff00) = 6656 and n like '%Steel%'"));
         }
 
         [Fact]
