@@ -102,7 +102,7 @@ namespace Focus.Common.DataStructs
             return FromDateTime(DateTime.Today, objType);
         }
 
-        private static Date FromDateTime(DateTime dt, CalendarType objType)
+        internal static Date FromDateTime(DateTime dt, CalendarType objType)
         {
             Calendar objCal = GetCalendar(objType);
             return new Date(objCal.GetYear(dt), objCal.GetMonth(dt), objCal.GetDayOfMonth(dt), objType);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using Focus.DatabaseFactory;
 
 namespace Focus.Common.DataStructs
@@ -152,23 +151,17 @@ namespace Focus.Common.DataStructs
             return new FontClass { FontFamily = "Arial", FontSize = 10 };
         }
 
+        /// <summary>
+        /// Compression's, with no bytes giving no object (a font or image that was never stored).
+        /// </summary>
         public static object ByteArrayToObject(byte[] arrBytes)
         {
-            if (arrBytes == null || arrBytes.Length == 0)
-                return null;
-            using (MemoryStream objStream = new MemoryStream(arrBytes))
-                return new BinaryFormatter().Deserialize(objStream);
+            return arrBytes == null || arrBytes.Length == 0 ? null : Compression.ByteArrayToObject(arrBytes);
         }
 
         public static byte[] ObjectToByteArray(object objValue)
         {
-            if (objValue == null)
-                return null;
-            using (MemoryStream objStream = new MemoryStream())
-            {
-                new BinaryFormatter().Serialize(objStream, objValue);
-                return objStream.ToArray();
-            }
+            return Compression.ObjectToByteArray(objValue);
         }
 
         /// <summary>
@@ -186,8 +179,7 @@ namespace Focus.Common.DataStructs
         public static void TranslateTimeZone(ref int iDate, ref int iTime, double dOffset, CalendarType objCalType)
         {
             DateTime dt = new Date(objCalType).IntToDate(iDate).Add(new TimeSpan((iTime >> 16) & 0xFF, (iTime >> 8) & 0xFF, iTime & 0xFF)).AddHours(dOffset);
-            System.Globalization.Calendar objCal = Date.GetCalendar(objCalType);
-            iDate = new Date(objCal.GetYear(dt), objCal.GetMonth(dt), objCal.GetDayOfMonth(dt), objCalType).Value;
+            iDate = Date.FromDateTime(dt, objCalType).Value;
             iTime = (dt.Hour << 16) | (dt.Minute << 8) | dt.Second;
         }
 

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
-using System.Web.Configuration;
 using Focus.DatabaseFactory;
 
 namespace BraraVia
@@ -44,9 +42,6 @@ namespace BraraVia
         /// <summary>A date as the ERP stores it: y&lt;&lt;16 | m&lt;&lt;8 | d.</summary>
         public static int GetDateToInt(DateTime dt) => (dt.Year << 16) | (dt.Month << 8) | dt.Day;
 
-        public void SetLog(string content)
-        {
-            File.AppendAllText(Path.GetTempPath() + WebConfigurationManager.AppSettings["LOG_FILE_NAME"] + ".txt", DateTime.Now + " - " + content + Environment.NewLine);
-        }
+        public void SetLog(string content) => Controllers.PridaviaProductionController.Log(content);
     }
 }
