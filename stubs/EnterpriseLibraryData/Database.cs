@@ -1,6 +1,7 @@
 // Stand-in for Enterprise Library's Data Access Block (Microsoft.Practices.EnterpriseLibrary.Data),
 // which no registry here serves: only the members the parts call, doing the real work through the
 // ADO.NET provider factory each database is given.
+using System;
 using System.Data;
 using System.Data.Common;
 
@@ -50,42 +51,32 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
         public IDataReader ExecuteReader(CommandType commandType, string commandText) => ExecuteReader(Command(commandType, commandText));
 
-        public object ExecuteScalar(DbCommand command)
+        T Execute<T>(DbCommand command, Func<DbCommand, T> execute)
         {
             using (DbConnection connection = CreateConnection())
             {
                 connection.Open();
                 command.Connection = connection;
-                return command.ExecuteScalar();
+                return execute(command);
             }
         }
+
+        public object ExecuteScalar(DbCommand command) => Execute(command, c => c.ExecuteScalar());
 
         public object ExecuteScalar(CommandType commandType, string commandText) => ExecuteScalar(Command(commandType, commandText));
 
-        public int ExecuteNonQuery(DbCommand command)
-        {
-            using (DbConnection connection = CreateConnection())
-            {
-                connection.Open();
-                command.Connection = connection;
-                return command.ExecuteNonQuery();
-            }
-        }
+        public int ExecuteNonQuery(DbCommand command) => Execute(command, c => c.ExecuteNonQuery());
 
         public int ExecuteNonQuery(CommandType commandType, string commandText) => ExecuteNonQuery(Command(commandType, commandText));
 
-        public DataSet ExecuteDataSet(DbCommand command)
+        public DataSet ExecuteDataSet(DbCommand command) => Execute(command, c =>
         {
-            using (DbConnection connection = CreateConnection())
-            {
-                command.Connection = connection;
-                DbDataAdapter adapter = factory.CreateDataAdapter();
-                adapter.SelectCommand = command;
-                DataSet dataSet = new DataSet();
-                adapter.Fill(dataSet);
-                return dataSet;
-            }
-        }
+            DbDataAdapter adapter = factory.CreateDataAdapter();
+            adapter.SelectCommand = c;
+            DataSet dataSet = new DataSet();
+            adapter.Fill(dataSet);
+            return dataSet;
+        });
 
         public DataSet ExecuteDataSet(CommandType commandType, string commandText) => ExecuteDataSet(Command(commandType, commandText));
     }

@@ -95,7 +95,9 @@ namespace HrServer
             return rows;
         }
 
-        public DataSet GetDataSet(string sqlQuery, ref string sErrorMsg) => Run(Helper.GetCompanyID, sqlQuery, ref sErrorMsg, (db, sql) => db.ExecuteDataSet(CommandType.Text, sql));
+        static DataSet GetDataSet(int iCompId, string sqlQuery, ref string sErrorMsg) => Run(iCompId, sqlQuery, ref sErrorMsg, (db, sql) => db.ExecuteDataSet(CommandType.Text, sql));
+
+        public DataSet GetDataSet(string sqlQuery, ref string sErrorMsg) => GetDataSet(Helper.GetCompanyID, sqlQuery, ref sErrorMsg);
 
         public object GetExecuteScalar(string sqlQuery, ref string sErrorMsg) => Run(Helper.GetCompanyID, sqlQuery, ref sErrorMsg, (db, sql) => db.ExecuteScalar(CommandType.Text, sql));
 
@@ -106,7 +108,7 @@ namespace HrServer
         public string GetDBConnectionString() => DatabaseWrapper.GetDatabase(Helper.GetCompanyID).ConnectionString;
 
         public List<RowValue> GetRowValuesDirect(string sqlQuery, string sCompCode, ref string sErrorMsg) =>
-            Rows(Run((int)Helper.GetCompanyId(sCompCode), sqlQuery, ref sErrorMsg, (db, sql) => db.ExecuteDataSet(CommandType.Text, sql)));
+            Rows(GetDataSet((int)Helper.GetCompanyId(sCompCode), sqlQuery, ref sErrorMsg));
     }
 
     /// <summary>FindAll of a list repository: the rows of its table, each column in the property of its name.</summary>

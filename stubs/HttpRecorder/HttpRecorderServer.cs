@@ -2,7 +2,7 @@
 // Utilities.SendSMS (and 004's MessageSender) sends a GET per number to, and the web app that 004's
 // Helper.ExecuteWebrequest calls back. A small HTTP listener on this machine that records each
 // request it is sent (method, URL, body) and answers "OK".
-// Run: mono HttpRecorder.exe http://127.0.0.1:18026/ [file]   (listening prefix; requests also appended to file)
+// Run: mono HttpRecorder.exe http://127.0.0.1:18026/   (listening prefix)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,18 +21,16 @@ namespace HttpRecorder
     public class HttpRecorderServer
     {
         readonly HttpListener listener = new HttpListener();
-        readonly string file;
         public readonly List<RecordedRequest> Requests = new List<RecordedRequest>();
 
-        public HttpRecorderServer(string prefix, string file = null)
+        public HttpRecorderServer(string prefix)
         {
             listener.Prefixes.Add(prefix);
-            this.file = file;
         }
 
         static void Main(string[] args)
         {
-            new HttpRecorderServer(args[0], args.Length > 1 ? args[1] : null).Start();
+            new HttpRecorderServer(args[0]).Start();
             Console.WriteLine("HTTP recorder on " + args[0]);
             Thread.Sleep(Timeout.Infinite);
         }
@@ -50,7 +48,6 @@ namespace HttpRecorder
         {
             var request = new RecordedRequest { Method = context.Request.HttpMethod, Url = context.Request.Url, Body = new StreamReader(context.Request.InputStream).ReadToEnd() };
             lock (Requests) Requests.Add(request);
-            if (file != null) File.AppendAllText(file, request.Method + " " + request.Url + " " + request.Body + Environment.NewLine);
             byte[] bytes = Encoding.UTF8.GetBytes("OK");
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             context.Response.Close();

@@ -56,18 +56,18 @@ namespace Focus.Web.Mvc.Session
     {
         private static SessionDTO processSession;
 
+        private static System.Web.SessionState.HttpSessionState Session => HttpContext.Current == null ? null : HttpContext.Current.Session;
+
         public static SessionDTO sessionDTO
         {
             get
             {
-                System.Web.SessionState.HttpSessionState session = HttpContext.Current == null ? null : HttpContext.Current.Session;
-                return session != null ? (SessionDTO)session["sessionDTO"] : processSession;
+                return Session != null ? (SessionDTO)Session["sessionDTO"] : processSession;
             }
             set
             {
-                System.Web.SessionState.HttpSessionState session = HttpContext.Current == null ? null : HttpContext.Current.Session;
-                if (session != null)
-                    session["sessionDTO"] = value;
+                if (Session != null)
+                    Session["sessionDTO"] = value;
                 else
                     processSession = value;
             }
