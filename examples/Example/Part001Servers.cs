@@ -3,10 +3,8 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Threading;
+using Enterprise.Tests;
 using Focus.Common.DataStructs;
-using HttpRecorder;
 
 namespace Example
 {
@@ -18,11 +16,9 @@ namespace Example
         {
             string host = ConfigurationManager.AppSettings["SMTP_HOST"], port = ConfigurationManager.AppSettings["SMTP_PORT"];
             string dir = Path.Combine(Path.GetTempPath(), "example-mail");
-            Process smtpd = Process.Start("/usr/bin/python3", $"-m aiosmtpd -n -l {host}:{port} -c aiosmtpd.handlers.Mailbox {dir}");
+            Process smtpd = LocalServers.StartMailbox(dir);
             try
             {
-                for (int i = 0; i < 100; i++, Thread.Sleep(100))
-                    try { new TcpClient(host, int.Parse(port)).Close(); break; } catch (SocketException) { }
                 var mail = new FMailMesseges { FromEmail = "payroll@example.com", TO = new[] { "staff@example.com" }, Subject = "Payslip March", Messege = "Your payslip is ready.", IsNonAsync = true };
                 SentMessege sent = new Utilities().SendEmail(mail, new SMTPSettings { SMTPAdress = host, Port = int.Parse(port) });
                 string last = new DirectoryInfo(Path.Combine(dir, "new")).GetFiles().OrderBy(f => f.LastWriteTime).Last().FullName;
@@ -31,7 +27,7 @@ namespace Example
             finally { smtpd.Kill(); }
 
             string url = ConfigurationManager.AppSettings["SMS_URL"];
-            var gateway = new HttpRecorderServer(new Uri(url).GetLeftPart(UriPartial.Authority) + "/").Start();
+            var gateway = LocalServers.Gateway(url);
             try
             {
                 Console.WriteLine("SMS sent: " + new Utilities().SendSMS(url, "9876543210,9123456789", "Your payslip is ready"));

@@ -4,8 +4,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
-using System.Threading;
+using Enterprise.Tests;
 using HttpRecorder;
 using ObdeLix.DS;
 using ObdeLix.DS.Common;
@@ -32,28 +31,25 @@ namespace Example
             LogFile.CreateLogFile("Example payroll run started", "ExamplePayrollLog");
             Console.WriteLine("J4.12 logged to " + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logs/HrServer.log") + " and " + Path.GetTempPath() + "ExamplePayrollLog.txt");
 
-            string host = ConfigurationManager.AppSettings["SMTP_HOST"], port = ConfigurationManager.AppSettings["SMTP_PORT"];
             string dir = Path.Combine(Path.GetTempPath(), "example-mail");
-            Process smtpd = Process.Start("/usr/bin/python3", $"-m aiosmtpd -n -l {host}:{port} -c aiosmtpd.handlers.Mailbox {dir}");
+            Process smtpd = LocalServers.StartMailbox(dir);
             try
             {
-                for (int i = 0; i < 100; i++, Thread.Sleep(100))
-                    try { new TcpClient(host, int.Parse(port)).Close(); break; } catch (SocketException) { }
                 int before = Directory.Exists(Path.Combine(dir, "new")) ? Directory.GetFiles(Path.Combine(dir, "new")).Length : 0;
                 var start = DateTime.Today.AddDays(1).AddHours(10);
                 new MessageSender().SendCalender(new List<VCalenderDS> { new VCalenderDS { Summary = "Interview: Accountant", StartDateTime = start, EndDateTime = start.AddHours(1), RemiderTimeMins = 30, CalGUID = id } }, "candidate@example.com");
-                for (int i = 0; i < 100 && (!Directory.Exists(Path.Combine(dir, "new")) || Directory.GetFiles(Path.Combine(dir, "new")).Length == before); i++) Thread.Sleep(100);
+                LocalServers.Until(() => Directory.Exists(Path.Combine(dir, "new")) && Directory.GetFiles(Path.Combine(dir, "new")).Length > before);
                 string last = new DirectoryInfo(Path.Combine(dir, "new")).GetFiles().OrderBy(f => f.LastWriteTime).Last().FullName;
                 Console.WriteLine("J4.13 invitation mailed, server stored " + File.ReadLines(last).First(l => l.StartsWith("Subject:")));
             }
             finally { smtpd.Kill(); }
 
-            var gateway = new HttpRecorderServer(new Uri(ConfigurationManager.AppSettings["SMS_GATEWAY_URL"]).GetLeftPart(UriPartial.Authority) + "/").Start();
+            var gateway = LocalServers.Gateway(ConfigurationManager.AppSettings["SMS_GATEWAY_URL"]);
             try
             {
                 new MessageSender().SendSMS(new SMSMessage { sPhoneNo = "9876543210", Message = "Payslip ready" });
                 new MessageSender().SendNotificationMessage(new SMSMessage { sPhoneNo = "9123456789", Message = "Leave approved" });
-                for (int i = 0; i < 100 && gateway.Requests.Count < 2; i++) Thread.Sleep(100);
+                LocalServers.Until(() => gateway.Requests.Count >= 2);
                 foreach (var r in gateway.Requests) Console.WriteLine("J4.13 SMS gateway got " + r.Method + " " + r.Url.PathAndQuery);
             }
             finally { gateway.Stop(); }

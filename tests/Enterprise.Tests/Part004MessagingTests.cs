@@ -4,9 +4,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Text.RegularExpressions;
-using System.Threading;
 using Focus.DatabaseFactory;
 using HttpRecorder;
 using ObdeLix.DS;
@@ -20,15 +18,6 @@ namespace Enterprise.Tests
     // 004's jobs that need a server, run through the HR server stand-in's registrations (stubs/HrServer).
     public class Part004MessagingTests
     {
-        static string Setting(string key) => ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key].Value;
-
-        static void Until(Func<bool> done)
-        {
-            for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(100);
-        }
-
-        static HttpRecorderServer Gateway(string url) => new HttpRecorderServer(new Uri(url).GetLeftPart(UriPartial.Authority) + "/").Start();
-
         [Fact]
         public void SsoRecordIsSavedLoadedAndDeletedOnRedis()
         {
@@ -62,17 +51,15 @@ namespace Enterprise.Tests
         [Fact]
         public void InterviewInvitationIsMailedWithItsCalendar()
         {
-            string host = Setting("SMTP_HOST"), port = Setting("SMTP_PORT");
             string dir = Path.Combine(Path.GetTempPath(), "mail" + Guid.NewGuid().ToString("N"));
-            Process smtpd = Process.Start("/usr/bin/python3", $"-m aiosmtpd -n -l {host}:{port} -c aiosmtpd.handlers.Mailbox {dir}");
+            Process smtpd = LocalServers.StartMailbox(dir);
             try
             {
-                Until(() => { try { new TcpClient(host, int.Parse(port)).Close(); return true; } catch (SocketException) { return false; } });
                 HrServer.Server.Start();
                 var start = new DateTime(2024, 1, 5, 9, 0, 0);
                 var events = new List<VCalenderDS> { new VCalenderDS { Summary = "Interview", StartDateTime = start, EndDateTime = start.AddHours(1), RemiderTimeMins = 15, CalGUID = "g1" } };
                 Assert.Equal(1, new MessageSender().SendCalender(events, "candidate@example.com"));
-                Until(() => Directory.Exists(Path.Combine(dir, "new")) && Directory.GetFiles(Path.Combine(dir, "new")).Any());
+                LocalServers.Until(() => Directory.Exists(Path.Combine(dir, "new")) && Directory.GetFiles(Path.Combine(dir, "new")).Any());
                 string received = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "new")).Single());
                 Assert.Contains("Subject: Interview Schedule Calender", received);
                 Assert.Contains("To: candidate@example.com", received);
@@ -86,12 +73,12 @@ namespace Enterprise.Tests
         [Fact]
         public void NotificationOfAnSmsMessageGoesToTheGateway()
         {
-            var gateway = Gateway(Setting("SMS_GATEWAY_URL"));
+            var gateway = LocalServers.Gateway(ConfigurationManager.AppSettings["SMS_GATEWAY_URL"]);
             try
             {
                 HrServer.Server.Start();
                 new MessageSender().SendNotificationMessage(new SMSMessage { sPhoneNo = "9123456789", Message = "Leave approved" });
-                Until(() => gateway.Requests.Count > 0);
+                LocalServers.Until(() => gateway.Requests.Count > 0);
                 Assert.Equal("GET /sms?to=9123456789&text=Leave%20approved", gateway.Requests.Select(r => r.Method + " " + r.Url.PathAndQuery).Single());
             }
             finally { gateway.Stop(); }

@@ -15,7 +15,7 @@ namespace Enterprise.Tests
         [Fact]
         public void LeadIsPushedFromTheCdidsAccountOrFromTheCompanyName()
         {
-            var crm = new CrmServer(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["CRM_URL"].Value).Start();
+            var crm = new CrmServer(ConfigurationManager.AppSettings["CRM_URL"]).Start();
             try
             {
                 crm.Module("Account").Add(JObject.FromObject(new { Name = "Acme Traders", City = "Pune", Phone = "020-1234" }));

@@ -20,7 +20,7 @@ namespace Enterprise.Tests
     {
         static readonly Lazy<ErpApiServer> api = new Lazy<ErpApiServer>(() =>
         {
-            var server = new ErpApiServer(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Server_API_IP"].Value + "/", 36);
+            var server = new ErpApiServer(ConfigurationManager.AppSettings["Server_API_IP"] + "/", 36);
             server.Start();
             return server;
         });
