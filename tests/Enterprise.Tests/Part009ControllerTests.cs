@@ -86,17 +86,31 @@ namespace Enterprise.Tests
         public void PostingProductionOrderPostsIssueAndReceiptAndWritesTheReceiptBack()
         {
             Assert.NotNull(api.Value);
-            var rows = new[] { 1, 2 }.Select(n => new PostingProOrdData
+            // Each row: 4 steel cabinets of variant 1 from 8 steel sheets (stock rate 10) and 4 labour (BOM rate 50).
+            JObject Post(int[] rowNos, decimal steelSheets) => Data(controller.PostingProductionOrder(rowNos.Select(n => new PostingProOrdData
             {
                 MainRowNo = n, PostingDate = "2025-06-01", ChallanNo = "C" + n, ChallanDate = "2025-06-01", WorkOrderNo = 2, ProductionOrdNo = "0",
-                ProductId = 20, IntermediateProduct = 1, BomId = 1, BatchSize = n, Quantity = n, IssueWareHouseId = 1, ReceiptWarehouseId = 2, LocationId = 1
-            }).ToList();
+                ProductId = 20, IntermediateProduct = 1, BomId = 1, BatchSize = 4, Quantity = 4, IssueWareHouseId = 1, ReceiptWarehouseId = 2, LocationId = 1
+            }).ToList(), 36, 1, rowNos.SelectMany(n => new[] {
+                new Intermediateitem { MainRowNo = n, BomId = 1, ProductId = 10, ProductName = 10, SubProcessQty = steelSheets, ActualQty = steelSheets },
+                new Intermediateitem { MainRowNo = n, BomId = 1, ProductId = 12, ProductName = 12, SubProcessQty = 4, ActualQty = 4 } }).ToList(), "session"));
+            const string steelLeft = "select sum(fQiss + fQrec) from vCore_ibals_0 where iProduct = @p0 and iInvTag = @p1";
 
-            JObject result = Data(controller.PostingProductionOrder(rows, 36, 1, null, "session"));
+            JObject result = Post(new[] { 1, 2 }, 8);
 
             Assert.Equal(new[] { 1, 2 }, result["SuccNos"].Select(n => (int)n));
             Assert.Equal(2, Count("select count(*) from tMrp_ProdOrder_0 p join tMrp_ProdOrderBody_0 b on b.iProdOrderId = p.iProdOrderId where iTagFilterValue = @p0", 2));
             Assert.Equal(2, Count("select count(*) from tCore_Header_0 i join tCore_HeaderData6657_0 d on d.iHeaderId = i.iHeaderId join tCore_Header_0 r on r.iVoucherType = @p0 and r.sVoucherNo = d.ReceiptDocNo where i.iVoucherType = @p1", 1057, 6657));
+            // The receipt's rate is the issue's gross (8 x 10 + 4 x 50) over the 4 cabinets.
+            Assert.Equal(2, Count("select count(*) from tCore_HeaderData6657_0 d join tCore_Header_0 r on r.iVoucherType = @p0 and r.sVoucherNo = d.ReceiptDocNo join tCore_Data_0 b on b.iHeaderId = r.iHeaderId join tCore_Indta_0 l on l.iBodyId = b.iBodyId where mGross / fQuantityInBase = @p1 and mGross = @p2", 1057, 70, 280));
+            Assert.Equal(84, Count(steelLeft, 10, 1));
+            int logLength = Encoding.UTF8.GetString(((FileContentResult)controller.DownloadLog("log")).FileContents).Length;
+
+            result = Post(new[] { 3 }, 85);
+
+            Assert.Equal(new[] { 3 }, result["Errornms"].Select(n => (int)n));
+            Assert.Contains("Insuffiecient Stocks", Encoding.UTF8.GetString(((FileContentResult)controller.DownloadLog("log")).FileContents).Substring(logLength));
+            Assert.Equal(84, Count(steelLeft, 10, 1));
         }
 
         [Fact]
