@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Configuration;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Web.Mvc;
 using BraraVia.Controllers;
 using BraraVia.Models;
@@ -105,6 +109,38 @@ namespace Enterprise.Tests
             PridaviaProductionController.Log("log check");
             var file = (FileContentResult)controller.DownloadLog("log");
             Assert.Contains("log check", Encoding.UTF8.GetString(file.FileContents));
+        }
+
+        [Fact]
+        public void PageFormPostsItsOrderRowToTheAction()
+        {
+            Assert.NotNull(api.Value);
+            var values = new Dictionary<string, string>
+            {
+                { "CompanyId", "36" }, { "MainRowNo", "1" }, { "IssueWareHouseId", "1" }, { "LocationId", "1" }, { "ProductId", "20" }, { "ReceiptWarehouseId", "2" },
+                { "PostingDate", "2025-06-01" }, { "ChallanNo", "F1" }, { "ChallanDate", "2025-06-01" }, { "WorkOrderNo", "2" }, { "ProductionOrdNo", "0" },
+                { "BomId", "1" }, { "IntermediateProduct", "1" }, { "BatchSize", "2" }, { "Quantity", "2" }, { "LoginId", "1" }, { "SessionId", "session" }
+            };
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "009_BraraViaControllers")))
+                dir = Path.GetDirectoryName(dir);
+            var form = new NameValueCollection();
+            foreach (Match field in Regex.Matches(File.ReadAllText(Path.Combine(dir, "009_BraraViaControllers", "Views", "PridaviaProduction", "ProductionBatchOrderCreation.cshtml")), @"Html\.(?:Hidden|TextBox|DropDownList)\(""([^""]+)"""))
+                form[field.Groups[1].Value] = values[field.Groups[1].Value.Split('.').Last()];
+            // Bound as MVC binds a posted form to the action's parameters.
+            var provider = new NameValueCollectionValueProvider(form, CultureInfo.InvariantCulture);
+            var action = typeof(PridaviaProductionController).GetMethod("PostingProductionOrder");
+            object[] arguments = action.GetParameters().Select(p => new DefaultModelBinder().BindModel(new ControllerContext(), new ModelBindingContext
+            {
+                ModelName = p.Name, ValueProvider = provider, FallbackToEmptyPrefix = true, ModelMetadata = ModelMetadataProviders.Current.GetMetadataForType(null, p.ParameterType)
+            })).ToArray();
+
+            JObject result = Data((ActionResult)action.Invoke(controller, arguments));
+
+            Assert.Equal("Posted Succesfully Completed", (string)result["Message"]);
+            Assert.Equal(1, Count("select count(*) from tMrp_ProdOrder_0 p join tMrp_ProdOrderBody_0 b on b.iProdOrderId = p.iProdOrderId where iTagFilterValue = @p0 and b.iItem = @p1 and b.fQuantity = @p2", 2, 20, 2.0));
+            // Back to the sample data, which the other tests count on.
+            Count("delete from tMrp_ProdOrderBody_0 where iProdOrderId > 1; delete from tMrp_ProdOrder_0 where iProdOrderId > 1; delete from tCore_HeaderData6657_0; delete from tCore_HeaderData1057_0 where iHeaderId > 2; delete from tCore_Header_0 where iHeaderId > 2");
         }
     }
 }
