@@ -154,7 +154,8 @@ namespace Enterprise.Tests
             Assert.Equal("Posted Succesfully Completed", (string)result["Message"]);
             Assert.Equal(1, Count("select count(*) from tMrp_ProdOrder_0 p join tMrp_ProdOrderBody_0 b on b.iProdOrderId = p.iProdOrderId where iTagFilterValue = @p0 and b.iItem = @p1 and b.fQuantity = @p2", 2, 20, 2.0));
             // Back to the sample data, which the other tests count on.
-            Count("delete from tMrp_ProdOrderBody_0 where iProdOrderId > 1; delete from tMrp_ProdOrder_0 where iProdOrderId > 1; delete from tCore_HeaderData6657_0; delete from tCore_HeaderData1057_0 where iHeaderId > 2; delete from tCore_Header_0 where iHeaderId > 2");
+            Count("delete from tMrp_ProdOrderBody_0 where iProdOrderId > 1; delete from tMrp_ProdOrder_0 where iProdOrderId > 1; delete from tCore_HeaderData6657_0; delete from tCore_HeaderData1057_0 where iHeaderId > 2; delete from tCore_Header_2_0 where iHeaderId > 2; " +
+                "delete from tCore_Indta_0 where iBodyId > 3; delete from tCore_Data_0 where iBodyId > 3; delete from tCore_Header_0 where iHeaderId > 2");
         }
     }
 }
