@@ -60,6 +60,28 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AuditDiffRecordsEveryNewValue()
+        {
+            var old = new EmployeeAssetDS(1, 2, "D1", null) { employeeAsset_DetailsDS = new List<EmployeeAsset_DetailsDS> { new EmployeeAsset_DetailsDS(1, 1, 5, "Laptop", 0, 0) } };
+            var now = new EmployeeAssetDS(1, 2, "D1", "Promoted") { employeeAsset_DetailsDS = new List<EmployeeAsset_DetailsDS> { new EmployeeAsset_DetailsDS(1, 1, 5, "Laptop", 0, 0), new EmployeeAsset_DetailsDS(2, 1, 6, "Phone", 0, 0) } };
+            var diff = Helper.ObjectCompare(old, now);
+            Assert.Contains(diff, d => d.sName == "sRemarks" && d.OldValue == null && (string)d.NewValue == "Promoted");
+            Assert.Contains(diff, d => d.sName == "sAssetName" && (string)d.NewValue == "Phone" && d.iIndex == 2);
+            Assert.Contains(Helper.ObjectCompare(null, now), d => d.sName == "sDocNo" && (string)d.NewValue == "D1");
+        }
+
+        [Fact]
+        public void ZipWithoutDestinationUnpacksInItsFolder()
+        {
+            string parent = Path.Combine(Path.GetTempPath(), "Part004Zip" + Guid.NewGuid().ToString("N")), dir = Path.Combine(parent, "src");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "b.txt"), "pay");
+            Helper.GetZipToFile(Helper.GetFileToZip(dir));
+            Assert.Equal("pay", File.ReadAllText(Path.Combine(parent, "b.txt")));
+            Directory.Delete(parent, true);
+        }
+
+        [Fact]
         public void PayrollDatesFollowTheSessionCalendar()
         {
             int jan1 = FPayDate.DateToInt(new DateTime(2024, 1, 1)), mar31 = FPayDate.DateToInt(new DateTime(2024, 3, 31));
@@ -77,6 +99,17 @@ namespace Enterprise.Tests
             Assert.Equal(new DateTime(2025, 6, 20), FPayDate.GetNextAnniversary(new DateTime(2015, 6, 20), new DateTime(2024, 7, 1)));
             Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), FPayDateTime.IntToDateTime(FPayDateTime.DateTimeToInt(new DateTime(2024, 3, 5, 14, 30, 0))));
             Assert.Equal(510, FPayTime.TimeDiff(new FPayTime(new DateTime(1, 1, 1, 9, 15, 0)).Value, new FPayTime(new DateTime(1, 1, 1, 17, 45, 0)).Value));
+        }
+
+        [Fact]
+        public void DifferencesCountAlikeWhateverTheInterval()
+        {
+            int apr1 = FPayDate.DateToInt(new DateTime(2020, 4, 1)), mar31 = FPayDate.DateToInt(new DateTime(2025, 3, 31));
+            Assert.Equal(FPayDate.DateDiffInDMY(apr1, mar31, DateInterval.Year).Item3, FPayDate.DateDiff(apr1, mar31, DateInterval.Year));
+            Assert.Equal(5, FPayDate.DateDiff(apr1, mar31, DateInterval.Year));
+            int t0850 = FPayTime.TimeToInt(new DateTime(1, 1, 1, 8, 50, 0));
+            Assert.Equal(10, FPayTime.TimeDiff(t0850, FPayTime.TimeToInt(new DateTime(1, 1, 1, 18, 20, 0)), DateInterval.Hour));
+            Assert.Equal(9, FPayTime.TimeDiff(t0850, FPayTime.TimeToInt(new DateTime(1, 1, 1, 17, 20, 0)), DateInterval.Hour));
         }
 
         [Fact]
@@ -103,6 +136,14 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void HalvesRoundAwayFromZero()
+        {
+            Assert.Equal(1300, Helper.RoundPayComponent(1250, 3, false, 100));
+            Assert.Equal(0.13, Helper.GetRoundValue(0.125, 2));
+            Assert.Equal(0.13, Helper.GetRoundValue((object)"0.125", 2));
+        }
+
+        [Fact]
         public void AmountsAreWrittenInWords()
         {
             Assert.StartsWith("One Thousand Two Hundred Thirty Four Rupees and Fifty", Helper.ConvertMoneyToText("1,234.50"));
@@ -111,6 +152,17 @@ namespace Enterprise.Tests
             Assert.Equal("THIRTY FOUR", Helper.GetNumberToWord("1234567", NumberWords.Thousand));
             Assert.Equal("FIVE", Helper.GetNumberToWord("1234567", NumberWords.Hundred));
             Assert.Equal("ZERO", Helper.GetNumberToWord("1234567", NumberWords.Crore));
+        }
+
+        [Fact]
+        public void AmountWordsNameOnlyTheirOwnPlace()
+        {
+            Assert.Equal("One Million One Rupee", Helper.ConvertMoneyToText("1,000,001"));
+            Assert.Equal("One Billion Rupees", Helper.ConvertMoneyToText("1,000,000,000"));
+            Assert.Equal("FIFTY FOUR", Helper.GetNumberToWord("9087654.25", NumberWords.Ten));
+            Assert.Equal("FOUR", Helper.GetNumberToWord("9087654.25", NumberWords.Unit));
+            Assert.Equal("FIVE", Helper.GetNumberToWord("100500", NumberWords.Hundred));
+            Assert.Equal("FIFTY", Helper.GetNumberToWord("10050000", NumberWords.Thousand));
         }
 
         [Fact]
@@ -124,6 +176,14 @@ namespace Enterprise.Tests
             Assert.Equal("==Number(5)", Helper.GetOperatorStringJS((int)RecordOperator.Is, "5"));
             Assert.Contains("so.name='vPay_Employee'", Helper.GetPrimaryKeyQuery("vPay_Employee"));
             Assert.Contains("TableName='tPay_Loan' and RefTableName='mPay_Employee'", Helper.GetForeignKeyQuery("tPay_Loan", "mPay_Employee"));
+        }
+
+        [Fact]
+        public void ListAndContainsConditionsMeanWhatTheySay()
+        {
+            Assert.EndsWith("sCode in ('A1','B2')))", Helper.GetDynamicWhere("sCode", "A1,B2", DynamicWhere.STRING_IN));
+            Assert.Equal(".indexOf('an')!=-1", Helper.GetOperatorStringJS((int)RecordOperator.Contains, "'an'"));
+            Assert.Equal(".indexOf('an')==-1", Helper.GetOperatorStringJS((int)RecordOperator.NotContains, "'an'"));
         }
 
         [Fact]

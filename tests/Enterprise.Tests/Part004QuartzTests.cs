@@ -1,3 +1,4 @@
+using System;
 using System.Data.Common;
 using System.Threading;
 using System.Threading.Tasks;
@@ -44,6 +45,28 @@ namespace Enterprise.Tests
             await scheduler.Start();
             try { Assert.True(PayrollJob.Fired.Wait(30000)); }
             finally { await scheduler.Shutdown(true); }
+        }
+
+        [Fact]
+        public void SchedulerSettingsOfANewProcessNameItsDatabasesDelegate()
+        {
+            SampleDatabase.Create();
+            // A new application domain: nothing opened a database before the settings are read.
+            AppDomain domain = AppDomain.CreateDomain("new process", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(ReadSchedulerSettings);
+                Assert.Equal("Quartz.Impl.AdoJobStore.PostgreSQLDelegate, Quartz", domain.GetData("driverDelegateType"));
+            }
+            finally { AppDomain.Unload(domain); }
+        }
+
+        static void ReadSchedulerSettings()
+        {
+            FAppContext.sessionDTO = new SessionDTO();
+            FAppContext.sessionDTO.globalPref.CompId = 36;
+            HrServer.Server.Start();
+            AppDomain.CurrentDomain.SetData("driverDelegateType", Helper.GetQuartzADOProperties()["quartz.jobStore.driverDelegateType"]);
         }
     }
 }

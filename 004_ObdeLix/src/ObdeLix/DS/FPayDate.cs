@@ -174,7 +174,7 @@ namespace ObdeLix.DS
                     var dd = new DateDiff(dt1, ts);
                     return (dd.Months);
                 case DateInterval.Year:
-                    var dt = new DateDiff(IntToDate((int)date1).Value, IntToDate((int)date2).Value);
+                    var dt = new DateDiff(IntToDate((int)date1).Value, IntToDate((int)date2).Value.AddDays(1));
                     return dt.Years;
                 default:
                     return 0;

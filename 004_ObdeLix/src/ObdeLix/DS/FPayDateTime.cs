@@ -236,7 +236,7 @@ namespace ObdeLix.DS
                     }
                 case DateInterval.Hour:
                     {
-                        return Helper.GetIntValue((t2 - t1).TotalHours);
+                        return Helper.GetIntValue(Math.Round((t2 - t1).TotalHours, MidpointRounding.AwayFromZero));
                     }
                 case DateInterval.Second:
                     {

@@ -1622,7 +1622,7 @@ namespace ObdeLix.DS
         {
             if (roundingcount > 0)
             {
-                return Math.Round(value, roundingcount);
+                return Math.Round(value, roundingcount, MidpointRounding.AwayFromZero);
             }
             else
             {
@@ -1634,7 +1634,7 @@ namespace ObdeLix.DS
         {
             if (roundingcount > 0)
             {
-                return Math.Round(Helper.GetDobuleValue(value), roundingcount);
+                return Math.Round(Helper.GetDobuleValue(value), roundingcount, MidpointRounding.AwayFromZero);
             }
             else
             {
@@ -1704,37 +1704,37 @@ namespace ObdeLix.DS
 
             if ((data[0].Length > 15))
             {
-                sReturn = sReturn + HundredsText((data[0].PadLeft(18, '0')).Substring(0, 3)) + "Quadrillion "
-                    + HundredsText((data[0].PadLeft(18, '0')).Substring(3, 3)) + "Trillion "
-                    + HundredsText((data[0].PadLeft(18, '0')).Substring(6, 3)) + "Billion "
-                    + HundredsText((data[0].PadLeft(18, '0')).Substring(9, 3)) + "Million "
-                    + HundredsText((data[0].PadLeft(18, '0')).Substring(12, 3)) + "Thousand ";
+                sReturn = sReturn + HundredsText((data[0].PadLeft(18, '0')).Substring(0, 3), "Quadrillion ")
+                    + HundredsText((data[0].PadLeft(18, '0')).Substring(3, 3), "Trillion ")
+                    + HundredsText((data[0].PadLeft(18, '0')).Substring(6, 3), "Billion ")
+                    + HundredsText((data[0].PadLeft(18, '0')).Substring(9, 3), "Million ")
+                    + HundredsText((data[0].PadLeft(18, '0')).Substring(12, 3), "Thousand ");
 
             }
             else if ((data[0].Length > 12))
             {
-                sReturn = sReturn + HundredsText((data[0].PadLeft(15, '0')).Substring(0, 3)) + "Trillion "
-                    + HundredsText((data[0].PadLeft(15, '0')).Substring(3, 3)) + "Billion "
-                    + HundredsText((data[0].PadLeft(15, '0')).Substring(6, 3)) + "Million "
-                    + HundredsText((data[0].PadLeft(15, '0')).Substring(9, 3)) + "Thousand ";
+                sReturn = sReturn + HundredsText((data[0].PadLeft(15, '0')).Substring(0, 3), "Trillion ")
+                    + HundredsText((data[0].PadLeft(15, '0')).Substring(3, 3), "Billion ")
+                    + HundredsText((data[0].PadLeft(15, '0')).Substring(6, 3), "Million ")
+                    + HundredsText((data[0].PadLeft(15, '0')).Substring(9, 3), "Thousand ");
 
             }
             else if ((data[0].Length > 9))
             {
-                sReturn = sReturn + HundredsText((data[0].PadLeft(12, '0')).Substring(0, 3)) + "Billion "
-                    + HundredsText((data[0].PadLeft(12, '0')).Substring(3, 3)) + "Million "
-                    + HundredsText((data[0].PadLeft(12, '0')).Substring(6, 3)) + "Thousand ";
+                sReturn = sReturn + HundredsText((data[0].PadLeft(12, '0')).Substring(0, 3), "Billion ")
+                    + HundredsText((data[0].PadLeft(12, '0')).Substring(3, 3), "Million ")
+                    + HundredsText((data[0].PadLeft(12, '0')).Substring(6, 3), "Thousand ");
 
             }
             else if ((data[0].Length > 6))
             {
-                sReturn = sReturn + HundredsText((data[0].PadLeft(9, '0')).Substring(0, 3)) + "Million "
-                    + HundredsText((data[0].PadLeft(9, '0')).Substring(3, 3)) + "Thousand ";
+                sReturn = sReturn + HundredsText((data[0].PadLeft(9, '0')).Substring(0, 3), "Million ")
+                    + HundredsText((data[0].PadLeft(9, '0')).Substring(3, 3), "Thousand ");
 
             }
             else if ((data[0].Length > 3))
             {
-                sReturn = sReturn + HundredsText((data[0].PadLeft(6, '0')).Substring(0, 3)) + "Thousand ";
+                sReturn = sReturn + HundredsText((data[0].PadLeft(6, '0')).Substring(0, 3), "Thousand ");
             }
 
             string val = data[0].PadLeft(3, '0');
@@ -1801,7 +1801,7 @@ namespace ObdeLix.DS
                     sWhere = string.Format(@"(('{1}'='' AND isnull({0},'')=isnull({0},'')) OR ('{1}'<> '' AND {0} in ({2})))", columnName, sList.Replace("'", "''"), sList);
                     break;
                 case DynamicWhere.STRING_IN:
-                    sWhere = string.Format(@"(('{1}'='' AND isnull({0},'')=isnull({0},'')) OR ('{1}'<> '' AND {0} in ('{1}')))", columnName, sValue.Replace("'", "''"));
+                    sWhere = string.Format(@"(('{1}'='' AND isnull({0},'')=isnull({0},'')) OR ('{1}'<> '' AND {0} in ('{2}')))", columnName, sValue.Replace("'", "''"), sValue.Replace("'", "''").Replace(",", "','"));
                     break;
             }
             return sWhere;
@@ -1839,7 +1839,7 @@ namespace ObdeLix.DS
         private static string[] Tens = { "Ten", "Twenty", "Thirty", "Forty", "Fifty", "Sixty", "Seventy", "Eighty", "Ninety" };
         private static string[] Ones = { "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine", "Ten", "Eleven", "Twelve", "Thirteen", "Fourteen", "Fifteen", "Sixteen", "Seventeen", "Eighteen", "Nineteen" };
 
-        private static string HundredsText(string value)
+        private static string HundredsText(string value, string sGroupName = "")
         {
             var sReturn = "";
 
@@ -1874,7 +1874,7 @@ namespace ObdeLix.DS
             }
 
 
-            return sReturn;
+            return sReturn.Length > 0 ? sReturn + sGroupName : sReturn;
         }
 
         public static string GetAuthorizationStatus(Int32 iStatus)
@@ -2226,14 +2226,14 @@ namespace ObdeLix.DS
                     {
                         strOperator.Append(".indexOf(");
                         strOperator.Append(sValue);
-                        strOperator.Append(")");
+                        strOperator.Append(")!=-1");
                     }
                     break;
                 case (int)RecordOperator.NotContains:
                     {
                         strOperator.Append(".indexOf(");
                         strOperator.Append(sValue);
-                        strOperator.Append(")!=-1");
+                        strOperator.Append(")==-1");
                     }
                     break;
             }
@@ -2698,24 +2698,11 @@ namespace ObdeLix.DS
 
         public static void GetZipToFile(string sZipFile, string sDestPath = null)
         {
-            string sPath = string.Empty;
             if (sZipFile.IndexOf(".zip") != -1)
             {
                 if (string.IsNullOrEmpty(sDestPath))
                 {
-                    string[] sPaths = sZipFile.Split('\\');
-                    for (int i = 0; i < sPaths.Count() - 1; i++)
-                    {
-                        if (string.IsNullOrEmpty(sPath))
-                        {
-                            sPath = sPaths[i];
-                        }
-                        else
-                        {
-                            sPath = sPath + '\\' + sPaths[i];
-                        }
-                    }
-                    sDestPath = sPath;
+                    sDestPath = Path.GetDirectoryName(sZipFile);
                 }
                 if (!Directory.Exists(sDestPath))
                 {
@@ -2978,7 +2965,7 @@ namespace ObdeLix.DS
                 {
                     return Math.Round(number, significance, MidpointRounding.AwayFromZero);
                 }
-                return Math.Round(number / significance) * significance;
+                return RoundtoSignificance(number, significance);
             }
             return number;
         }
@@ -3229,7 +3216,6 @@ namespace ObdeLix.DS
                     {
                         objVariance.OldValue = objProperty.GetValue(OldObject);
                     }
-                    if (objVariance.OldValue != null)
                     {
                         objVariance.NewValue = objProperty.GetValue(NewObject);
                         if (objVariance.NewValue != null)
@@ -3238,7 +3224,7 @@ namespace ObdeLix.DS
                             {
                                 if (OldObject != null)
                                 {
-                                    if (!objVariance.OldValue.Equals(objVariance.NewValue))
+                                    if (!Equals(objVariance.OldValue, objVariance.NewValue))
                                     {
                                         variances.Add(objVariance);
                                     }
@@ -3254,7 +3240,7 @@ namespace ObdeLix.DS
                                 foreach (object objNewItem in (IEnumerable)objVariance.NewValue)
                                 {
                                     iCounter1 = 0;
-                                    if (OldObject != null && objVariance.OldValue != null)
+                                    if (OldObject != null && objVariance.OldValue != null && ((IEnumerable)objVariance.OldValue).Cast<object>().Count() > iCounter)
                                     {
                                         foreach (object objOldItem in (IEnumerable)objVariance.OldValue)
                                         {
@@ -3831,6 +3817,10 @@ namespace ObdeLix.DS
                         {
                             sNumToWord = sNumToWord.Substring(sNumToWord.IndexOf("Lakh") + 5);
                         }
+                        else if (sNumToWord.IndexOf("Crore") != -1)
+                        {
+                            sNumToWord = sNumToWord.Substring(sNumToWord.IndexOf("Crore") + 6);
+                        }
 
                         sFinalValue = sNumToWord.Substring(0, sNumToWord.IndexOf("Thousand") - 1);
                     }
@@ -3846,6 +3836,14 @@ namespace ObdeLix.DS
                         {
                             sNumToWord = sNumToWord.Substring(sNumToWord.IndexOf("Thousand") + 9);
                         }
+                        else if (sNumToWord.IndexOf("Lakh") != -1)
+                        {
+                            sNumToWord = sNumToWord.Substring(sNumToWord.IndexOf("Lakh") + 5);
+                        }
+                        else if (sNumToWord.IndexOf("Crore") != -1)
+                        {
+                            sNumToWord = sNumToWord.Substring(sNumToWord.IndexOf("Crore") + 6);
+                        }
 
                         sFinalValue = sNumToWord.Substring(0, sNumToWord.IndexOf("Hundred") - 1);
                     }
@@ -3858,7 +3856,7 @@ namespace ObdeLix.DS
                     if (sNumToWord.IndexOf(" and ") != -1)
                     {
                         sNumToWord = sNumToWord.Substring(sNumToWord.IndexOf("Hundred") + 8);
-                        sFinalValue = sNumToWord.Substring(0, sNumToWord.IndexOf(" and ") - 1);
+                        sFinalValue = sNumToWord.Substring(0, sNumToWord.IndexOf(" and "));
                     }
                     else if (sNumToWord.IndexOf("Hundred") != -1)
                     {
@@ -3871,15 +3869,9 @@ namespace ObdeLix.DS
                     }
                     break;
                 case NumberWords.Unit:
-                    if (sNumToWord.IndexOf(" and ") != -1)
-                    {
-                        sNumToWord = sNumToWord.Substring(sNumToWord.IndexOf(" and ") + 4);
-                        sFinalValue = sNumToWord;
-                    }
-                    else
-                    {
-                        sFinalValue = "zero";
-                    }
+                    // The ones digit of the rupees.
+                    int iUnit = GetIntValue(sValue.Split('.')[0].Substring(sValue.Split('.')[0].Length - 1));
+                    sFinalValue = iUnit == 0 ? "zero" : Ones[iUnit - 1];
                     break;
             }
             return sFinalValue.ToUpper();
@@ -4451,9 +4443,9 @@ namespace ObdeLix.DS
             objNameValueCollection.Add("quartz.jobStore.dataSource", "focusds_" + Helper.GetCompanyCode);
             objNameValueCollection.Add("quartz.jobStore.tablePrefix", "QRTZ_");
             objNameValueCollection.Add("quartz.jobStore.clustered", "false");
+            objNameValueCollection.Add("quartz.dataSource.focusds_" + Helper.GetCompanyCode + ".connectionString", objcore.GetDBConnectionString());
             objNameValueCollection.Add("quartz.jobStore.driverDelegateType", Focus.DatabaseFactory.PostgreSQL.bUsePostgreSql ? "Quartz.Impl.AdoJobStore.PostgreSQLDelegate, Quartz" : "Quartz.Impl.AdoJobStore.SqlServerDelegate, Quartz");
             objNameValueCollection.Add("quartz.serializer.type", "binary");
-            objNameValueCollection.Add("quartz.dataSource.focusds_" + Helper.GetCompanyCode + ".connectionString", objcore.GetDBConnectionString());
             objNameValueCollection.Add("quartz.dataSource.focusds_" + Helper.GetCompanyCode + ".provider", Focus.DatabaseFactory.PostgreSQL.bUsePostgreSql ? "Npgsql" : "SqlServer");
 
 
