@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Focus.Common.DataStructs;
 using Focus.DashBoard.DataStructs;
 using Focus.DatabaseFactory;
@@ -98,6 +99,27 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void PayReportSetsAreOneUnionFilteredAsAWhole()
+        {
+            var report = new PayReportDS();
+            int iNet = report.GetModuleFields_Payroll().Single(f => f.ColumnName == "Net").FieldId;
+            var reports = new _Reports
+            {
+                TransactionSets = new[] { new _TransactionSet { VoucherType = (int)Modules.PayrollTransaction }, new _TransactionSet { VoucherType = (int)Modules.Vacation } },
+                Filters = new[] { new _Filter { FieldId = iNet, Operator = Operator.GreaterThan, CompareValue = "1000" } },
+                Layout = new _Layout { Columns = new _Column[0] },
+            };
+            var repRecord = new RepRecord { Columns = new[] { new IdNamePair { ID = iNet, Name = "Net" } }, ReportCustomize = new _Reports(), IsSelectAll = true, StartingDate = 132644865, EndingDate = 132645919 };
+            string sql = report.GeRDQueryForPayroll(reports, repRecord, 36);
+            string[] parts = Regex.Split(sql, @"\bunion\b");
+            Assert.Equal(2, parts.Length);
+            Assert.All(parts, p => Assert.Matches(@"select  0\[HeaderId\],\(fTotalEarnings-fTotalDeductions\) Net\s+from", p));
+            Assert.StartsWith("select * from (", sql);
+            Assert.EndsWith(") q where Net > '1000'", sql);
+            Assert.DoesNotContain("order by", sql);
+        }
+
+        [Fact]
         public void LoginsAreLoggedInTheCompanyDatabase()
         {
             LoginLogger.Save(new LoginLoggerDS { sLoginName = "o'neil", iUserType = 1, iInDateTime = 20250410093000, sIPAddress = "127.0.0.1", iLoginId = 2 });
@@ -112,6 +134,15 @@ namespace Enterprise.Tests
             name.Value = "o'neil";
             command.Parameters.Add(name);
             Assert.Equal(20250410180000L, db.ExecuteScalar(command));
+        }
+
+        [Fact]
+        public void DayBeforeYesterdayIsThatOneDay()
+        {
+            int iStart = 0, iEnd = 0;
+            new DashBoardEngine().GetStartEndDate_Dashlets(DashletsRange.DayBeforeYesterday, ref iStart, ref iEnd);
+            int day = Date.DateToInt(DateTime.Today.AddDays(-2));
+            Assert.Equal(new[] { day, day }, new[] { iStart, iEnd });
         }
     }
 }

@@ -1397,9 +1397,8 @@ namespace ObdeLix.DS
                     iEndDate = Date.DateToInt(DateTime.Today.AddDays(-1));
 					break;
                 case DashletsRange.DayBeforeYesterday:
-                    // Both ends are yesterday's date.
-                    iStartDate = Date.DateToInt(DateTime.Today.AddDays(-1));
-                    iEndDate = Date.DateToInt(DateTime.Today.AddDays(-1));
+                    iStartDate = Date.DateToInt(DateTime.Today.AddDays(-2));
+                    iEndDate = Date.DateToInt(DateTime.Today.AddDays(-2));
 					break;
                 case DashletsRange.FinancialYear:
                     iStartDate = 0;

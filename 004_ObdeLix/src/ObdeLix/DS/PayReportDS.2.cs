@@ -237,13 +237,13 @@ namespace ObdeLix.DS
                     strExecutionQuery = strExecutionQuery + Environment.NewLine;
                 }
 
-                // lstHeaders is never cleared inside the loop, so each later transaction set
-                // receives the headers of all earlier sets as well as its own.
                 List<FDataStructs.FieldData> lstTransHeaders = new List<FDataStructs.FieldData>();
                 foreach (FDataStructs.FieldData item in lstHeaders)
                 {
                     lstTransHeaders.Add(item);
                 }
+                // Each set takes only its own headers, so all union parts have the same columns.
+                lstHeaders.Clear();
 
                 if (lstTransHeaders.Count > 0)
                 {
@@ -271,9 +271,8 @@ namespace ObdeLix.DS
 
             if (!string.IsNullOrEmpty(sFilterQuery))
             {
-                // The filter string is appended once after all union parts, so with several
-                // transaction sets the where clause attaches to the last select of the union only.
-                strExecutionQuery = strExecutionQuery + " where " + sFilterQuery;
+                // The filter applies to the rows of all union parts.
+                strExecutionQuery = "select * from (" + strExecutionQuery + ") q where " + sFilterQuery;
             }
             return strExecutionQuery;
         }

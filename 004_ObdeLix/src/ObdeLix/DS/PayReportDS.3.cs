@@ -344,7 +344,7 @@ namespace ObdeLix.DS
                         {2}                       
                         where attn.iRevisionId = (select max(iRevisionId) from tuPay_PayrollAttendance_Details WITH (READUNCOMMITTED)
                         where iEmpId=attn.iEmpId and attn.iPayrollDetailsId=iPayrollDetailsId) 
-                        {4} {5} {7} order by emp.iMasterId,dToDate", strSelQry, iEndDate, strTagTables, (int)PayrollReferenceType, sWhereCondition, strRevDateCond, iStDate, strSelFilter);
+                        {4} {5} {7}", strSelQry, iEndDate, strTagTables, (int)PayrollReferenceType, sWhereCondition, strRevDateCond, iStDate, strSelFilter);
 
             return sqlQuery;
         }
