@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Web;
 using Focus.DatabaseFactory;
 using HttpRecorder;
 using ObdeLix.DS;
@@ -32,6 +33,20 @@ namespace Enterprise.Tests
             Assert.Equal("asha hcm-1", user.sUserName + " " + user.details.Single().sSessionId);
             SSO.DeleteLoginCredentialsFromRedis(id);
             Assert.False(SSO.LoadLoginCredentialsFromRedis(ref user, id));
+        }
+
+        [Fact]
+        public void SsoRecordHoldsOneSessionAnApplication()
+        {
+            string id = Guid.NewGuid().ToString();
+            SSO.SaveLoginCredentialsToRedis(7, "asha", "0A0", "hcm-s1", id);
+            SSO.SaveLoginCredentialsToRedis(7, "asha", "0A0", "crm-s9", id, SSOAPPId.CRM);
+            SSO.SaveLoginCredentialsToRedis(7, "asha", "0A0", "hcm-s2", id);
+            var user = new FSSOUserDetails();
+            SSO.LoadLoginCredentialsFromRedis(ref user, id);
+            SSO.DeleteLoginCredentialsFromRedis(id, SSOAPPId.CRM);
+            SSO.DeleteLoginCredentialsFromRedis(id);
+            Assert.Equal(new[] { "hcm-s2", "crm-s9" }, user.details.Select(d => d.sSessionId));
         }
 
         [Fact]
@@ -80,6 +95,19 @@ namespace Enterprise.Tests
                 new MessageSender().SendNotificationMessage(new SMSMessage { sPhoneNo = "9123456789", Message = "Leave approved" });
                 LocalServers.Until(() => gateway.Requests.Count > 0);
                 Assert.Equal("GET /sms?to=9123456789&text=Leave%20approved", gateway.Requests.Select(r => r.Method + " " + r.Url.PathAndQuery).Single());
+            }
+            finally { gateway.Stop(); }
+        }
+
+        [Fact]
+        public void SmsTextReachesTheGatewayWhole()
+        {
+            var gateway = LocalServers.Gateway(ConfigurationManager.AppSettings["SMS_GATEWAY_URL"]);
+            try
+            {
+                HrServer.Server.Start();
+                new MessageSender().SendSMS(new SMSMessage { sPhoneNo = "9123456789", Message = "Net pay Rs 41,250 & PF 1,800 #Nov" });
+                Assert.Equal("Net pay Rs 41,250 & PF 1,800 #Nov", HttpUtility.ParseQueryString(gateway.Requests.Single().Url.Query)["text"]);
             }
             finally { gateway.Stop(); }
         }

@@ -202,7 +202,7 @@ namespace ObdeLix.DS.Common
             {
 
                 strURL = strURL.Replace("$Mobile", message.sPhoneNo);
-                strURL = strURL.Replace("$Msg", message.Message);
+                strURL = strURL.Replace("$Msg", Uri.EscapeDataString(message.Message));
 
                 try
                 {

@@ -36,11 +36,11 @@ namespace ObdeLix.DS.REDIS
 
                 //load user details if stored in redis and merge with new appId details
                 LoadLoginCredentialsFromRedis(ref objOld, sSSOId);
-                // Entries already stored are added after the new one, so a second save for the
-                // same app leaves two entries with that app id.
+                // Entries already stored for other apps are added after the new one; this app's
+                // earlier session is replaced.
                 if (objOld.details != null && objOld.details.Count > 0)
                 {
-                    obj.details.AddRange(objOld.details);
+                    obj.details.AddRange(objOld.details.FindAll(d => d.iAppId != (int)ssoAppId));
                 }
 
                 var serializer = new JavaScriptSerializer();
