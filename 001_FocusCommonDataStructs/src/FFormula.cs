@@ -1880,8 +1880,6 @@ namespace Focus.Common.DataStructs
 			stkOpt.Clear();
 			strPostfix = LogicalPostfix(strInfix);
 			// The split is taken from the infix text, so operand order matches the postfix order.
-			// '<' and '>' are not split points, so a comparison such as "a>1" stays one operand.
-			// That operand is then evaluated as arithmetic.
 			arr = strInfix.Split('&','|','!','=','(',')');
 			if(strPostfix=="")
 				return "0";
@@ -2189,7 +2187,8 @@ namespace Focus.Common.DataStructs
 				&& 
 				!strInfix.Trim().ToUpper().Contains("COND"))
 			{
-				return LogicalResult(strInfix);
+				// Comparisons go through the condition evaluator that ?: uses.
+				return strInfix.Contains(">") || strInfix.Contains("<") ? TernaryResult(strInfix,"1","0") : LogicalResult(strInfix);
 			}
 			return UnaryResult(strInfix).ToString();
 		}
@@ -2235,7 +2234,7 @@ namespace Focus.Common.DataStructs
 			{
 				if(string.IsNullOrEmpty(str))
 					continue;
-				if(IsFunction(str,true))
+				if(IsFunction(str,true) || FConvert.IsNumeric(str))
 					continue;
 				ret.Add(str);
 			}
@@ -2361,6 +2360,11 @@ namespace Focus.Common.DataStructs
 						opdstr = string.Empty;
 						break;
 					case '|':
+						if(i+1 == strEval.Length || strEval[i+1] != '|')
+						{
+							opdstr += "|";	// default operator, evaluated by StringEval
+							break;
+						}
 						i++;
 						if(!string.IsNullOrEmpty(opdstr))
 							res_str += StringEval(opdstr);
@@ -2437,6 +2441,11 @@ namespace Focus.Common.DataStructs
 				bDecimal = true;
 				decArr1 = Convert.ToDecimal(arr[0]);
 				decArr2 = Convert.ToDecimal(arr[1]);
+			}
+			if(str.Contains("|"))
+			{
+				String[] ab = str.Split(new Char[]{'|'},2);
+				return ab[0] != "" ? ab[0] : ab[1];
 			}
 			if(str.Contains("=="))
 			{
@@ -2656,12 +2665,24 @@ namespace Focus.Common.DataStructs
 		}
 
 		/// <summary>
-		/// Removes all leading '(' and all trailing ')', matched or not.
+		/// Removes the parentheses that enclose the whole string, e.g. "((a)&&(b))" becomes "(a)&&(b)".
 		/// </summary>
 		private void TrimbyParanthesis(ref String str)
 		{
-			str = str.TrimStart('(');
-			str = str.TrimEnd(')');
+			while(str.StartsWith("(") && str.EndsWith(")"))
+			{
+				int v = 0, i = 0;
+				for(;i<str.Length;i++)
+				{
+					if(str[i] == '(')
+						v++;
+					else if(str[i] == ')' && --v == 0)
+						break;
+				}
+				if(i != str.Length-1)
+					break;
+				str = str.Substring(1,str.Length-2);
+			}
 		}
 
 		#region String Evaluation for Logical Expressions

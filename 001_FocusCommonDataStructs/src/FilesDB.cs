@@ -114,14 +114,13 @@ namespace Focus.Common.DataStructs
         }
 
         /// <summary>
-        /// These typed overloads write a 4-byte length where ReadNextFld expects a one-byte type
-        /// code, so blocks written with them do not parse on read.
+        /// These typed overloads write the one-byte type code that ReadNextFld decodes.
         /// </summary>
         public void AddField(Int32 iFieldId, UInt16 iRow, Int32 data)
         {
             BodyBW.Write(iFieldId);
             BodyBW.Write(iRow);
-            BodyBW.Write((Int32)4);
+            BodyBW.Write((Byte)MasterDataType.Number);
             BodyBW.Write(data);
             iNoEntries++;
         }
@@ -129,17 +128,15 @@ namespace Focus.Common.DataStructs
         {
             BodyBW.Write(iFieldId);
             BodyBW.Write(iRow);
-            BodyBW.Write((Int32)8);
-            BodyBW.Write(data);
+            BodyBW.Write((Byte)MasterDataType.Fraction);
+            BodyBW.Write(data.ToString());
             iNoEntries++;
         }
         public void AddField(Int32 iFieldId, UInt16 iRow, String data)
         {
             BodyBW.Write(iFieldId);
             BodyBW.Write(iRow);
-            // The stated length is (n+1)*2 for n characters, but BinaryWriter writes a 7-bit
-            // length prefix followed by UTF-8 bytes.
-            BodyBW.Write((Int32)((data.Length + 1) * 2));
+            BodyBW.Write((Byte)MasterDataType.Text);
             BodyBW.Write(data);
             iNoEntries++;
         }
@@ -148,7 +145,7 @@ namespace Focus.Common.DataStructs
         {
             BodyBW.Write(iFieldId);
             BodyBW.Write(iRow);
-            BodyBW.Write((Int32)(2));
+            BodyBW.Write((Byte)MasterDataType.SmallNumber);
             BodyBW.Write(data);
             iNoEntries++;
         }
@@ -156,7 +153,7 @@ namespace Focus.Common.DataStructs
         {
             BodyBW.Write(iFieldId);
             BodyBW.Write(iRow);
-            BodyBW.Write((Int32)(1));
+            BodyBW.Write((Byte)MasterDataType.TinyNumber);
             BodyBW.Write(data);
             iNoEntries++;
         }
@@ -165,7 +162,7 @@ namespace Focus.Common.DataStructs
         {
             BodyBW.Write(iFieldId);
             BodyBW.Write(iRow);
-            BodyBW.Write((Int32)(1));
+            BodyBW.Write((Byte)MasterDataType.Boolean);
             BodyBW.Write(data);
             iNoEntries++;
         }
@@ -533,8 +530,7 @@ namespace Focus.Common.DataStructs
             bReaderOpened = false;
         }
         /// <summary>
-        /// Locates the header, then opens the body at the block start, not past the 8-byte block
-        /// header.
+        /// Locates the header, then opens the body past the 8-byte block header, at the first field.
         /// </summary>
         public Int32 Load(Int32 iHeaderId, Int32 Vt, Int32 iCompId)
         {
@@ -556,7 +552,7 @@ namespace Focus.Common.DataStructs
                     BodyBR = new BinaryReader(BodyFile, Encoding.UTF8, false);
                     bReaderOpened = true;
                 }
-                BodyBR.BaseStream.Seek(Header.iPos, SeekOrigin.Begin);
+                BodyBR.BaseStream.Seek(Header.iPos + 8, SeekOrigin.Begin);
                 return 1;
             }
             return 0;

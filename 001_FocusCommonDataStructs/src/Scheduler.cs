@@ -573,10 +573,8 @@ namespace Focus.Common.DataStructs
             if (strFileName.LastIndexOf('\\') == -1)
             {
                 Uri uri = new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase);
-                string strPath = uri.LocalPath.Substring(0, uri.LocalPath.Length);
-                strPath = strPath.Substring(0, strPath.LastIndexOf('\\') + 1);
-                strPath = string.Format("{0}{1}", strPath, strFileName);
-                strFileName = strPath;
+                // The folder in this host's own separator; a rooted path stays as it is.
+                strFileName = Path.Combine(Path.GetDirectoryName(uri.LocalPath), strFileName);
             }
             else if (!CheckAssemblyAbsolutePath(strFileName) && strFileName.IndexOf("..") == -1)
             {

@@ -234,7 +234,7 @@ namespace Focus.Common.DataStructs
 		}
 		override public bool Equals(object o)
 		{
-			return true;
+			return o is Time && ((Time)o).Value == m_iTime;
 		}
 
 		override public int GetHashCode()

@@ -27,6 +27,21 @@ namespace Enterprise.Tests
             Assert.Equal(1.71m, decimal.Parse(f.Result("COND(Qty>10,ROUND(Qty/7,2),0)", false)));
             Assert.Equal("1", f.Result("Qty==12", false));
             Assert.Equal(new[] { "Qty", "Rate", "Tax" }, f.GetVariables("Qty*Rate+Tax", false));
+            Assert.Equal(new[] { "Qty", "Rate" }, f.GetVariables("Qty*12+Rate/2.5", false));
+        }
+
+        [Fact]
+        public void FormulaComparisonsGiveOneOrZero()
+        {
+            var f = new FFormula(CalendarType.Gregorean);
+            f.AddVar("Basic", 25000);
+            f.AddVar("HRA", 10000);
+            Assert.Equal("1", f.Result("Basic>20000", false));
+            Assert.Equal("1", f.Result("HRA<Basic", false));
+            Assert.Equal("1", f.Result("Basic>20000||HRA<5000", false));
+            Assert.Equal("0", f.Result("Basic>20000&&HRA<5000", false));
+            Assert.Equal("1", f.Result("Basic>=25000", false));
+            Assert.Equal("0", f.Result("HRA<=9999", false));
         }
 
         [Fact]
@@ -51,6 +66,17 @@ namespace Enterprise.Tests
             Assert.Equal("1", f.StringExpressionEvalution("-"));
             Assert.Equal("1", f.StringExpressionEvalution("abc!-"));
             Assert.Equal("abc", f.StringExpressionEvalution("abc"));
+            Assert.Equal("Ravi", f.StringExpressionEvalution("Ravi|Guest"));
+            Assert.Equal("Guest", f.StringExpressionEvalution("|Guest"));
+        }
+
+        [Fact]
+        public void StringConditionGroupsAreJoined()
+        {
+            var f = new FFormula(CalendarType.Gregorean);
+            Assert.Equal("1", f.StringExpressionEvalution("(Goa==goa)&&(Agra`gr)"));
+            Assert.Equal("0", f.StringExpressionEvalution("(Goa==goa)&&(Agra`zz)"));
+            Assert.Equal("1", f.StringExpressionEvalution("(Goa!=goa)||(Agra$Ag)"));
         }
 
         [Fact]
@@ -62,6 +88,8 @@ namespace Enterprise.Tests
             Assert.True(t > new Time("09:00"));
             Assert.Equal(new Time("00:10").Value, (new Time("23:50") + 20).Value);
             Assert.Equal(new Time("01:15:00").Value, new Time("15:45") - t);
+            Assert.True(t.Equals(new Time("14:30")));
+            Assert.False(t.Equals(new Time("09:00")));
         }
 
         [Fact]
@@ -121,6 +149,8 @@ namespace Enterprise.Tests
         public void PluginMethodIsCalledByName()
         {
             Assert.Equal("http://localhost/", new Scheduler().DynamicDllFunctionInvoke(typeof(Uri).Assembly.Location, "UriBuilder.ToString"));
+            // A bare file name is found beside the library.
+            Assert.Equal(typeof(Scheduler).FullName, new Scheduler().DynamicDllFunctionInvoke("Focus.Common.DataStructs.dll", "Scheduler.ToString"));
         }
 
         [Fact]
@@ -140,6 +170,12 @@ namespace Enterprise.Tests
             w.AddField(3, 0, "INV-7", MasterDataType.Text);
             w.AddField(9, 1, 42, MasterDataType.Number);
             w.AddField(10, 1, 0, MasterDataType.Number);
+            w.AddField(11, 2, 7);
+            w.AddField(12, 2, 2.5);
+            w.AddField(13, 2, "Pune");
+            w.AddField(14, 2, (short)3);
+            w.AddField(15, 2, (byte)4);
+            w.AddField(16, 2, true);
             w.Close();
             w = new FilesDB(dir);
             w.SetHeader(7, 20240511, 1, 2, 100, 2, 0, 0, 5, 1);
@@ -149,11 +185,13 @@ namespace Enterprise.Tests
             var r = new FilesDB(dir);
             var headers = r.FindAll(7, 5, 1);
             Assert.Equal(new[] { 20240511, 20240510 }, headers.Select(h => h.iModifiedDate));
-            Assert.Equal(new[] { "3@0=INV-7", "9@1=42" }, r.LoadDocWithPos(5, headers[1].iPos, 1).Select(p => p.ID + "@" + p.Tag + "=" + p.Name));
+            Assert.Equal(new[] { "3@0=INV-7", "9@1=42", "11@2=7", "12@2=2.5", "13@2=Pune", "14@2=3", "15@2=4", "16@2=1" },
+                r.LoadDocWithPos(5, headers[1].iPos, 1).Select(p => p.ID + "@" + p.Tag + "=" + p.Name));
             r.CloseRead();
 
             Assert.Equal(1, r.Load(7, 5, 1));
             Assert.Equal(1, r.Header.iUserId);
+            Assert.Equal("INV-7", r.ReadNextFld().oData);
             Assert.Equal(0, r.Load(8, 5, 1));
             r.CloseRead();
         }
