@@ -599,7 +599,7 @@ namespace Focus.Common.DataStructs
             }
             FConvert.LogFile("SendEmail.log", String.Format("{0}, Subject : {1}", DateTime.Now, msg.Subject));
             objMessege.Value = "Success";
-            objMessege.Sent = !string.IsNullOrEmpty(m_strMessegeSent);
+            objMessege.Sent = objFMailMesseges.IsNonAsync || !string.IsNullOrEmpty(m_strMessegeSent);
             objMessege.ErrorMessege = string.Empty;
             FConvert.LogFile("SendEmail.log", String.Format("Email sent to : {0}", sEmailIds));
             if (!string.IsNullOrEmpty(sCC))
@@ -695,7 +695,7 @@ namespace Focus.Common.DataStructs
                     }
                     for (idx = 0; idx < arrMobileNo.Length; idx++)
                     {
-                        string URL = sURL.Replace("$telephone", arrMobileNo[idx]).Replace("$message", sMessage);
+                        string URL = sURL.Replace("$telephone", arrMobileNo[idx]).Replace("$message", Uri.EscapeDataString(sMessage));
                         FConvert.LogFile("SMS.log", string.Format("{0} - Phone: {1} Message {2}", DateTime.Now, arrMobileNo[idx], sMessage));
                         if (URL.ToLower().Contains("https"))
                         {

@@ -21,6 +21,7 @@ namespace Enterprise.Tests
                 var mail = new FMailMesseges { FromEmail = "erp@example.com", TO = new[] { "a@example.com", " " }, CC = new[] { "b@example.com" }, Subject = "Invoice 7", Messege = "Line 1\r\nLine 2", IsNonAsync = true };
                 SentMessege sent = new Utilities().SendEmail(mail, new SMTPSettings { SMTPAdress = host, Port = int.Parse(port) });
                 Assert.Equal("Success", sent.Value);
+                Assert.True(sent.Sent);
                 string received = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "new")).Single());
                 Assert.Contains("Subject: Invoice 7", received);
                 Assert.Contains("Cc: b@example.com", received);
@@ -36,8 +37,8 @@ namespace Enterprise.Tests
             var gateway = LocalServers.Gateway(url);
             try
             {
-                Assert.True(new Utilities().SendSMS(url, "9876543210,9123456789", "Salary credited<br/>"));
-                Assert.Equal(new[] { "GET /sms?to=9876543210&text=Salary%20credited", "GET /sms?to=9123456789&text=Salary%20credited" },
+                Assert.True(new Utilities().SendSMS(url, "9876543210,9123456789", "Salary & bonus credited<br/>"));
+                Assert.Equal(new[] { "GET /sms?to=9876543210&text=Salary%20%26%20bonus%20credited", "GET /sms?to=9123456789&text=Salary%20%26%20bonus%20credited" },
                     gateway.Requests.Select(r => r.Method + " " + r.Url.PathAndQuery));
             }
             finally { gateway.Stop(); }
