@@ -104,10 +104,10 @@ namespace Focus.Common.DataStructs
             }
             finally
             {
-                if (memStrm != null)
-                    memStrm.Close();
                 if (textWrtr != null)
                     textWrtr.Close();
+                if (memStrm != null)
+                    memStrm.Close();
             }
         }
     }

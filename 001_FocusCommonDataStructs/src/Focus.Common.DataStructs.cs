@@ -691,8 +691,9 @@ namespace Focus.Common.DataStructs
         public static string DescriptionOf(Enum value)
         {
             // Enum.ToString gives the member name for a defined value; for an undefined value it
-            // gives the number, and GetField then finds nothing.
-            var fieldInfo = value.GetType().GetField(value.ToString());
+            // gives the number, and GetField then finds nothing. Of members that share a value, the
+            // one that carries a Description is taken.
+            var fieldInfo = Array.Find(value.GetType().GetFields(), f => f.IsLiteral && f.GetValue(null).Equals(value) && f.IsDefined(typeof(DescriptionAttribute), false)) ?? value.GetType().GetField(value.ToString());
             if (fieldInfo != null)
             {
                 DescriptionAttribute[] attributes =
@@ -722,8 +723,7 @@ namespace Focus.Common.DataStructs
             {
                 if (IsMatchWithDescription)
                 {
-                    // Members that share one numeric value parse to the same value, so the
-                    // description checked can belong to the first alias rather than this name.
+                    // Members that share one numeric value give the description of the one that carries it.
                     if (DescriptionOf((Enum)System.Enum.Parse(enumType, str)).Equals(value))
                         return System.Enum.Parse(enumType, str);
                 }

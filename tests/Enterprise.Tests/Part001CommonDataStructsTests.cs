@@ -206,12 +206,22 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void EnumTextOfAliasedValueIsTheDescribedMembers()
+        {
+            Assert.Equal("Big Number", EnumUtils.DescriptionOf(MasterDataType.BigNumber));
+            Assert.Equal("List Of Values", EnumUtils.DescriptionOf(MasterDataType.PickList));
+            Assert.Equal(MasterDataType.BigNumber, EnumUtils.EnumOf("Big Number", typeof(MasterDataType)));
+        }
+
+        [Fact]
         public void ObjectsAreExportedAndImportedAsXml()
         {
             string file = Path.Combine(TempDir("xml"), "flds.xml");
             ExportImport.Export(file, new OptionFlds("iCode", "Code"));
             Assert.Equal("Code", ((OptionFlds)ExportImport.Import(file, typeof(OptionFlds))).Display);
             Assert.Contains("<Name>iCode</Name>", ExportImport.GenerateXml(new OptionFlds("iCode", "Code")));
+            Assert.Equal("", ExportImport.GenerateXml(null));
+            Assert.Equal("", ExportImport.GenerateXml(new System.Collections.Generic.Dictionary<string, int>()));
         }
 
         [Fact]
