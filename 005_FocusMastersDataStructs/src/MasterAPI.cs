@@ -133,8 +133,9 @@ namespace Focus.Masters.DataStructs
         public int ParentId { get; set; }
 
         /// <summary>
-        /// With an empty list, reading gives 0 and writing adds the value as the first element. If
-        /// TreeIds was set to null, the setter throws.
+        /// With an empty list, reading gives 0 and writing adds the value as the first element. With
+        /// no list (read back by a serializer, which runs no constructor, or TreeIds set to null),
+        /// writing starts one.
         /// </summary>
         [DataMember]
         public int TreeId
@@ -158,7 +159,7 @@ namespace Focus.Masters.DataStructs
                 }
                 else
                 {
-                    lstiTreeId.Add(value);
+                    (lstiTreeId ?? (lstiTreeId = new List<int>())).Add(value);
                 }
             }
         }

@@ -137,6 +137,20 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void MasterApiIsReadBackWithDataContractSerializer()
+        {
+            var master = new MasterAPI { MasterName = "Cash Book", TreeId = 7 };
+            master.TreeIds.Add(9);
+            var serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(MasterAPI));
+            var stream = new System.IO.MemoryStream();
+            serializer.WriteObject(stream, master);
+            stream.Position = 0;
+            var back = (MasterAPI)serializer.ReadObject(stream);
+            Assert.Equal("CashBook", back.MasterName);
+            Assert.Equal(new[] { 7, 9 }, back.TreeIds);
+        }
+
+        [Fact]
         public void SmallLookups()
         {
             var list = NumberList.CreateNumberList("101,Asset,202,Expenses");
