@@ -25,7 +25,8 @@ namespace Focus.Security.DataStructs
             if (strCDID != string.Empty)
             {
                 AccountId_Object OBJA = GetAccountIdFromCdid(OBJT.accessToken, strCDID);
-                if (OBJA.message.ToUpper().Contains("NO RECORDS FOUND"))
+                // No answer (no token, CRM not reached) is taken as no account found.
+                if (OBJA.message == null || OBJA.message.ToUpper().Contains("NO RECORDS FOUND"))
                 {
                     bFlag = false;
                 }
@@ -44,7 +45,7 @@ namespace Focus.Security.DataStructs
                 OBJL = CreateNewLead(strCompanyName);
             }    
             OutputData OBJR = CreateLeadData(OBJT.accessToken, OBJL);
-            return true;
+            return OBJR.status == 200;
         }
 
         private CRM_TokenObject GetCRMToken()

@@ -1,5 +1,8 @@
+using System;
 using System.Configuration;
 using System.Linq;
+using System.Net;
+using System.Threading;
 using Crm;
 using Focus.Security.DataStructs;
 using Newtonsoft.Json.Linq;
@@ -29,6 +32,19 @@ namespace Enterprise.Tests
                 Assert.Equal(new[] { "New Co", "Unknown" }, new[] { (string)leads[1]["Company"], (string)leads[1]["City"] });
             }
             finally { crm.Stop(); }
+        }
+
+        [Fact]
+        public void LeadNotTakenByTheCrmGivesFalse()
+        {
+            var telvorix = new clsTELVORIX();
+            Assert.False(telvorix.SendNewLeadsToCRM("4711", "New Co")); // nothing answers at CRM_URL
+            var refusing = new HttpListener();
+            refusing.Prefixes.Add(ConfigurationManager.AppSettings["CRM_URL"]);
+            refusing.Start();
+            new Thread(() => { try { while (true) { var c = refusing.GetContext(); c.Response.StatusCode = 500; c.Response.Close(); } } catch (Exception) { } }) { IsBackground = true }.Start();
+            try { Assert.False(telvorix.SendNewLeadsToCRM("", "New Co")); }
+            finally { refusing.Close(); }
         }
     }
 }
