@@ -231,9 +231,7 @@ namespace Focus.TranSettings.DataStructs
             List<int> lstValues = new List<int>();
             if (oPreferences == null || oPreferences.ArrPreferenceData == null) { return lstValues.ToArray(); }
             int iCategoryId = (int)CategoryId;
-            // The category number is bounded by the array length before the TagId search. Note
-            // that this differs from GetPreferenceValue.
-            if (iCategoryId < 0 || iCategoryId >= oPreferences.ArrPreferenceData.Length) { return lstValues.ToArray(); }
+            if (iCategoryId < 0) { return lstValues.ToArray(); }
             for (int i = 0; i < oPreferences.ArrPreferenceData.Length; i++)
             {
                 if (oPreferences.ArrPreferenceData[i].TagId == iCategoryId)
@@ -261,7 +259,7 @@ namespace Focus.TranSettings.DataStructs
             List<string> lstNames = new List<string>();
             if (oPreferences == null || oPreferences.ArrPreferenceData == null) { return lstNames.ToArray(); }
             int iCategoryId = (int)CategoryId;
-            if (iCategoryId < 0 || iCategoryId >= oPreferences.ArrPreferenceData.Length) { return lstNames.ToArray(); }
+            if (iCategoryId < 0) { return lstNames.ToArray(); }
             for (int i = 0; i < oPreferences.ArrPreferenceData.Length; i++) 
             {
                 if (oPreferences.ArrPreferenceData[i].TagId == iCategoryId)
@@ -294,7 +292,7 @@ namespace Focus.TranSettings.DataStructs
             List<string> lstNames = new List<string>();
             if (oPreferences == null || oPreferences.ArrPreferenceData == null) { return lstNames.ToArray(); }
             int iCategoryId = (int)CategoryId;
-            if (iCategoryId < 0 || iCategoryId >= oPreferences.ArrPreferenceData.Length) { return lstNames.ToArray(); }
+            if (iCategoryId < 0) { return lstNames.ToArray(); }
             for (int i = 0; i < oPreferences.ArrPreferenceData.Length; i++)
             {
                 if (oPreferences.ArrPreferenceData[i].TagId == iCategoryId)

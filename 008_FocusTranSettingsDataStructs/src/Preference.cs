@@ -151,10 +151,7 @@ namespace Focus.TranSettings.DataStructs
             }
 
             int lIndex = (int)CategoryId;
-            int lNoOfPref = objPref.ArrPreferenceData.Length;
-            // Rejects category ids not below the count of stored categories, even though the
-            // lookup below is by TagId.
-            if (lIndex < 0 || lIndex >= lNoOfPref)
+            if (lIndex < 0)
             {
                 return oList.ToArray();
             }
@@ -186,8 +183,7 @@ namespace Focus.TranSettings.DataStructs
             }
 
             int lIndex = (int)CategoryId;
-            int lNoOfPref = objPref.ArrPreferenceData.Length;
-            if (lIndex < 0 || lIndex >= lNoOfPref)
+            if (lIndex < 0)
             {
                 return oList.ToArray();
             }
@@ -218,8 +214,7 @@ namespace Focus.TranSettings.DataStructs
             }
 
             int lIndex = (int)CategoryId;
-            int lNoOfPref = oPreferences.ArrPreferenceData.Length;
-            if (lIndex < 0 || lIndex >= lNoOfPref)
+            if (lIndex < 0)
             {
                 return oList.ToArray();
             }

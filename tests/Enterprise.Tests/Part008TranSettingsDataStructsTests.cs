@@ -46,6 +46,22 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void CategoryIdAboveTheStoredCountIsRead()
+        {
+            var p = Prefs(); // 3 categories stored; Misc is 4
+            Assert.Equal(new[] { 14 }, Preference.GetValueArray(p, PreferenceCategories.Misc, 1));
+            Assert.Equal(new[] { "Misc1" }, Preference.GetTextArray(p, PreferenceCategories.Misc, 1));
+            Assert.Equal(new[] { "Misc1" }, Preference.GetPreferenceTexts(p, PreferenceCategories.Misc, 1, 2));
+            CurrentData.ClearBuffer();
+            var cd = CurrentData.get();
+            cd.Settings = p;
+            Assert.Equal(new[] { 14 }, cd.GetPreferenceValues(PreferenceCategories.Misc, 1));
+            Assert.Equal(new[] { "Misc1" }, cd.GetPreferenceTexts(PreferenceCategories.Misc, 1, 0));
+            Assert.Equal(new[] { "Misc1" }, cd.GetPreferenceTextsUptoIds(PreferenceCategories.Misc, 1, 2));
+            CurrentData.ClearBuffer();
+        }
+
+        [Fact]
         public void UnstoredCategoryReadsNothing()
         {
             CurrentData.ClearBuffer();
