@@ -91,7 +91,9 @@ namespace Focus.DatabaseFactory
                     Dictionary<string, string> before = null, then = null;
                     string test = null, select = "";
                     MatchEvaluator value = v => values.TryGetValue(v.Value, out string x) ? "(" + x + ")" : v.Value;
-                    foreach (string line in Regex.Replace(strStmnt, @"--.*", "").Split('\n'))
+                    // handle statements written on one line, "declare @v int; set @v = (select x) select ...": a statement
+                    // ends at a line's end, at ';' or at the bracket that closes a set's value in brackets
+                    foreach (string line in Regex.Replace(Regex.Replace(Regex.Replace(strStmnt, @"--.*", ""), ";", "\n"), @"^(\s*set\s+@\w+\s*=\s*\((?>'[^']*'|[^()']+|\((?<d>)|\)(?<-d>))*\))[ \t]*(?=\S)", "$1\n", RegexOptions.IgnoreCase | RegexOptions.Multiline).Split('\n'))
                     {
                         Match set = Regex.Match(line, @"^\s*(?:set\s+|(select\s+))(@\w+)\s*=\s*(.*?)\s*$", RegexOptions.IgnoreCase), word = Regex.Match(line, @"^\s*(?:(declare|if|begin|else|end)\b(.*))?$", RegexOptions.IgnoreCase);
                         string w = word.Groups[1].Value.ToLower();
@@ -284,7 +286,10 @@ namespace Focus.DatabaseFactory
                     buffer[i++] = (infix ? char.ToLower(c) : c);
                 }
 
-                return sb.Append(strLimit).ToString();
+                // handle a temporary table, "select ... into #t from ... select ... #t ... drop table #t": PostgreSQL takes
+                // the first select as a common table expression of the statement that reads it
+                var temp = Regex.Match(sb.Append(strLimit).ToString(), @"^\s*(select\s.*?)\s+into\s+#(\w+)\s+(from\s.*?)\s+(select\s.*?)\s*(?:drop\s+table\s+#\2\s*)?$", RegexOptions.Singleline);
+                return temp.Success ? $"with {temp.Groups[2]} as ({temp.Groups[1]} {temp.Groups[3]}) {temp.Groups[4].Value.Replace("#" + temp.Groups[2], temp.Groups[2].Value)}" : sb.ToString();
             }
 
             return strStmnt;

@@ -55,6 +55,16 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void ConvertSqlToPostgreTakesTempTablesAndStatementsOnOneLine()
+        {
+            PostgreSQL.bUsePostgreSql = true;
+            Assert.Equal("with tempemp as (select istatus, djoin from vapay_employee a where a.imasterid = (select max(imasterid) from vapay_employee)) select count(e.istatus) \"value\" from months m left join tempemp e on e.djoin = m.d group by m.d",
+                PostgreSQL.ConvertSqlToPostgre("select iStatus, dJoin into #tempEmp from vaPay_Employee A where A.iMasterId = (Select MAX(iMasterId) From vaPay_Employee)\n select COUNT(E.iStatus) [Value] from Months M left join #tempEmp E on E.dJoin = M.d group by M.d\n DROP TABLE #tempEmp\n"));
+            Assert.Equal("select count(*) from tpay_leaveapplication where ((select dbo.datetoint(now()))) between dfromdate and dtodate\n",
+                PostgreSQL.ConvertSqlToPostgre("declare @idate int; set @idate = (select dbo.DateToInt(GETDATE())) select count(*) from tPay_LeaveApplication where @idate between dFromDate and dToDate"));
+        }
+
+        [Fact]
         public void CompanyCodeIsBase36OfTheId()
         {
             Assert.Equal("1Z", DatabaseWrapper.Base36Encode(71));
