@@ -6,15 +6,19 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using Focus.DatabaseFactory;
+using Focus.RD.DataStructs;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using ObdeLix.DS;
 using ObdeLix.DS.Repository;
+using ObdeLix.DS.Service;
 using ObdeLix.Infrastructure;
+using ObdeLix.Service;
 
 namespace HrServer
 {
@@ -26,6 +30,10 @@ namespace HrServer
             Factory.Register(AppFxRepository.ComponentsRepository, Repository.Of<IComponentsRepository>(new TableList<ComponentsDS>("select * from cPay_Components order by iSequenceId")));
             Factory.Register("TagDetailsRepository", Repository.Of<ITagDetailsRepository>(new TableList<TagDetailsDS>("select * from cPay_Tags order by iBodyId")));
             Factory.Register("EmployeeRepository", Repository.Of<IEmployeeRepository>(new Employees()));
+            Factory.Register("SettingsRepository", Repository.Of<ISettingsRepository>(new TableList<SettingsDS>("select * from cPay_Settings")));
+            Factory.Register("LayoutRepository", Repository.Of<ILayoutRepository>(new Layouts()));
+            Factory.Register(AppServices.GeneralService, Repository.Of<IGeneralService>(new General()));
+            Factory.Register(AppServices.LeaveApplicationService, Repository.Of<ILeaveApplicationService>(new LeaveApplications()));
         }
     }
 
@@ -105,6 +113,21 @@ namespace HrServer
 
         public List<RowValue> GetSQLQueryRowsValueList(string sqlQuery, ref string sErrorMsg) => Rows(GetDataSet(sqlQuery, ref sErrorMsg));
 
+        /// <summary>The rows of a statement of this server's own, its values given as the parameters @p0, @p1, ...</summary>
+        public static List<RowValue> Rows(string sqlQuery, params object[] values)
+        {
+            Database db = DatabaseWrapper.GetDatabase(Helper.GetCompanyID);
+            DbCommand command = db.GetSqlStringCommand(sqlQuery);
+            for (int i = 0; i < values.Length; i++)
+            {
+                DbParameter parameter = command.CreateParameter();
+                parameter.ParameterName = "p" + i;
+                parameter.Value = values[i];
+                command.Parameters.Add(parameter);
+            }
+            return Rows(db.ExecuteDataSet(command));
+        }
+
         public string GetDBConnectionString() => DatabaseWrapper.GetDatabase(Helper.GetCompanyID).ConnectionString;
 
         public List<RowValue> GetRowValuesDirect(string sqlQuery, string sCompCode, ref string sErrorMsg) =>
@@ -145,6 +168,56 @@ namespace HrServer
             string strErrMsg = null;
             return new CommonMethods().GetSQLQueryRowsValueList("select iFieldId, sFieldName, sCaption, iDataTypeId from vPay_Fields where iTypeId = 1004 and iLanguageId = 0 and bHidden = 0 order by iFieldId", ref strErrMsg)
                 .Select(row => Tuple.Create(Helper.GetIntValue(row["iFieldId"]), Helper.GetStringValue(row["sFieldName"]), Helper.GetStringValue(row["sCaption"]), Helper.GetIntValue(row["iDataTypeId"]))).ToList();
+        }
+
+        /// <summary>The employee whom the ERP user logs in as (0: none).</summary>
+        public int GetFocusUserEmpId(int iUserId) =>
+            CommonMethods.Rows("select iMasterId from mPay_Employee where iUserId = @p0", iUserId).Select(row => Helper.GetIntValue(row["iMasterId"])).FirstOrDefault();
+    }
+
+    /// <summary>The layouts: each module's fields (vPay_Fields) on its table (cPay_ModuleTypes.sTableName).</summary>
+    class Layouts
+    {
+        static List<RowValue> Fields(int iModuleId) =>
+            CommonMethods.Rows("select f.iFieldId, f.sFieldName, m.sTableName from vPay_Fields f join cPay_ModuleTypes m on m.iTypeId = f.iTypeId where f.iTypeId = @p0 and f.iLanguageId = 0 order by f.iFieldId", iModuleId);
+
+        /// <summary>A module's report: the chosen fields of its table.</summary>
+        public string GetRDReportQuery(List<FieldData> lstFieldData, int iModuleId, bool IsCombo, List<_Filter> Filters, int iDate, string sSearchKey, List<ValueNamePair> lstParams)
+        {
+            List<RowValue> fields = Fields(iModuleId);
+            return "select " + string.Join(", ", lstFieldData.Select(f => fields.First(row => Helper.GetIntValue(row["iFieldId"]) == f.FieldId)["sFieldName"])) + " from " + fields[0]["sTableName"];
+        }
+
+        /// <summary>The fields of a module's record iTransId.</summary>
+        public EmailDataDS GetExtraFieldQuery(int iModuleId, bool bIsBodyField, int iTransId, ref string sErrMsg, List<ValueNamePair> Params)
+        {
+            List<RowValue> fields = Fields(iModuleId);
+            return new EmailDataDS { sqlQuery = "select " + string.Join(", ", fields.Select(row => row["sFieldName"])) + " from " + fields[0]["sTableName"] + " where iTransId = " + iTransId };
+        }
+    }
+
+    class General
+    {
+        /// <summary>The masters of a type (18: employees) that the login's role may see, comma-separated; "" when none are listed.</summary>
+        public string GetRoleWiseMasterIds(string sTableName, int iMasterType) =>
+            string.Join(",", CommonMethods.Rows("select iMasterId from cPay_RoleMasterIds where iRoleId = @p0 and iMasterType = @p1 order by iMasterId", Helper.GetSessionDTO.globalPref.iRoleId, iMasterType).Select(row => row["iMasterId"]));
+    }
+
+    class LeaveApplications
+    {
+        /// <summary>The days of each leave (pay components of type 5) that the employee (0: the logged-in one) has used on approved applications up to dToDate.</summary>
+        public LeaveApplicationDS LoadLeaveDetails(int iEmpId, long dFromDate, long dDate, long dToDate, int iHalfDayLeave, int iTransId, int PayScreenType, int LeaveGroupType, int iPaymentType,
+            PayrollType PayrollType, PayrollRefType payrollRefType, int PayrollRefId, int iReportId, int LeaveEncashId, long dreturnFromDate, float fWorkedDays)
+        {
+            int iEmp = iEmpId > 0 ? iEmpId : Helper.LoginEmpId;
+            return new LeaveApplicationDS
+            {
+                iEmpId = iEmp,
+                leaveApplication_DetailsDS = CommonMethods.Rows(@"select c.iComponentId, c.sName, coalesce(sum(d.fUsedNow), 0) fUsed from cPay_Components c
+                    left join (tuPay_LeaveApplication_Details d join tPay_LeaveApplication a on a.iTransId = d.iTransId and a.iApprovalStatus = 1 and a.iEmpId = @p0)
+                    on d.iLeaveType = c.iComponentId and d.dLeaveStartDate <= @p1 where c.iType = 5 group by c.iComponentId, c.sName, c.iSequenceId order by c.iSequenceId", iEmp, (int)dToDate)
+                    .Select(row => new LeaveApplication_DetailsDS { iLeaveType = Helper.GetIntValue(row["iComponentId"]), sLeaveName = Helper.GetStringValue(row["sName"]), iUsed = Convert.ToSingle(row["fUsed"]) }).ToList()
+            };
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Globalization;
 using System.Linq;
 using Focus.Common.DataStructs;
 using Focus.DashBoard.DataStructs;
@@ -10,6 +11,8 @@ using Focus.Security.DataStructs;
 using Focus.Web.Mvc.Session;
 using ObdeLix.DS;
 using ObdeLix.DS.Common;
+using ObdeLix.DS.Repository;
+using ObdeLix.Infrastructure;
 using MenuActions = ObdeLix.DS.MenuActions;
 using Xunit;
 
@@ -28,6 +31,7 @@ namespace Enterprise.Tests
             FAppContext.sessionDTO = new SessionDTO();
             FAppContext.sessionDTO.globalPref.CompId = 36;
             FAppContext.sessionDTO.globalPref.UserId = 2;
+            FAppContext.sessionDTO.globalPref.IsLoginFromFocus = true;
             FAppContext.sessionDTO.globalPref.iCalendarType = (int)CalendarType.Gregorean;
             FAppContext.sessionDTO.globalPref.sDateFormat = "dd/MM/yyyy";
         }
@@ -58,6 +62,66 @@ namespace Enterprise.Tests
             Assert.Equal("Total Employees", engine.GetVariables(DashletModuleType.Hr)[1].Name);
             Assert.Equal("Head Count by Gender", engine.GetDataSetType(DashletModuleType.Hr).Single(p => p.ID == 102).Name);
             Assert.Equal("Gender", engine.GetXAxisFields(new[] { (int)DashletIdType.Gender }, false).Single().FieldCaption);
+        }
+
+        /// <summary>A chart dashlet of one kind this year: its values by x-axis label.</summary>
+        static Dictionary<string, string> Dashlet(DashletIdType kind)
+        {
+            var dashlet = new Dashlets { DashletType = DashletType.Chart, DashletsDetail = new[] { new DashletsDetail { DatasetId = (int)kind, Summary = DataSetSummary.COUNT, DashletsRange = DashletsRange.FinancialYear } } };
+            return ((DashletInfo)new DashBoardEngine().GetDashletData(1, ref dashlet, 2)).lstDashletData.ToDictionary(d => d.xAxis, d => string.Join(",", d.yAxis));
+        }
+
+        static string ThisMonth => DateTime.Today.ToString("MMM-yyyy", CultureInfo.InvariantCulture);
+
+        [Fact]
+        public void HeadCountDashletsCountTheEmployees()
+        {
+            Assert.Equal(new Dictionary<string, string> { ["Emirati"] = "1", ["Indian"] = "2" }, Dashlet(DashletIdType.Nationality));
+            Assert.Equal(new Dictionary<string, string> { ["MARRIED"] = "1", ["UNMARRIED"] = "2" }, Dashlet(DashletIdType.MaritalStatus));
+            Assert.Equal(new Dictionary<string, string> { ["Confirmed"] = "3", ["Resigned"] = "1" }, Dashlet(DashletIdType.EmployeeCountByEmployeeStatus));
+            Assert.Equal(new Dictionary<string, string> { ["Accounts"] = "2", ["Production"] = "2" }, Dashlet(DashletIdType.EmployeeCountByDepartment));
+            Assert.Equal(new Dictionary<string, string> { ["0"] = "1" }, Dashlet(DashletIdType.EmployeeCountByExperience));
+            Assert.Equal(new Dictionary<string, string> { ["<30"] = "1", ["41-50"] = "2", ["50+"] = "1" }, Dashlet(DashletIdType.AgeDemographicsbyGender));
+            // Hired and resigned: every month of the year, the sample's joiner and leaver in this one.
+            foreach (var kind in new[] { DashletIdType.HiredEmployeesByMonth, DashletIdType.ResignedEmployeesByMonth })
+                Assert.Equal(Enumerable.Range(1, 12).Select(m => new DateTime(DateTime.Today.Year, m, 1).ToString("MMM-yyyy", CultureInfo.InvariantCulture)).ToDictionary(m => m, m => m == ThisMonth ? "1" : "0"), Dashlet(kind));
+        }
+
+        [Fact]
+        public void RecruitmentAndAppraisalDashletsCountTheirRecords()
+        {
+            Assert.Equal(new Dictionary<string, string> { ["OPEN"] = "1", ["HOLD"] = "1" }, Dashlet(DashletIdType.JobOpeningsByStatus));
+            Assert.Equal(new Dictionary<string, string> { ["SHORTLISTED"] = "2", ["TOTAL"] = "2" }, Dashlet(DashletIdType.JobApplicationsbyStatus));
+            Assert.Equal(new Dictionary<string, string> { ["Referral"] = "1", ["Job portal"] = "1" }, Dashlet(DashletIdType.CandidatesbySource));
+            Assert.Equal(new Dictionary<string, string> { ["Accounts"] = "1" }, Dashlet(DashletIdType.PendingPositions));
+            Assert.Equal(new Dictionary<string, string> { ["Initiated"] = "2", ["Approved"] = "1" }, Dashlet(DashletIdType.GoalSheetApprovals));
+            // The ERP's user 2 logs in as employee 1, whose scores alone show.
+            Assert.Equal(new Dictionary<string, string> { ["Ravi Kumar"] = "4.5" }, Dashlet(DashletIdType.AppraisalScores));
+            Assert.Equal(new Dictionary<string, string> { ["Ravi Kumar"] = "4.5" }, Dashlet(DashletIdType.AppraisalScores_Employee));
+        }
+
+        [Theory]
+        [InlineData(0, "90000", "9000", "81000", "2")] // from the ERP: the employees of the role (1, 2, 4)
+        [InlineData(1, "50000", "5000", "45000", "1")] // employee 1's own login
+        public void LeaveAndPayrollDashletsAndTheInfoPanelFollowTheLogin(int isLoginFrom, string earnings, string deductions, string net, string leaves)
+        {
+            FAppContext.sessionDTO.globalPref.IsLoginFrom = isLoginFrom;
+            FAppContext.sessionDTO.globalPref.IsLoginFromFocus = isLoginFrom == 0;
+            FAppContext.sessionDTO.globalPref.EmpId = isLoginFrom;
+            string january = new DateTime(DateTime.Today.Year, 1, 1).ToString("MMM-yyyy", CultureInfo.InvariantCulture);
+            foreach (var kind in new[] { DashletIdType.Earnings, DashletIdType.Earnings_Employee })
+                Assert.Equal(new Dictionary<string, string> { [january] = earnings }, Dashlet(kind));
+            Assert.Equal(new Dictionary<string, string> { [january] = deductions }, Dashlet(DashletIdType.Deductions_Employee));
+            Assert.Equal(new Dictionary<string, string> { [january] = net }, Dashlet(DashletIdType.TotalNet));
+            Assert.Equal(new Dictionary<string, string> { ["annual leave"] = leaves, ["sick leave"] = leaves }, Dashlet(DashletIdType.TotalLeaves_Employee));
+            Assert.Equal(new Dictionary<string, string> { ["Annual Leave"] = "1", ["Sick Leave"] = "0" }, Dashlet(DashletIdType.UsedLeaves_Employee));
+            foreach (var kind in new[] { DashletIdType.LeaveHistory, DashletIdType.LeaveApplications_Employee })
+                Assert.Equal(new Dictionary<string, string> { [ThisMonth] = "1" }, Dashlet(kind));
+            Assert.Equal(new Dictionary<string, string> { ["Present"] = "2", ["Absent"] = "1" }, Dashlet(DashletIdType.DailyPayrollCount));
+
+            // The info panel: employees, employee 1's net, leaves today, joined in a year, resigned, earnings, deductions.
+            var panel = new Dashlets { DashletType = DashletType.InfoPanel, DashletsDetail = Enumerable.Range(1, 7).Select(v => new DashletsDetail { VariableId = v, DashletsRange = DashletsRange.FinancialYear }).ToArray() };
+            Assert.Equal(new[] { "3", "45000", "1", "1", "1", "50000", "5000" }, ((DashletInfo)new DashBoardEngine().GetDashletData(1, ref panel, 2)).lstDashletData.Select(d => d.yAxis.Single()));
         }
 
         [Fact]
@@ -95,6 +159,23 @@ namespace Enterprise.Tests
             Assert.Contains("dToDate between 132644865 and 132645919", sql);
             Assert.Contains("left join mCore_Branch m0 WITH (READUNCOMMITTED) on m0.iMasterId=iTag3", sql);
             Assert.Contains("and attn.iApprovalStatus=1", sql);
+        }
+
+        [Fact]
+        public void FormulaAndFaPostingReportReadTheModuleLayouts()
+        {
+            // Leave application 1's fields: fLeaves = 2 (PostgreSQL gives the names in lower case).
+            string result = null;
+            Assert.True(Helper.FormulaEvalution((int)PayScreens.LEAVE_APPLICATION, 1, "fleaves*8", ref result));
+            Assert.Equal("16", result);
+
+            var report = new PayReportDS();
+            var fields = report.GetModuleFields((int)Modules.FAPosting);
+            var chosen = new[] { "Amount", "DrAcc" }.Select(n => new FieldData { FieldId = fields.Single(f => f.ColumnName == n).FieldId }).ToList();
+            string sql = report.GetRDQuery(chosen, (int)Modules.FAPosting, null, 0, 0, new _Reports(), new RepRecord());
+            Assert.Equal("select Amount, DrAcc from tuPay_FAPosting_Details", sql);
+            string error = null;
+            Assert.Equal(new[] { "45000 Salaries", "36000 Salaries" }, Factory.GetObject<ICommonMethodsRepository>(AppFxRepository.CommonMethodsRepository).GetSQLQueryRowsValueList(sql, ref error).Select(r => r["Amount"] + " " + r["DrAcc"]));
         }
 
         [Fact]
