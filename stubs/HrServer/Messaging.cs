@@ -57,10 +57,16 @@ namespace HrServer
         public void OnMessage(object input) => new MessageSender().SendSMS((IMessage)input);
     }
 
-    /// <summary>A notification goes out as a mail when it is an EMailMessage, else as an SMS.</summary>
+    /// <summary>A notification goes out as a mail, with the mail settings, when it is an EMailMessage, else as an SMS.</summary>
     class NotificationMessageSender : IMessageSender
     {
-        public void OnMessage(object input) => Factory.GetObject<IMessageSender>(input is EMailMessage ? "MailSender" : "SMSSender").OnMessage(input);
+        public void OnMessage(object input)
+        {
+            if (input is EMailMessage)
+                new MessageSender().SendEMail((IMessage)input);
+            else
+                Factory.GetObject<IMessageSender>("SMSSender").OnMessage(input);
+        }
     }
 
     /// <summary>The server's mail and SMS gateway settings, from its appSettings (SMTP_HOST, SMTP_PORT, MAIL_FROM, SMS_GATEWAY_URL).</summary>

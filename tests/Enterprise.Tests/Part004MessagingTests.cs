@@ -71,6 +71,23 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void NotificationOfAMailMessageIsMailedWithTheMailSettings()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "mail" + Guid.NewGuid().ToString("N"));
+            Process smtpd = LocalServers.StartMailbox(dir);
+            try
+            {
+                HrServer.Server.Start();
+                new MessageSender().SendNotificationMessage(new EMailMessage { To = "asha@example.com", Subject = "Leave approved", Message = "Your leave is approved." });
+                LocalServers.Until(() => Directory.Exists(Path.Combine(dir, "new")) && Directory.GetFiles(Path.Combine(dir, "new")).Any());
+                string received = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "new")).Single());
+                Assert.Contains("From: " + ConfigurationManager.AppSettings["MAIL_FROM"], received);
+                Assert.Contains("Subject: Leave approved", received);
+            }
+            finally { smtpd.Kill(); }
+        }
+
+        [Fact]
         public void NotificationOfAnSmsMessageGoesToTheGateway()
         {
             var gateway = LocalServers.Gateway(ConfigurationManager.AppSettings["SMS_GATEWAY_URL"]);
