@@ -48,43 +48,40 @@ namespace Enterprise.Tests
             Assert.Equal("<p><font color=\"#FF0000\">E7</font color> tax missing</p>", File.ReadAllText(Path.GetTempPath() + "log" + mark + ".txt").Trim());
         }
 
-        [Fact]
-        public void InterviewInvitationIsMailedWithItsCalendar()
+        /// <summary>The mail that arrives at the local mail server when the HR server stand-in sends.</summary>
+        static string Mailed(Action send)
         {
             string dir = Path.Combine(Path.GetTempPath(), "mail" + Guid.NewGuid().ToString("N"));
             Process smtpd = LocalServers.StartMailbox(dir);
             try
             {
                 HrServer.Server.Start();
-                var start = new DateTime(2024, 1, 5, 9, 0, 0);
-                var events = new List<VCalenderDS> { new VCalenderDS { Summary = "Interview", StartDateTime = start, EndDateTime = start.AddHours(1), RemiderTimeMins = 15, CalGUID = "g1" } };
-                Assert.Equal(1, new MessageSender().SendCalender(events, "candidate@example.com"));
+                send();
                 LocalServers.Until(() => Directory.Exists(Path.Combine(dir, "new")) && Directory.GetFiles(Path.Combine(dir, "new")).Any());
-                string received = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "new")).Single());
-                Assert.Contains("Subject: Interview Schedule Calender", received);
-                Assert.Contains("To: candidate@example.com", received);
-                string ics = File.ReadAllText(Path.GetTempPath() + Regex.Match(received, @"RecruitmentSchedule\d+\.ics").Value);
-                Assert.Contains("DTSTART:" + start.ToUniversalTime().ToString("yyyyMMdd\\THHmmss\\Z") + "\n", ics);
-                Assert.Contains("TRIGGER:-PT15M\n", ics);
+                return File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "new")).Single());
             }
             finally { smtpd.Kill(); }
         }
 
         [Fact]
+        public void InterviewInvitationIsMailedWithItsCalendar()
+        {
+            var start = new DateTime(2024, 1, 5, 9, 0, 0);
+            var events = new List<VCalenderDS> { new VCalenderDS { Summary = "Interview", StartDateTime = start, EndDateTime = start.AddHours(1), RemiderTimeMins = 15, CalGUID = "g1" } };
+            string received = Mailed(() => Assert.Equal(1, new MessageSender().SendCalender(events, "candidate@example.com")));
+            Assert.Contains("Subject: Interview Schedule Calender", received);
+            Assert.Contains("To: candidate@example.com", received);
+            string ics = File.ReadAllText(Path.GetTempPath() + Regex.Match(received, @"RecruitmentSchedule\d+\.ics").Value);
+            Assert.Contains("DTSTART:" + start.ToUniversalTime().ToString("yyyyMMdd\\THHmmss\\Z") + "\n", ics);
+            Assert.Contains("TRIGGER:-PT15M\n", ics);
+        }
+
+        [Fact]
         public void NotificationOfAMailMessageIsMailedWithTheMailSettings()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "mail" + Guid.NewGuid().ToString("N"));
-            Process smtpd = LocalServers.StartMailbox(dir);
-            try
-            {
-                HrServer.Server.Start();
-                new MessageSender().SendNotificationMessage(new EMailMessage { To = "asha@example.com", Subject = "Leave approved", Message = "Your leave is approved." });
-                LocalServers.Until(() => Directory.Exists(Path.Combine(dir, "new")) && Directory.GetFiles(Path.Combine(dir, "new")).Any());
-                string received = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "new")).Single());
-                Assert.Contains("From: " + ConfigurationManager.AppSettings["MAIL_FROM"], received);
-                Assert.Contains("Subject: Leave approved", received);
-            }
-            finally { smtpd.Kill(); }
+            string received = Mailed(() => new MessageSender().SendNotificationMessage(new EMailMessage { To = "asha@example.com", Subject = "Leave approved", Message = "Your leave is approved." }));
+            Assert.Contains("From: " + ConfigurationManager.AppSettings["MAIL_FROM"], received);
+            Assert.Contains("Subject: Leave approved", received);
         }
 
         [Fact]
