@@ -78,8 +78,8 @@ namespace Focus.Common.DataStructs
         /// </summary>
         [EnumMember]
         PageBreak,
-        Data = Normal,
-        DataRow = Normal,
+        Data = 40,
+        DataRow = Data,
         NormalRow = Normal,
         GeneralData = Normal,
         Default = Normal,

@@ -145,9 +145,12 @@ namespace Focus.Common.DataStructs
             return ((DateTime)new Date(iYear, iMonth, iDay, m_CalType)).ToString(strFormat, GetFormat(m_CalType));
         }
 
+        /// <summary>
+        /// The short date of the calendar; no date (0) gives an empty text.
+        /// </summary>
         public override string ToString()
         {
-            return ((DateTime)this).ToString("d", GetFormat(m_CalType));
+            return m_iDate == 0 ? string.Empty : ((DateTime)this).ToString("d", GetFormat(m_CalType));
         }
 
         /// <summary>

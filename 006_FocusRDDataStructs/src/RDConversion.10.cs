@@ -29,8 +29,9 @@ namespace Focus.RD.DataStructs
             int iFormatType = Convert.ToInt32(FConvert.GetInputValue(objRec.Inputs, RepRecField.ColumnType));
             // For balance sheet and trial balance reports the side flag is inverted, so the side
             // printed first is the opposite of the one bCreditAccount names. Every later side
-            // choice in this method is taken from this value.
-            bool bCurrentReportType = objRec.ReportId == ReportIds.BalanceSheet || objRec.ReportId == ReportIds.TrialBalance || objRec.ReportId == ReportIds.TrialBalanceDrCr ? !bCreditAccount : bCreditAccount;
+            // choice in this method is taken from these values.
+            bool bInvertedSides = objRec.ReportId == ReportIds.BalanceSheet || objRec.ReportId == ReportIds.TrialBalance || objRec.ReportId == ReportIds.TrialBalanceDrCr;
+            bool bCurrentReportType = bInvertedSides ? !bCreditAccount : bCreditAccount;
             List<LineData> arrLineData = new List<LineData>();
 
             switch ((FinalReportColumnType)iFormatType)
@@ -143,9 +144,9 @@ namespace Focus.RD.DataStructs
                         bDontShowGroupTotal = (objRec.ReportId == ReportIds.ProfitAndLoss ||
                                                objRec.ReportId == ReportIds.ProfitAndLossDrCr) || bDontShowGroupTotal;
 
-                        // On the first page the total is taken from the opposite side to the
-                        // current one. On later pages it is taken from the same side.
-                        arrLineData.Add(GetUSStdTotalLine(arrTreeData, iTotalIndex, bDontShowGroupTotal, objRec.CurrentPage == 0? !bCurrentReportType : bCurrentReportType));
+                        // The closing total is the second side's: the debit side for the inverted
+                        // report types, whose first side is the credit one, on whatever page it ends.
+                        arrLineData.Add(GetUSStdTotalLine(arrTreeData, iTotalIndex, bDontShowGroupTotal, bInvertedSides));
                     }
 
                     // Resets the level marker so a later run of the report starts fresh.

@@ -459,7 +459,8 @@ namespace Focus.RD.DataStructs
                         break;
 
                     case Conjuction.CloseAnd:
-                        isOpenBracket = isOpenBracket && bCondition2;
+                        IsOpenCondition = false;
+                        bCondition = isOpenBracket && bCondition2;
                         break;
 
                     case Conjuction.CloseAndOpen:
@@ -471,7 +472,7 @@ namespace Focus.RD.DataStructs
 
                     case Conjuction.Or:
                         if (IsOpenCondition)
-                            bCondition = isOpenBracket || bCondition2;
+                            isOpenBracket = (bCondition = isOpenBracket || bCondition2);
                         else
                             bCondition = bCondition || bCondition2;
                         break;
@@ -596,13 +597,10 @@ namespace Focus.RD.DataStructs
                     }
                     break;
 
-                // BeginWith is tested with IndexOf != -1, so it is true when the text occurs
-                // anywhere in the cell, the same as Containing; DoesNotBeginWith is likewise true
-                // only when the text is absent.
                 case Operator.BeginWith:
                     String temp =Convert.ToString(objValue[iCol + 1]);
                     int index = temp.IndexOf(Convert.ToString(objFilter.CompareValue), 0);
-                    if (index != -1)
+                    if (index == 0)
                         return true;
                     break;
 
@@ -750,8 +748,8 @@ namespace Focus.RD.DataStructs
                                     }
 
                                     // Sign mode 1 keeps the signed value, 2 converts to Dr/Cr, 3
-                                    // brackets negatives, and any other mode drops the sign. In
-                                    // mode 3 the value stays negative when it is bracketed.
+                                    // brackets negatives (without their sign), and any other mode
+                                    // drops the sign.
                                     switch (RDCommon.GetSign(objColumn.ColumnAlignment))
                                     {
                                         case 1:
@@ -776,7 +774,10 @@ namespace Focus.RD.DataStructs
                                             break;
                                         case 3:
                                             if (Convert.ToDecimal(objValue) != 0 && Convert.ToDecimal(objValue) < 0)
+                                            {
                                                 nSign = 3;
+                                                objValue = Convert.ToDecimal(objValue) * -1;
+                                            }
                                             break;
                                     }
 

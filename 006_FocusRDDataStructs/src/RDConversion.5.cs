@@ -153,7 +153,7 @@ namespace Focus.RD.DataStructs
                 case ("FARSI1667"):
                     return "سيزده ";
                 case ("FARSI1668"):
-                    return " ";
+                    return "چهارده ";
                 case ("FARSI1669"):
                     return "پانزده ";
                 case ("FARSI1670"):

@@ -131,10 +131,13 @@ namespace Focus.RD.DataStructs
                     arrReportTotal[5] = Convert.ToDecimal(arrReportTotal[5]) + Convert.ToDecimal(objData.CellData[5]);
                 }
 
-                // The page limit counts blank lines as well. The break happens before index is
-                // incremented, so the end-of-file block runs only once every row has been read.
+                // The page limit counts blank lines as well. The next page resumes after this row;
+                // index stays on it, so the end-of-file block runs only once every row has been read.
                 if (arrLineData.Count >= objRec.RowsPerPage)
+                {
+                    ++iCurrentRowIndex;
                     break;
+                }
             }
 
             //Update EOF
@@ -322,7 +325,10 @@ namespace Focus.RD.DataStructs
                 }
 
                 if (arrLineData.Count >= objRec.RowsPerPage)
+                {
+                    ++iCurrentRowIndex;
                     break;
+                }
             }
 
             //Update EOF

@@ -290,16 +290,15 @@ namespace Focus.RD.DataStructs
 
                     if (arrReportTotal != null && objData.EndOfFile)
                     {
-                        // Final formulas run on the report total before the ledger balance or
-                        // averages are derived from it.
-                        CheckFinalFormula(ref arrReportTotal, objRec);
-
                         // The grand total is skipped when it only repeats the lone group's
                         // subtotal. The exception is when no rows were read (i == 0), so an empty
                         // report still gets a total line.
                         if (!IsIgnoreGrandTotal(objRec.Module, objRec.ReportId, objRec.SubReportId) && (!IsGroupAndReportTotalSame(arrGroupTotal, arrReportTotal) || i == 0))
                         {
                             CheckLedgerFinalBalance(objRec, arrReportTotal, arrAggregateColumns);
+                            // Final formulas run on the report total once the ledger balance and
+                            // averages are derived, so their result is shown as it is.
+                            CheckFinalFormula(ref arrReportTotal, objRec);
                             objLD = ArrangeColumns(arrReportTotal, objCustomize, dicColSetting, objData.ExtraColumns, ref arrExtraRow, ref sError);
                             arrRow.Add(GetGroupTotalLine(objLD.CellData, objRec, objData.ExtraColumns, false, (objRec.Module == Focus.Common.DataStructs.Module.None)));
                         }

@@ -147,7 +147,7 @@ namespace Focus.RD.DataStructs
                                                      , string.Format("cCore_AppMenuGroup")));
 
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_ReportTopClause(arrYearIds[iCtr])
-                                                     , string.Format("cCore_ReportTopClause")));
+                                                     , string.Format("cCore_ReportTopClause_{0}", arrYearIds[iCtr])));
 
 
                 // From here on the builders always emit CREATE TABLE regardless of year, so these
@@ -231,9 +231,8 @@ namespace Focus.RD.DataStructs
                                                             , string.Format("CreateConstraints{0}", arrYearIds[iCtr])));
                 }
 
-                // The script name has no year suffix, although the table it creates carries one.
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_ReportUser(arrYearIds[iCtr])
-                                                       , string.Format("cCore_ReportUser")));
+                                                       , string.Format("cCore_ReportUser_{0}", arrYearIds[iCtr])));
 
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_ReportUserSecurity(arrYearIds[iCtr])
                                                        , string.Format("cCore_ReportUserSecurity_{0}", arrYearIds[iCtr])));
@@ -2017,9 +2016,6 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
             )", iYearId);
         }
 
-        /// <summary>
-        /// The format argument is the literal 0, not iYearId.
-        /// </summary>
         private string cCore_VoucherFavorite(int iYearId)
         {
             return string.Format(@"Create table cCore_VoucherFavorite_{0}
@@ -2031,7 +2027,7 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
                 iBarcodeLayoutId int,
                 bPrintDraftMode bit,
                 iSmsTemplate int
-             )", 0);
+             )", iYearId);
         }
         #endregion
     }

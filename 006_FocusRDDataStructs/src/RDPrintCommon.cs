@@ -587,7 +587,7 @@ namespace Focus.RD.DataStructs
             arrReportFields.Add(GetFieldValue(iCounter--, "Filter text", MasterDataType.Data, oInput.FilterText));
 
             objDate = new Date(oInput.CalType);
-            // With no record, date value 0 is formatted.
+            // With no record, date value 0 is formatted, which gives an empty text.
             objDate.Value = oRec == null ? 0 : oRec.StartingDate;
             var strDateFormat = objDate.ToString();
 

@@ -263,8 +263,6 @@ namespace Focus.RD.DataStructs
                             if (oVATReturnData[ciCounter].TaxCode == "OA" || //OA
                                 oVATReturnData[ciCounter].TaxCode == "IA") //IA
                             {
-                                // The lookup uses the emirate code, but the write below uses the
-                                // raw jurisdiction text. Both keys can end up in BodyData.
                                 oVATReturnsReportData.BodyData.TryGetValue(GetJurisdictionCode(oVATReturnData[ciCounter].Jurisdiction), out oOutputVATReturnsAmountData);
 
                                 if (oOutputVATReturnsAmountData == null)
@@ -272,7 +270,7 @@ namespace Focus.RD.DataStructs
                                     oOutputVATReturnsAmountData = new VATReturnAmount();
                                 }
                                 oOutputVATReturnsAmountData.Adjustments += dNetAmount;
-                                oVATReturnsReportData.BodyData[oVATReturnData[ciCounter].Jurisdiction] = oOutputVATReturnsAmountData;
+                                oVATReturnsReportData.BodyData[GetJurisdictionCode(oVATReturnData[ciCounter].Jurisdiction)] = oOutputVATReturnsAmountData;
                                 // OA and IA lines count only as per-jurisdiction adjustments.
                                 // Clearing the values keeps them out of every later total.
                                 dVATRate = dNetAmount = 0;
@@ -303,7 +301,7 @@ namespace Focus.RD.DataStructs
                                     {
                                         oOutputVATReturnsAmountData.VATAmount += dVATRate;
                                         oOutputVATReturnsAmountData.Amount += dNetAmount;
-                                        oVATReturnsReportData.BodyData[oVATReturnData[ciCounter].Jurisdiction] = oOutputVATReturnsAmountData;
+                                        oVATReturnsReportData.BodyData[GetJurisdictionCode(oVATReturnData[ciCounter].Jurisdiction)] = oOutputVATReturnsAmountData;
                                     }
 
                                     dActNetAmount += dNetAmount;
@@ -867,11 +865,12 @@ namespace Focus.RD.DataStructs
                                     {
                                         oVATReturnsReportData.ZeroRateSales = new VATReturnAmount();
                                     }
-                                    // Zero-rated and exempt amounts keep their sign here. They are
-                                    // turned positive after the loop.
+                                    // Zero-rated and exempt amounts keep their sign in their boxes,
+                                    // which are turned positive after the loop; the sales total
+                                    // takes them turned as the boxes show them.
                                     oVATReturnsReportData.ZeroRateSales.Amount += dNetAmount;
 
-                                    oVATReturnsReportData.TotalSales.Amount += dNetAmount;
+                                    oVATReturnsReportData.TotalSales.Amount -= dNetAmount;
                                     break;
 
                                 case "EX"://EX
@@ -882,7 +881,7 @@ namespace Focus.RD.DataStructs
                                     }
                                     oVATReturnsReportData.ExemptedSales.Amount += dNetAmount;
 
-                                    oVATReturnsReportData.TotalSales.Amount += dNetAmount;
+                                    oVATReturnsReportData.TotalSales.Amount -= dNetAmount;
                                     break;
 
                                 case "ZE":

@@ -33,8 +33,8 @@ namespace Example
                     new _Column { ColumnId = 2, FieldId = 2, DataTypeId = MasterDataType.Amount, DecimalInColumn = 2 } } } } };
             var m = new ReportMatrix { EndOfFile = true, Columns = cols,
                 ExtraColumns = new[] { new FieldData(), new FieldData { FieldId = 1 }, new FieldData { FieldId = 2 }, new FieldData { FieldId = -5 } },
-                ColumnData = new[] { new object[] { new ReportRowHeader(), "Acme", 100.5m, "North" }, new object[] { new ReportRowHeader(), "Beta", 20m, "North" },
-                    new object[] { new ReportRowHeader(), "Cee", 5m, "South" } }.Select(c => new LineData { CellData = c }).ToArray() };
+                ColumnData = new[] { new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "Acme", 100.5m, "North" }, new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "Beta", 20m, "North" },
+                    new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "Cee", 5m, "South" } }.Select(c => new LineData { CellData = c }).ToArray() };
             Console.WriteLine("Customised report: " + string.Join("; ", conv.ApplyCustomization(m, rec, new RDPreferenceData(0, false, true)).ColumnData.Select(Row)));
 
             // J6.2 trial balance, plain format
@@ -57,7 +57,7 @@ namespace Example
 
             // J6.5 graph data
             var g = new ReportMatrix { Columns = new[] { new IdNamePair(0, "h"), new IdNamePair(1, "Region") { Tag = MasterDataType.Text }, new IdNamePair(2, "Sales") { Tag = MasterDataType.DecimalValue } },
-                ColumnData = new[] { new object[] { new ReportRowHeader(), "North", 100.0 }, new object[] { new ReportRowHeader(), "South", 30.0 } }.Select(c => new LineData { CellData = c }).ToArray() };
+                ColumnData = new[] { new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "North", 100.0 }, new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "South", 30.0 } }.Select(c => new LineData { CellData = c }).ToArray() };
             Console.WriteLine("Graph: " + string.Join(", ", conv.PrepareGraphData(null, g, false)[0].Select(p => p.Key + "=" + p.Value)));
 
             // J6.6 cash flow and formula typing

@@ -12,23 +12,58 @@ namespace Enterprise.Tests
         static int D(int y, int m, int d) => new Date(y, m, d, CalendarType.Gregorean).Value;
         static object[] Cells(LineData l) => l.CellData.Skip(1).ToArray();
 
+        // Party, Amount and Region rows as a report sends them (data rows), grouped on Region (-5).
+        static ReportMatrix Grouped(params object[][] rows) => new ReportMatrix { EndOfFile = true,
+            Columns = new[] { new IdNamePair(0, "h"), new IdNamePair(1, "Party") { Tag = MasterDataType.Text },
+                new IdNamePair(2, "Amount") { Tag = MasterDataType.Numeric }, new IdNamePair(-5, "Region") { Tag = MasterDataType.Text } },
+            ExtraColumns = new[] { new FieldData(), new FieldData { FieldId = 1, DataType = MasterDataType.Text }, new FieldData { FieldId = 2, DataType = MasterDataType.Numeric }, new FieldData { FieldId = -5, DataType = MasterDataType.Text } },
+            ColumnData = rows.Select(c => new LineData { CellData = new object[] { new ReportRowHeader { RowType = ReportRowType.Data } }.Concat(c).ToArray() }).ToArray() };
+
+        static string[] Customize(ReportMatrix m, params _Format[] rowConditions)
+        {
+            var rec = new RepRecord { ReportId = 70001, Inputs = new IdValuePair[0], Columns = m.Columns,
+                ReportCustomize = new _Reports { ReportId = 70001, Layout = new _Layout { RowConditional = rowConditions, Columns = new[] {
+                    new _Column { ColumnId = 1, FieldId = 1, DataTypeId = MasterDataType.Text },
+                    new _Column { ColumnId = 2, FieldId = 2, DataTypeId = MasterDataType.Amount, DecimalInColumn = 2 } } } } };
+            var r = new RDConversion(CalendarType.Gregorean).ApplyCustomization(m, rec, new RDPreferenceData(0, false, true));
+            Assert.False(r.Error, r.Message);
+            return r.ColumnData.Select(l => string.Join("|", Cells(l))).ToArray();
+        }
+
         [Fact]
         public void J6_1_CustomizationGroupsRowsWithSubTotalsAndTotal()
         {
-            var cols = new[] { new IdNamePair(0, "h"), new IdNamePair(1, "Party") { Tag = MasterDataType.Text },
-                new IdNamePair(2, "Amount") { Tag = MasterDataType.Numeric }, new IdNamePair(-5, "Region") { Tag = MasterDataType.Text } };
-            var rec = new RepRecord { ReportId = 70001, Inputs = new IdValuePair[0], Columns = cols,
-                ReportCustomize = new _Reports { ReportId = 70001, Layout = new _Layout { Columns = new[] {
-                    new _Column { ColumnId = 1, FieldId = 1, DataTypeId = MasterDataType.Text },
-                    new _Column { ColumnId = 2, FieldId = 2, DataTypeId = MasterDataType.Amount, DecimalInColumn = 2 } } } } };
-            var m = new ReportMatrix { EndOfFile = true, Columns = cols,
-                ExtraColumns = new[] { new FieldData(), new FieldData { FieldId = 1 }, new FieldData { FieldId = 2 }, new FieldData { FieldId = -5 } },
-                ColumnData = new[] { new object[] { new ReportRowHeader(), "Acme", 100.5m, "North" }, new object[] { new ReportRowHeader(), "Beta", 20m, "North" },
-                    new object[] { new ReportRowHeader(), "Cee", 5m, "South" } }.Select(c => new LineData { CellData = c }).ToArray() };
+            Assert.Equal(new[] { "North|", "Acme|100.50", "Beta|20.00", "Sub Total|120.50", "South|", "Cee|5.00", "Sub Total|5.00", "Total|125.50" },
+                Customize(Grouped(new object[] { "Acme", 100.5m, "North" }, new object[] { "Beta", 20m, "North" }, new object[] { "Cee", 5m, "South" })));
+        }
+
+        [Fact]
+        public void J6_1_RowConditionMarksDataRowsNotTotals()
+        {
+            var top = new _Format { SetColumnId = 1, LabelText = "TOP", Font = FConvert.ObjectToByteArray(FConvert.GetDefaultFont()), Conditions = new[] { new _Filter { FieldId = 2, Operator = Operator.GreaterThan, CompareValue = "900" } } };
+            Assert.Equal(new[] { "North|", "TOP|950.00", "Beta|20.00", "Sub Total|970.00", "South|", "Cee|5.00", "Sub Total|5.00", "Total|975.00" },
+                Customize(Grouped(new object[] { "Acme", 950m, "North" }, new object[] { "Beta", 20m, "North" }, new object[] { "Cee", 5m, "South" }), top));
+        }
+
+        [Fact]
+        public void J6_1_AverageColumnWithFinalFormulaShowsTheFormulaInTheGrandTotal()
+        {
+            // Sales grouped by customer (524): Margin % averages the rows in each group; its final formula gives the grand total.
+            var cols = new[] { new IdNamePair(0, "h"), new IdNamePair(1, "Party") { Tag = MasterDataType.Text }, new IdNamePair(2, "Sales") { Tag = MasterDataType.Numeric },
+                new IdNamePair(3, "Cost") { Tag = MasterDataType.Numeric }, new IdNamePair(-2, "Margin") { Tag = MasterDataType.Numeric }, new IdNamePair(-5, "Region") { Tag = MasterDataType.Text } };
+            var m = new ReportMatrix { EndOfFile = true, Columns = cols, ExtraColumns = cols.Select(c => new FieldData { FieldId = c.ID }).ToArray(),
+                ColumnData = new[] { new object[] { "A", 100m, 80m, 20m, "North" }, new object[] { "B", 200m, 140m, 30m, "North" }, new object[] { "C", 300m, 255m, 15m, "South" } }
+                    .Select(c => new LineData { CellData = new object[] { new ReportRowHeader { RowType = ReportRowType.Data } }.Concat(c).ToArray() }).ToArray() };
+            var rec = new RepRecord { ReportId = 524, Inputs = new IdValuePair[0], Columns = cols, ReportCustomize = new _Reports { ReportId = 524, Layout = new _Layout { Columns = new[] {
+                new _Column { ColumnId = 1, FieldId = 1, DataTypeId = MasterDataType.Text },
+                new _Column { ColumnId = 2, FieldId = 2, DataTypeId = MasterDataType.Amount, DecimalInColumn = 2 },
+                new _Column { ColumnId = 3, FieldId = 3, DataTypeId = MasterDataType.Amount, DecimalInColumn = 2 },
+                new _Column { ColumnId = 4, FieldId = -2, DataTypeId = MasterDataType.Amount, DecimalInColumn = 2, Formula = "(c2-c3)*100/c2",
+                    ColumnFunction = new _ColumnFunction { Function = AggregateFunction.Average } } } } } };
             var r = new RDConversion(CalendarType.Gregorean).ApplyCustomization(m, rec, new RDPreferenceData(0, false, true));
             Assert.False(r.Error, r.Message);
-            Assert.Equal(new[] { "North|", "Acme|100.50", "Beta|20.00", "Sub Total|120.50", "South|", "Cee|5.00", "Sub Total|5.00", "Total|125.50" },
-                r.ColumnData.Select(l => string.Join("|", Cells(l))));
+            Assert.Equal(new[] { "Sub Total|300.00|220.00|25.00", "Sub Total|300.00|255.00|15.00", "Total|600.00|475.00|20.83" },
+                r.ColumnData.Where(l => Cells(l)[0] is string s && s.Contains("Total")).Select(l => string.Join("|", Cells(l))));
         }
 
         [Fact]
@@ -47,6 +82,63 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void J6_2_PagesResumeAfterTheLastPrintedRow()
+        {
+            var conv = new RDConversion(CalendarType.Gregorean);
+            var rec = new RepRecord { ReportId = (uint)FocusReport.TrialBalance, RowsPerPage = 1, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Plain) } };
+            var tree = new Dictionary<int, FinalAccountTreeData> {
+                { 1, new FinalAccountTreeData { MasterId = 1, AccountName = "Assets", Debit = 150m, DebitYTD = 150m } },
+                { 2, new FinalAccountTreeData { MasterId = 2, AccountName = "Liabilities", Credit = -100m, CreditYTD = -100m } },
+                { 3, new FinalAccountTreeData { MasterId = 3, AccountName = "Capital", Credit = -50m, CreditYTD = -50m } } };
+            var total = new FinalAccountTreeData { Debit = 150m, Credit = -150m, DebitYTD = 150m, CreditYTD = -150m };
+            bool bCredit = false; int iRow = 0, iCrRow = 0; var level = new IdValuePair(0, false); var names = new List<object>();
+            for (int p = 0; p < 6; p++)
+            {
+                var page = new ReportMatrix();
+                conv.SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
+                names.AddRange(page.ColumnData.Select(l => l.CellData[1]));
+                if (page.EndOfFile) break;
+            }
+            Assert.Equal(new object[] { "Assets", "Liabilities", "Capital", "Grand Total" }, names);
+
+            var stock = new Dictionary<int, ProductTreeData> { { 1, new ProductTreeData { Name = "Bolts", Quantity = 5m, StockValue = 50m } }, { 2, new ProductTreeData { Name = "Nuts", Quantity = 2m, StockValue = 8m } } };
+            var srec = new RepRecord { ReportId = (uint)FocusReport.StockValuation, RowsPerPage = 1, Inputs = new[] { new IdValuePair(2, 1) }, ReportCustomize = new _Reports { Layout = new _Layout { Columns = new _Column[0] } } };
+            object[] sTotal = null; iRow = 0; level = new IdValuePair(0, false); names.Clear();
+            for (int p = 0; p < 6; p++)
+            {
+                var page = new ReportMatrix();
+                conv.SetReportMatrixDataStockValuation(srec, stock, false, ref iRow, ref page, ref sTotal, null, ref level);
+                names.AddRange(page.ColumnData.Select(l => l.CellData[1]));
+                if (page.EndOfFile) break;
+            }
+            Assert.Equal(new object[] { "Bolts", "Nuts", "Grand Total" }, names);
+        }
+
+        [Fact]
+        public void J6_2_USStandardBalanceSheetClosesWithTheAssetsTotal()
+        {
+            foreach (int rows in new[] { 100, 2 })
+            {
+                var conv = new RDConversion(CalendarType.Gregorean);
+                var rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = rows, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.USStandard) } };
+                var tree = new Dictionary<int, FinalAccountTreeData> {
+                    { 1, new FinalAccountTreeData { MasterId = 1, AccountName = "Liabilities", IsGroup = true, Credit = -1000m, CreditYTD = -1000m } },
+                    { 2, new FinalAccountTreeData { MasterId = 2, AccountName = "Assets", IsGroup = true, Debit = 1250m, DebitYTD = 1250m } } };
+                var total = new FinalAccountTreeData { Debit = 1250m, Credit = -1000m, DebitYTD = 1250m, CreditYTD = -1000m };
+                bool bCredit = false; int iRow = 0, iCrRow = 0; var level = new IdValuePair(0, false); var lines = new List<string>();
+                for (int p = 0; p < 6; p++)
+                {
+                    var page = new ReportMatrix(); rec.CurrentPage = p;
+                    conv.SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
+                    lines.AddRange(page.ColumnData.Select(l => l.CellData[1] + "|" + l.CellData[2]));
+                    if (page.EndOfFile) break;
+                }
+                Assert.Equal("Assets|1250", lines[2]);
+                Assert.Equal("Total|1250", lines.Last());
+            }
+        }
+
+        [Fact]
         public void J6_3_CellSettingsFormatBooleansDatesAndSignedAmounts()
         {
             var conv = new RDConversion(CalendarType.Gregorean);
@@ -54,6 +146,27 @@ namespace Enterprise.Tests
             Assert.Equal("05/03/2024", conv.ApplySettingOnData(D(2024, 3, 5), new _Column { DataTypeId = MasterDataType.Date, Miscelleneous = ('/' << 24) | ((int)StandardDataFormat.DDMMYYYY << 20) }));
             // Sign mode 2 (bits 5-6) shows Dr/Cr.
             Assert.Equal("75.00 Dr", conv.ApplySettingOnData(-75m, new _Column { DataTypeId = MasterDataType.Amount, DecimalInColumn = 2, ColumnAlignment = 2 << 5 }));
+            // Sign mode 3 brackets a negative amount instead of signing it.
+            Assert.Equal("(75.00)", conv.ApplySettingOnData(-75m, new _Column { DataTypeId = MasterDataType.Amount, DecimalInColumn = 2, ColumnAlignment = 3 << 5 }));
+        }
+
+        [Fact]
+        public void J6_3_FilterConditionsReadOperatorsAndBrackets()
+        {
+            var conv = new RDConversion(CalendarType.Gregorean);
+            var cols = new[] { new FieldData(), new FieldData { FieldId = 1, DataType = MasterDataType.String }, new FieldData { FieldId = 2, DataType = MasterDataType.Amount }, new FieldData { FieldId = 3, DataType = MasterDataType.String } };
+            object[] globex = { null, "Globex Ltd", 5000m, "Mumbai" }, initech = { null, "Initech", 1200m, "Pune" }, ltd = { null, "Ltd Works", 10m, "Pune" };
+            var beginsLtd = new[] { new _Filter { FieldId = 1, Operator = Operator.BeginWith, CompareValue = "Ltd" } };
+            Assert.False(conv.CheckFilterCondition(beginsLtd, cols, globex, false));
+            Assert.True(conv.CheckFilterCondition(beginsLtd, cols, ltd, false));
+            // (amount > 3000 or city = Mumbai) and name contains Glo
+            var bracket = new[] { new _Filter { Conjuction = Conjuction.WhereOpen, FieldId = 2, Operator = Operator.GreaterThan, CompareValue = "3000" },
+                new _Filter { Conjuction = Conjuction.Or, FieldId = 3, Operator = Operator.EqualTo, CompareValue = "Mumbai" },
+                new _Filter { Conjuction = Conjuction.CloseAnd, FieldId = 1, Operator = Operator.Containing, CompareValue = "Glo" } };
+            Assert.True(conv.CheckFilterCondition(bracket, cols, globex, false));
+            Assert.False(conv.CheckFilterCondition(bracket, cols, initech, false));
+            Assert.True(conv.CheckFilterCondition(bracket, cols, new object[] { null, "Globex", 1200m, "Mumbai" }, false));
+            Assert.False(conv.CheckFilterCondition(bracket, cols, new object[] { null, "Initech", 5000m, "Mumbai" }, false));
         }
 
         [Fact]
@@ -72,13 +185,14 @@ namespace Enterprise.Tests
             Assert.Equal("One Thousand Two Hundred Fifty And Fifty", conv.GetAmountInWords("1250.5", 0, txt));
             Assert.Equal("Two Lakh Fifty Thousand", conv.GetAmountInWords("250000", 0, txt, true));
             Assert.Equal("مائة و خمسة و عشرون", conv.GetAmountInWords("125", 1, txt).Trim());
+            Assert.Equal("يک هزار و چهارده", conv.GetAmountInWords("1014", 2, txt).Trim());
         }
 
         [Fact]
         public void J6_5_GraphDataSumsValuesPerKey()
         {
             var m = new ReportMatrix { Columns = new[] { new IdNamePair(0, "h"), new IdNamePair(1, "Region") { Tag = MasterDataType.Text }, new IdNamePair(2, "Sales") { Tag = MasterDataType.DecimalValue } },
-                ColumnData = new[] { new object[] { new ReportRowHeader(), "North", 100.0 }, new object[] { new ReportRowHeader(), "North", 50.0 }, new object[] { new ReportRowHeader(), "South", 30.0 } }
+                ColumnData = new[] { new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "North", 100.0 }, new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "North", 50.0 }, new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "South", 30.0 } }
                     .Select(c => new LineData { CellData = c }).ToArray() };
             var g = new RDConversion(CalendarType.Gregorean).PrepareGraphData(null, m, false);
             Assert.Equal(new[] { "North=150", "South=30" }, g[0].Select(p => p.Key + "=" + p.Value));
@@ -115,7 +229,9 @@ namespace Enterprise.Tests
         {
             var t = new RDDbMntTables().GetRDTables(new[] { 0 });
             Assert.Equal(62, t.Length);
-            Assert.All(t, p => Assert.Contains((string)p.Tag, p.Name));
+            // Each script's tag names the table it creates, for year 0 and for a later year.
+            Assert.All(t.Concat(new RDDbMntTables().GetRDTables(new[] { 2 })).Where(p => ((string)p.Tag).StartsWith("cCore_")),
+                p => Assert.Matches(@"(?i)(create table|into)\s+" + p.Tag + @"(\s|$)", p.Name));
             Assert.StartsWith("SELECT * INTO cCore_Reports_1 FROM cCore_Reports_0", new RDDbMntTables().GetRDTables(new[] { 1 }).Single(p => (string)p.Tag == "cCore_Reports_1").Name);
             Assert.NotEmpty(new RDDbMntTables().GetRDAlters(0));
         }
@@ -128,6 +244,32 @@ namespace Enterprise.Tests
             Assert.Equal(2000, r.BodyData["DXB"].Amount);
             Assert.Equal(100, r.BodyData["DXB"].VATAmount);
             Assert.Equal(2000, r.TotalSales.Amount);
+        }
+
+        [Fact]
+        public void J6_9_ReturnTotalsAgreeWithTheirBoxes()
+        {
+            var dubai = new VATReturnData { TaxCode = "SR", Jurisdiction = "Dubai", Grouping = "1.b Standard rated supplies in Dubai", TaxableAmount = 1000m, VATAmount = 50m };
+            var sharjah = new VATReturnData { TaxCode = "SR", Jurisdiction = "Sharjah", Grouping = "1.c Standard rated supplies in Sharjah", TaxableAmount = 1400m, VATAmount = 70m };
+            var uae = new VatCommon().ArrangeDataForUAE(new[] { dubai, dubai, sharjah }, new VATAuditFileInput());
+            Assert.Equal(new[] { "DXB", "SHJ" }, uae.BodyData.Keys.OrderBy(k => k));
+            Assert.Equal(3400, uae.BodyData.Values.Sum(v => v.Amount));
+            var oman = new VatCommon().ArrangeDataForOMAN(new[] {
+                new VATReturnData { TaxCode = "SR", Grouping = "1 a. Supplies of goods / services taxed at 5%", TaxableAmount = 2400m, VATAmount = 120m },
+                new VATReturnData { TaxCode = "ZR", Grouping = "1 b. Supplies of goods / services taxed at 0%", NetAmount = -500m },
+                new VATReturnData { TaxCode = "EX", Grouping = "1 c. Supplies of goods / services tax exempt", NetAmount = -400m } }, new VATAuditFileInput(), null);
+            Assert.Equal(oman.StandardRateSales.Amount + oman.ZeroRateSales.Amount + oman.ExemptedSales.Amount, oman.TotalSales.Amount);
+            Assert.Equal(3300, oman.TotalSales.Amount);
+        }
+
+        [Fact]
+        public void J6_10_AsOnDateOrNoRecordPrintsEmptyDates()
+        {
+            var pc = new RDPrintCommon();
+            var asOn = pc.GetReportInputFields(new RepRecord { ReportId = 531, EndingDate = D(2024, 3, 31) }, new ReportPrintInput { ReportName = "Trial balance" }, null)[1].Fields;
+            Assert.Equal(new object[] { "", new Date(D(2024, 3, 31), CalendarType.Gregorean).ToString() }, new[] { asOn[2].Values[0], asOn[3].Values[0] });
+            var none = pc.GetReportInputFields(null, new ReportPrintInput { ReportName = "Trial balance" }, null)[1].Fields;
+            Assert.Equal(new object[] { "", "", "" }, new[] { none[2].Values[0], none[3].Values[0], none[4].Values[0] });
         }
 
         [Fact]
