@@ -225,6 +225,31 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void J6_7_FinancialAndInventoryReportsPromptForTheInputsTheirCodeReads()
+        {
+            var def = new RDDefault();
+            string Ids(FocusReport r) => string.Join(",", def.GetReportInputs((uint)r, null, 0).Select(p => p.FieldId));
+            var bs = def.GetReportInputs((uint)FocusReport.BalanceSheet, null, 0);
+            Assert.Equal("1,2,3,10,11", Ids(FocusReport.BalanceSheet));
+            // Input 1 is read as a FinalReportFormat: option n is the format of value n.
+            Assert.Equal(FinalReportFormat.USStandard.ToString(), bs[0].SelectionValue.Split(',')[(int)FinalReportFormat.USStandard]);
+            Assert.Equal((int)ReportInputType.Combobox, bs[0].ControlId);
+            Assert.Equal("1,2,3,8,10,11", Ids(FocusReport.TradingAndProfitAndLoss));
+            Assert.Equal("3", Ids(FocusReport.CashFlow));
+            Assert.Equal("-101,1", Ids(FocusReport.Ledger));
+            Assert.Equal("-101,8,9,10,11,12,13,14,15", Ids(FocusReport.CustomerAgeingSummaryBillwise));
+            Assert.Equal("2", Ids(FocusReport.BankBook));
+            Assert.Equal("-101,11,12,13,14,15,16,17", Ids(FocusReport.StockAgeingAnalysis));
+            Assert.Equal("-101,2", Ids(FocusReport.StockValuation));
+            Assert.Equal((int)MasterTypeId.Product, def.GetReportInputs((uint)FocusReport.StockValuation, null, 0)[0].ControlId);
+
+            // Printed with the prompts of report 562, the account and the slabs given are listed.
+            var rec = new RepRecord { ReportId = 562, EndingDate = D(2024, 3, 31), Masters = new[] { new ComboData(7, "Acme") }, Inputs = new[] { new IdValuePair(8, 30), new IdValuePair(9, 60) } };
+            var fields = new RDPrintCommon().GetReportInputFields(rec, new ReportPrintInput { ReportName = "Ageing", ReportParameters = def.GetReportInputs(562, null, 0) }, null)[1].Fields;
+            Assert.Equal(new[] { "Account=Acme", "Slab 1=30", "Slab 2=60" }, fields.Skip(5).Select(f => f.Name + "=" + f.Values[0]));
+        }
+
+        [Fact]
         public void J6_8_TableScriptsCreateTheTablesTheyName()
         {
             var t = new RDDbMntTables().GetRDTables(new[] { 0 });
