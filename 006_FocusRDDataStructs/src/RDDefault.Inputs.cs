@@ -79,35 +79,6 @@ namespace Focus.RD.DataStructs
                     arrParameters.Add(new _Parameter(7, "PDC", string.Empty, ReportInputType.Number));
                     break;
 
-                case FocusReport.VendorAgeingSummaryBillwise:
-                case FocusReport.VendorAgeingDetailsBillwise:
-                case FocusReport.VendorDetailAgeingByDueDate:
-                case FocusReport.VendorSummaryAgeingByDueDate:
-                case FocusReport.VendorOverdueAnalysis:
-                case FocusReport.VendorOverdueSummary:
-                case FocusReport.CustomerAgeingSummaryBillwise:
-                case FocusReport.CustomerAgeingDetailsBillwise:
-                case FocusReport.CustomerDetailAgeingByDueDate:
-                case FocusReport.CustomerSummaryAgeingByDueDate:
-                case FocusReport.CustomerOverdueAnalysis:
-                case FocusReport.CustomerOverdueSummary:
-                    arrParameters.Add(new _Parameter("Account", MasterTypeId.Account, _SelectionMode.Multiple, string.Empty));
-                    // The upper days of the ageing slabs, in rising order.
-                    AddSlabInputs(arrParameters, 8, 14);
-                    // GetSubReportId reads the variant of these six reports.
-                    switch ((FocusReport)iReportId)
-                    {
-                        case FocusReport.VendorAgeingSummaryBillwise:
-                        case FocusReport.VendorAgeingDetailsBillwise:
-                        case FocusReport.VendorSummaryAgeingByDueDate:
-                        case FocusReport.CustomerAgeingSummaryBillwise:
-                        case FocusReport.CustomerAgeingDetailsBillwise:
-                        case FocusReport.CustomerSummaryAgeingByDueDate:
-                            arrParameters.Add(new _Parameter(15, "Variant", "0", ReportInputType.Bool));
-                            break;
-                    }
-                    break;
-
                 case FocusReport.CashBook:
                 case FocusReport.BankBook:
                 case FocusReport.PettyCashBook:
@@ -129,6 +100,28 @@ namespace Focus.RD.DataStructs
                     // 0 monthly, 1 quarterly, 2 one budget and actual pair (GetFAReportColumns).
                     arrParameters.Add(new _Parameter(1, "Period", string.Empty, ReportInputType.Number));
                     break;
+
+                default:
+                    // The customer and vendor ageing reports (the stock ones are inventory's).
+                    if (IsAgeingReport(iReportId, 0))
+                    {
+                        arrParameters.Add(new _Parameter("Account", MasterTypeId.Account, _SelectionMode.Multiple, string.Empty));
+                        // The upper days of the ageing slabs, in rising order.
+                        AddSlabInputs(arrParameters, 8, 14);
+                        // GetSubReportId reads the variant of the billwise and summary-by-due-date ones.
+                        switch ((FocusReport)iReportId)
+                        {
+                            case FocusReport.VendorAgeingSummaryBillwise:
+                            case FocusReport.VendorAgeingDetailsBillwise:
+                            case FocusReport.VendorSummaryAgeingByDueDate:
+                            case FocusReport.CustomerAgeingSummaryBillwise:
+                            case FocusReport.CustomerAgeingDetailsBillwise:
+                            case FocusReport.CustomerSummaryAgeingByDueDate:
+                                arrParameters.Add(new _Parameter(15, "Variant", "0", ReportInputType.Bool));
+                                break;
+                        }
+                    }
+                    break;
             }
             return arrParameters.ToArray();
         }
@@ -144,19 +137,19 @@ namespace Focus.RD.DataStructs
 
             switch ((FocusReport)iReportId)
             {
-                case FocusReport.StockAgeingAnalysis:
-                case FocusReport.AgeingStockByBins:
-                case FocusReport.AgeingAnalysisByBatch:
-                case FocusReport.AgeingAnalysisByRMA:
-                case FocusReport.AgeingStockByProductByBins:
-                    arrParameters.Add(new _Parameter("Item", MasterTypeId.Product, _SelectionMode.Multiple, string.Empty));
-                    AddSlabInputs(arrParameters, 11, 17);
-                    break;
-
                 case FocusReport.StockValuation:
                     arrParameters.Add(new _Parameter("Item", MasterTypeId.Product, _SelectionMode.Multiple, string.Empty));
                     // Rows at this tree level or deeper are left out.
                     arrParameters.Add(new _Parameter(2, "Breakup level", string.Empty, ReportInputType.Number));
+                    break;
+
+                default:
+                    // The stock ageing reports.
+                    if (IsAgeingReport(iReportId, 0))
+                    {
+                        arrParameters.Add(new _Parameter("Item", MasterTypeId.Product, _SelectionMode.Multiple, string.Empty));
+                        AddSlabInputs(arrParameters, 11, 17);
+                    }
                     break;
             }
             return arrParameters.ToArray();
