@@ -485,7 +485,8 @@ namespace Focus.RD.DataStructs
                         break;
 
                     case Conjuction.CloseOr:
-                        isOpenBracket = isOpenBracket || bCondition2;
+                        IsOpenCondition = false;
+                        bCondition = isOpenBracket || bCondition2;
                         break;
 
                     case Conjuction.CloseOrOpen:
@@ -605,7 +606,7 @@ namespace Focus.RD.DataStructs
                     break;
 
                 case Operator.DoesNotBeginWith:
-                    if (Convert.ToString(objValue[iCol + 1]).IndexOf(Convert.ToString(objFilter.CompareValue), 0) == -1)
+                    if (Convert.ToString(objValue[iCol + 1]).IndexOf(Convert.ToString(objFilter.CompareValue), 0) != 0)
                         return true;
                     break;
 

@@ -159,6 +159,9 @@ namespace Enterprise.Tests
             var beginsLtd = new[] { new _Filter { FieldId = 1, Operator = Operator.BeginWith, CompareValue = "Ltd" } };
             Assert.False(conv.CheckFilterCondition(beginsLtd, cols, globex, false));
             Assert.True(conv.CheckFilterCondition(beginsLtd, cols, ltd, false));
+            var notBeginsLtd = new[] { new _Filter { FieldId = 1, Operator = Operator.DoesNotBeginWith, CompareValue = "Ltd" } };
+            Assert.True(conv.CheckFilterCondition(notBeginsLtd, cols, globex, false));
+            Assert.False(conv.CheckFilterCondition(notBeginsLtd, cols, ltd, false));
             // (amount > 3000 or city = Mumbai) and name contains Glo
             var bracket = new[] { new _Filter { Conjuction = Conjuction.WhereOpen, FieldId = 2, Operator = Operator.GreaterThan, CompareValue = "3000" },
                 new _Filter { Conjuction = Conjuction.Or, FieldId = 3, Operator = Operator.EqualTo, CompareValue = "Mumbai" },
@@ -167,6 +170,12 @@ namespace Enterprise.Tests
             Assert.False(conv.CheckFilterCondition(bracket, cols, initech, false));
             Assert.True(conv.CheckFilterCondition(bracket, cols, new object[] { null, "Globex", 1200m, "Mumbai" }, false));
             Assert.False(conv.CheckFilterCondition(bracket, cols, new object[] { null, "Initech", 5000m, "Mumbai" }, false));
+            // (amount > 3000 and city = Mumbai) or name contains Glo
+            var closeOr = new[] { new _Filter { Conjuction = Conjuction.WhereOpen, FieldId = 2, Operator = Operator.GreaterThan, CompareValue = "3000" },
+                new _Filter { Conjuction = Conjuction.And, FieldId = 3, Operator = Operator.EqualTo, CompareValue = "Mumbai" },
+                new _Filter { Conjuction = Conjuction.CloseOr, FieldId = 1, Operator = Operator.Containing, CompareValue = "Glo" } };
+            Assert.True(conv.CheckFilterCondition(closeOr, cols, new object[] { null, "Globex Ltd", 2500m, "Mumbai" }, false));
+            Assert.False(conv.CheckFilterCondition(closeOr, cols, new object[] { null, "Initech", 2500m, "Mumbai" }, false));
         }
 
         [Fact]
