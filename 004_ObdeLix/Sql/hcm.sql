@@ -8,7 +8,8 @@
 drop view if exists vPay_EmployeeRevisions;
 drop table if exists vaPay_Employee, vmPay_Employee, vaiPay_Employee, mPay_Source, tuPay_InitiateGoalSheet_Details,
     tPay_InitiateAppraisal, tuPay_InitiateAppraisal_Details, tPay_LeaveApplication, tuPay_LeaveApplication_Details,
-    tuPay_DailyPayroll_Details, cuPay_PayFrequencyPeriod_Details, tPay_Payroll, tuPay_Payroll_Details,
+    tPay_DailyPayroll, tuPay_DailyPayroll_Details, muPay_Employee, mCore_Department, cuPay_PayFrequencyPeriod_Details,
+    tPay_Payroll, tuPay_Payroll_Details,
     tuPay_PayrollAttendance_Details, tuPay_PayrollEarning_Details, tuPay_PayrollDeduction_Details,
     tuPay_PayrollLeave_Details, cPay_PayGroup, cPay_RoleMasterIds, tuPay_FAPosting_Details, tPay_ListMaster, cPay_Application, cPay_ModuleTypes, cPay_AppModules,
     cPay_ModuleLanguage, cPay_Authorization, cPay_Menus, cPay_Components, cPay_Tags, vPay_Fields, cPay_Settings,
@@ -65,6 +66,9 @@ create table vmPay_Employee (iMasterId int, iRevisionDate timestamp, iStatus int
     iEmployeeStatusName varchar(100), iTag1 int, iTag1Name varchar(100), dDateofBirth int, dDateofJoining timestamp);
 create table vaiPay_Employee (iMasterId int, dDateofJoining int);
 create table tPay_ListMaster (iTransId int primary key, iTypeId int, sName varchar(100), iReferenceValue int default 0);
+-- The employees' departments (iTag1) and the departments.
+create table muPay_Employee (iMasterId int primary key, iTag1 int);
+create table mCore_Department (iMasterId int primary key, sName varchar(100));
 
 -- Applications, their screens (module types), captions by language, menus.
 create table cPay_Application (iAppId int primary key);
@@ -106,13 +110,14 @@ create table tPay_InitiateAppraisal (iTransId int primary key);
 create table tuPay_InitiateAppraisal_Details (iBodyId int primary key, iInitiateAppraisalId int, iEmpId int, fScore float8,
     iAppraisalDate int);
 
--- Leave applications (fLeaves: days applied for) and the leave each uses; the daily attendance (iStatus 84 present,
--- 81 absent).
+-- Leave applications (fLeaves: days applied for) and the leave each uses; the daily payrolls (an employee's, for a
+-- period) and their daily attendance (iStatus 84 present, 81 absent).
 create table tPay_LeaveApplication (iTransId int primary key, iEmpId int, iApprovalStatus int, dFromDate int, dToDate int,
     fLeaves float8);
 create table tuPay_LeaveApplication_Details (iBodyId int primary key, iTransId int, iLeaveType int, fUsedNow float8,
     dLeaveStartDate int, dLeaveEndDate int);
-create table tuPay_DailyPayroll_Details (iBodyId int primary key, iEmpId int, iStatus int, dDate int);
+create table tPay_DailyPayroll (iTransId int primary key, iEmpId int, dFromDate int, dToDate int);
+create table tuPay_DailyPayroll_Details (iBodyId int primary key, iDailyPayrollDetails int, iEmpId int, iStatus int, dDate int);
 
 -- Payroll: pay periods, pay groups, payrolls, their employees (attendance), earnings, deductions and leaves (fLV<n>:
 -- the n-th leave component), and their posting to the ERP's accounts (FA posting).
@@ -141,6 +146,8 @@ insert into vmPay_Employee values (1, '2025-01-01', 0, 61, 'Confirmed', 1, 'Acco
     (4, '2024-02-01', 0, 61, 'Confirmed', 2, 'Production', date '1979-03-23' - date '1900-01-01', '2023-09-01');
 insert into vaiPay_Employee values (1, dbo.DateToInt('2022-04-01')), (2, dbo.DateToInt(date_trunc('month', now()))),
     (3, dbo.DateToInt('2021-06-01')), (4, dbo.DateToInt('2023-09-01'));
+insert into muPay_Employee values (1, 1), (2, 2), (3, 1), (4, 2);
+insert into mCore_Department values (1, 'Accounts'), (2, 'Production');
 insert into cPay_RoleMasterIds values (0, 18, 1), (0, 18, 2), (0, 18, 4);
 
 insert into cPay_Application values (2), (4);
@@ -173,11 +180,14 @@ insert into tuPay_InitiateGoalSheet_Details values (1, 1), (2, 0);
 insert into tPay_InitiateAppraisal values (1);
 insert into tuPay_InitiateAppraisal_Details values (1, 1, 1, 4.5, (2025 << 16) | (3 << 8) | 31), (2, 1, 2, 3.5, (2025 << 16) | (3 << 8) | 31);
 
--- Ravi Kumar's (employee 1) approved leave from today, one day of annual leave; today's attendance.
+-- Ravi Kumar's (employee 1) approved leave from today, one day of annual leave; today's daily payrolls of employees
+-- 1, 2 and 4 and their attendance.
 insert into tPay_LeaveApplication values (1, 1, 1, dbo.DateToInt(now()), dbo.DateToInt(now() + interval '1 day'), 2);
 insert into tuPay_LeaveApplication_Details values (1, 1, 3, 1, dbo.DateToInt(now()), dbo.DateToInt(now()));
-insert into tuPay_DailyPayroll_Details values (1, 2, 84, dbo.DateToInt(now())), (2, 4, 84, dbo.DateToInt(now())),
-    (3, 1, 81, dbo.DateToInt(now()));
+insert into tPay_DailyPayroll values (1, 1, dbo.DateToInt(now()), dbo.DateToInt(now())),
+    (2, 2, dbo.DateToInt(now()), dbo.DateToInt(now())), (3, 4, dbo.DateToInt(now()), dbo.DateToInt(now()));
+insert into tuPay_DailyPayroll_Details values (1, 2, 2, 84, dbo.DateToInt(now())), (2, 3, 4, 84, dbo.DateToInt(now())),
+    (3, 1, 1, 81, dbo.DateToInt(now()));
 
 -- January's payroll of this year for employees 1 and 2, posted to the ERP.
 insert into cuPay_PayFrequencyPeriod_Details values (1, dbo.DateToInt(date_trunc('year', now())),

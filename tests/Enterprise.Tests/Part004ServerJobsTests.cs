@@ -119,6 +119,12 @@ namespace Enterprise.Tests
             foreach (var kind in new[] { DashletIdType.LeaveHistory, DashletIdType.LeaveApplications_Employee })
                 Assert.Equal(new Dictionary<string, string> { [ThisMonth] = "1" }, Dashlet(kind));
             Assert.Equal(new Dictionary<string, string> { ["Present"] = "2", ["Absent"] = "1" }, Dashlet(DashletIdType.DailyPayrollCount));
+            // As pivots, a row per department (SNo, date, department, present): employee 1 of Accounts is absent today.
+            foreach (var kind in new[] { DashletIdType.DailyPayrollCount, DashletIdType.DailyPayrollCount_Employee })
+            {
+                var pivot = new Dashlets { DashletType = DashletType.Pivot, DashletsDetail = new[] { new DashletsDetail { DatasetId = (int)kind, Summary = DataSetSummary.COUNT, DashletsRange = DashletsRange.CurMonth_Pivot } } };
+                Assert.Equal(new[] { "Accounts 0", "Production 2" }, ((DashletInfo)new DashBoardEngine().GetDashletData(1, ref pivot, 2)).lstDashletData.Select(d => d.xAxis + " " + d.yAxis[3]).OrderBy(r => r));
+            }
 
             // The info panel: employees, employee 1's net, leaves today, joined in a year, resigned, earnings, deductions.
             var panel = new Dashlets { DashletType = DashletType.InfoPanel, DashletsDetail = Enumerable.Range(1, 7).Select(v => new DashletsDetail { VariableId = v, DashletsRange = DashletsRange.FinancialYear }).ToArray() };
