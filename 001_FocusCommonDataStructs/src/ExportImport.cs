@@ -93,8 +93,8 @@ namespace Focus.Common.DataStructs
                 // Convert byte[] to string using Unicode encoding
                 System.Text.UnicodeEncoding uniEncoding = new System.Text.UnicodeEncoding();
                 // GetString keeps the leading byte-order mark the writer emitted as a U+FEFF
-                // character; Trim strips it along with surrounding white space.
-                return uniEncoding.GetString(byteArray).Trim();
+                // character, which Trim keeps on .NET Framework 4, so TrimStart strips it first.
+                return uniEncoding.GetString(byteArray).TrimStart('\uFEFF').Trim();
             }
             catch
             {

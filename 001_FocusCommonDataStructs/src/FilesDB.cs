@@ -237,11 +237,12 @@ namespace Focus.Common.DataStructs
                         BodyBW.Write((Int32)iData);
                         break;
                     case MasterDataType.Fraction:
-                        // Trailing '0' and '.' are trimmed, so "12.500" is stored as "12.5" and
-                        // "0.00" becomes empty and is skipped.
-                        string str = data.ToString().TrimEnd(new Char[] { '0', '.' });
+                        // Only the decimals' trailing '0' and then the point are trimmed, so "12.500" is
+                        // stored as "12.5" and "120" stays "120"; "0.00" becomes "0" and is skipped.
+                        string str = data.ToString();
+                        if (str.Contains(".")) str = str.TrimEnd('0').TrimEnd('.');
                         
-                        if (str.Length == 0)
+                        if (str.Trim('0').Length == 0)
                             return;
                         BodyBW.Write(iFieldId);
                         BodyBW.Write(iRow);

@@ -176,6 +176,8 @@ namespace Enterprise.Tests
             w.AddField(14, 2, (short)3);
             w.AddField(15, 2, (byte)4);
             w.AddField(16, 2, true);
+            foreach (decimal d in new[] { 120m, 100.00m, 12.500m, 0.00m })
+                w.AddField(17, 3, d, MasterDataType.Fraction);
             w.Close();
             w = new FilesDB(dir);
             w.SetHeader(7, 20240511, 1, 2, 100, 2, 0, 0, 5, 1);
@@ -185,7 +187,8 @@ namespace Enterprise.Tests
             var r = new FilesDB(dir);
             var headers = r.FindAll(7, 5, 1);
             Assert.Equal(new[] { 20240511, 20240510 }, headers.Select(h => h.iModifiedDate));
-            Assert.Equal(new[] { "3@0=INV-7", "9@1=42", "11@2=7", "12@2=2.5", "13@2=Pune", "14@2=3", "15@2=4", "16@2=1" },
+            Assert.Equal(new[] { "3@0=INV-7", "9@1=42", "11@2=7", "12@2=2.5", "13@2=Pune", "14@2=3", "15@2=4", "16@2=1",
+                "17@3=120", "17@3=100", "17@3=12.5" },
                 r.LoadDocWithPos(5, headers[1].iPos, 1).Select(p => p.ID + "@" + p.Tag + "=" + p.Name));
             r.CloseRead();
 
@@ -219,7 +222,10 @@ namespace Enterprise.Tests
             string file = Path.Combine(TempDir("xml"), "flds.xml");
             ExportImport.Export(file, new OptionFlds("iCode", "Code"));
             Assert.Equal("Code", ((OptionFlds)ExportImport.Import(file, typeof(OptionFlds))).Display);
-            Assert.Contains("<Name>iCode</Name>", ExportImport.GenerateXml(new OptionFlds("iCode", "Code")));
+            string xml = ExportImport.GenerateXml(new OptionFlds("iCode", "Code"));
+            Assert.Contains("<Name>iCode</Name>", xml);
+            Assert.StartsWith("<?xml", xml, StringComparison.Ordinal);
+            new System.Xml.XmlDocument().LoadXml(xml);
             Assert.Equal("", ExportImport.GenerateXml(null));
             Assert.Equal("", ExportImport.GenerateXml(new System.Collections.Generic.Dictionary<string, int>()));
         }
