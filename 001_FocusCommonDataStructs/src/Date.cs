@@ -93,6 +93,7 @@ namespace Focus.Common.DataStructs
 
         public DateTime IntToDate(int iDate)
         {
+            if (iDate == 0) return DateTime.MinValue;   // no date
             Date dt = new Date(iDate, m_CalType);
             return new DateTime(dt.Year, dt.Month, dt.Day, GetCalendar(m_CalType));
         }
@@ -138,11 +139,12 @@ namespace Focus.Common.DataStructs
         }
 
         /// <summary>
-        /// Formats the given parts with a custom pattern such as "dd-MMM-yyyy" in this calendar.
+        /// Formats the given parts with a custom pattern such as "dd-MMM-yyyy" in this calendar; the
+        /// parts of no date (DateTime.MinValue, 1/1/1) give an empty text.
         /// </summary>
         public string FormatMethod(int iDay, int iMonth, int iYear, string strFormat)
         {
-            return ((DateTime)new Date(iYear, iMonth, iDay, m_CalType)).ToString(strFormat, GetFormat(m_CalType));
+            return iYear == 1 && iMonth == 1 && iDay == 1 ? string.Empty : ((DateTime)new Date(iYear, iMonth, iDay, m_CalType)).ToString(strFormat, GetFormat(m_CalType));
         }
 
         /// <summary>

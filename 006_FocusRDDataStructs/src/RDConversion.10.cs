@@ -304,6 +304,7 @@ namespace Focus.RD.DataStructs
                 {
                     if (arrLineData.Count >= objRec.RowsPerPage)
                     {
+                        ++iCurrentRowIndex;
                         break;
                     }
                 }

@@ -372,6 +372,7 @@ namespace Focus.RD.DataStructs
                 // not added. The loop stops once RowsPerPage lines exist.
                 if (arrLineData.Count >= objRec.RowsPerPage)
                 {
+                    ++iCurrentRowIndex;
                     break;
                 }
             }

@@ -171,8 +171,8 @@ namespace Focus.RD.DataStructs
 
             IsOtherColumnsIncluded(objRec, 0, ref bYTD, ref bHideRowData);
 
-            // Both counters move together so the caller's row index stays where the page break
-            // happened.
+            // Both counters move together; at a page break the caller's row index moves past the
+            // row just read.
             for (iCurrRowIndex = iCurrentRowIndex; iCurrRowIndex < arrTreeData.Count; iCurrRowIndex++, iCurrentRowIndex++)
             {
                 // ElementAt walks the dictionary in enumeration order on every row, so the cost
@@ -336,7 +336,7 @@ namespace Focus.RD.DataStructs
                 // The check runs for skipped and dropped rows too, so a page never holds more than
                 // RowsPerPage lines.
                 if (arrLineData.Count >= iRows)
-                    break;
+                    { ++iCurrentRowIndex; break; }
             }
             return iCurrRowIndex >= arrTreeData.Count;
         }

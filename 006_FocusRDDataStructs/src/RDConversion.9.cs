@@ -354,9 +354,8 @@ namespace Focus.RD.DataStructs
                     objLineData.CellData[INDEX_HORZ_DR_ALIAS] = objData.AccountAlias;
                     arrLineData.Add(objLineData);
                 }
-                // The page break is checked after the row is added but before the index moves on,
-                // so the next page starts again at this same tree row.
-                if (arrLineData.Count >= iRowsPerPage && !bInternationlFormat) { break; }
+                // At a page break the next page resumes after this tree row.
+                if (arrLineData.Count >= iRowsPerPage && !bInternationlFormat) { iCurrentDrRowIndex++; break; }
                 #endregion
                 drIndex++;
 
@@ -455,9 +454,8 @@ namespace Focus.RD.DataStructs
                     
                 }//if (IsNonZeroHorzData(objData) && bSkip)
 
-                // This returns before the index moves on, so the caller resumes from this same
-                // tree row, which has already been written.
-                if ((resCrIndex >= iRowsPerPage) && !bInternationlFormat) { return; }
+                // At a page break the caller resumes after this tree row, which has been written.
+                if ((resCrIndex >= iRowsPerPage) && !bInternationlFormat) { iCurrentCrRowIndex++; return; }
                 #endregion
                 crIndex++;
 
@@ -527,7 +525,7 @@ namespace Focus.RD.DataStructs
                     objLineData.CellData[INDEX_HORZ_DR_ALIAS] = objData.AccountAlias;
                     arrLineData.Add(objLineData);
                 }
-                if (arrLineData.Count >= iRowsPerPage) { break; }
+                if (arrLineData.Count >= iRowsPerPage) { iCurrentDrRowIndex++; break; }
                 drIndex++;
 
                 iCurrentDrRowIndex++;
@@ -588,7 +586,7 @@ namespace Focus.RD.DataStructs
                     }
                 }
                 // Only reused slots count toward the page limit; rows added past the end do not.
-                if (nIndex >= iRowsPerPage) { break; }
+                if (nIndex >= iRowsPerPage) { iCurrentCrRowIndex++; break; }
                 crIndex++;
 
                 iCurrentCrRowIndex++;

@@ -112,6 +112,29 @@ namespace Enterprise.Tests
                 if (page.EndOfFile) break;
             }
             Assert.Equal(new object[] { "Bolts", "Nuts", "Grand Total" }, names);
+
+            // Balance sheet at two levels: at two rows a page the vertical, horizontal, US standard and comparison
+            // formats print what one page holds, each row once, then end. A new RDConversion for each page.
+            List<string> Print(int format, int rows)
+            {
+                var bs = new Dictionary<int, FinalAccountTreeData>();
+                foreach (var (name, lvl, amt) in new[] { ("Liabilities", 0, -1000m), ("Share capital", 1, -700m), ("Bank loan", 1, -300m), ("Assets", 0, 1250m), ("Cash", 1, 450m), ("Debtors", 1, 800m) })
+                    bs.Add(bs.Count + 1, new FinalAccountTreeData { MasterId = bs.Count + 1, AccountName = name, Level = lvl, IsGroup = lvl == 0, LastYearData = new LastYearAccountData(),
+                        Debit = amt > 0 ? amt : 0, DebitYTD = amt > 0 ? amt : 0, Credit = amt < 0 ? amt : 0, CreditYTD = amt < 0 ? amt : 0 });
+                var bsTotal = new FinalAccountTreeData { Debit = 1250m, Credit = -1000m, DebitYTD = 1250m, CreditYTD = -1000m };
+                var bsRec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = rows, Inputs = new[] { new IdValuePair(1, format), new IdValuePair(2, 2) } };
+                bool bCr = false; int iDr = 0, iCr = 0; var lvlNow = new IdValuePair(0, false); var lines = new List<string>();
+                for (int p = 0; p < 12; p++)
+                {
+                    var page = new ReportMatrix();
+                    new RDConversion(CalendarType.Gregorean).SetReportMatrixData(bsRec, bs, bsTotal, ref bCr, ref iDr, ref iCr, ref page, null, false, false, null, 0, ref lvlNow, false, false);
+                    lines.AddRange(page.ColumnData.Select(l => string.Join("|", Cells(l)).TrimEnd('|')));
+                    if (page.EndOfFile) return lines;
+                }
+                return null;
+            }
+            foreach (var format in new[] { FinalReportFormat.Vertical, FinalReportFormat.Horizontal, FinalReportFormat.USStandard, FinalReportFormat.Comparision })
+                Assert.Equal(Print((int)format, 100), Print((int)format, 2));
         }
 
         [Fact]
@@ -304,6 +327,8 @@ namespace Enterprise.Tests
             Assert.Equal(new object[] { "", new Date(D(2024, 3, 31), CalendarType.Gregorean).ToString() }, new[] { asOn[2].Values[0], asOn[3].Values[0] });
             var none = pc.GetReportInputFields(null, new ReportPrintInput { ReportName = "Trial balance" }, null)[1].Fields;
             Assert.Equal(new object[] { "", "", "" }, new[] { none[2].Values[0], none[3].Values[0], none[4].Values[0] });
+            var ageing = pc.GetReportInputFields(new RepRecord { ReportId = 562, EndingDate = D(2024, 9, 30) }, new ReportPrintInput { ReportName = "Ageing", DateFormat = "dd-MMM-yyyy" }, null)[1].Fields;
+            Assert.Equal(new object[] { "", "30-Sep-2024", " [ As on date 30-Sep-2024 ]" }, new[] { ageing[2].Values[0], ageing[3].Values[0], ageing[4].Values[0] });
         }
 
         [Fact]
