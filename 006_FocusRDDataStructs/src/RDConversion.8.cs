@@ -336,7 +336,10 @@ namespace Focus.RD.DataStructs
                 // The check runs for skipped and dropped rows too, so a page never holds more than
                 // RowsPerPage lines.
                 if (arrLineData.Count >= iRows)
-                    { ++iCurrentRowIndex; break; }
+                {
+                    ++iCurrentRowIndex;
+                    break;
+                }
             }
             return iCurrRowIndex >= arrTreeData.Count;
         }
