@@ -83,13 +83,13 @@ namespace Focus.Common.DataStructs
         [DataMember]
         public bool BatchSellRestriction
         {
-            get { return (this.m_iOptions & 0x0002) > 0 ? true : false; }
+            get { return (this.m_iOptions & 0x20000) > 0 ? true : false; }
             set
             {
                 if (value)
-                    m_iOptions |= 0x0002;
+                    m_iOptions |= 0x20000;
                 else
-                    m_iOptions &= 0xFFFFFFFD;
+                    m_iOptions &= 0xFFFDFFFF;
             }
         }
 
