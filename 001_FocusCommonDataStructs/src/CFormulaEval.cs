@@ -261,6 +261,7 @@ namespace Focus.Common.DataStructs
             var temp = string.Empty;
 
             stkOpt.Clear();
+            var stkRank = new Stack(); // rank of each operator held in stkOpt
 
             // Adding "(" before and after the string 
             var strTemp = "(" + strInfix + ")";
@@ -282,6 +283,7 @@ namespace Focus.Common.DataStructs
 
                     var tempStr = string.Empty;
                     temp = string.Empty;
+                    var iRank = (strTemp.Take(i).Count(c => c == OPENING_BRACES) - strTemp.Take(i).Count(c => c == CLOSING_BRACES)) * 3 + precedence(strTemp.Substring(i, 2));
 
                     if (stkOpt.Count == 0)
                     {
@@ -290,12 +292,13 @@ namespace Focus.Common.DataStructs
                         // below skips it.
                         temp += strTemp[i + 1].ToString();
                         stkOpt.Push(temp);
+                        stkRank.Push(iRank);
                     }
                     else
                     {
-                        // This empties the whole stack before pushing the new operator, so
-                        // operators are written out strictly left to right and precedence() does
-                        // not take part.
+                        // Stacked operators of equal or higher rank are written out before the new
+                        // one is pushed. The rank is bracket depth times 3 plus precedence(), so
+                        // brackets group first and "&&" binds tighter than "||".
                         while (stkOpt.Count >= 1)
                         {
                             try
@@ -313,6 +316,9 @@ namespace Focus.Common.DataStructs
                             tempStr = strTemp[i].ToString();
                             tempStr += strTemp[i + 1].ToString();
 
+                            if (iRank > (int)stkRank.Peek())
+                                break;
+
                             try
                             {
                                 // Popping out the Top
@@ -323,12 +329,14 @@ namespace Focus.Common.DataStructs
                                 m_strError = exp.Message;
                                 return string.Empty;
                             }
+                            stkRank.Pop();
                             // Concatenating the result which is in the buffer and is to be written in the infix expression
                             strResult += temp;
                         } // End of While Loop
 
                         // pushing into stack
                         stkOpt.Push(tempStr);
+                        stkRank.Push(iRank);
                     }
                     i++;
                 }
@@ -340,6 +348,9 @@ namespace Focus.Common.DataStructs
                 }
 
             }// End of For Loop
+
+            while (stkOpt.Count > 1)
+                strResult += (string)stkOpt.Pop();
 
             try
             {
@@ -555,16 +566,16 @@ namespace Focus.Common.DataStructs
                 var opd2 = UnaryResult(strOperand2);
 
                 // If either side is not numeric (for example a name with no variable set), "=="
-                // falls back to a case-insensitive text comparison of the two operand texts.
-                if (opd1.ToString().Contains(NOT_APPLICABLE) && strOperator.Contains(EXACT_EQUAL))
+                // and "!=" fall back to a case-insensitive text comparison of the two operand texts.
+                if (opd1.ToString().Contains(NOT_APPLICABLE) && (strOperator.Contains(EXACT_EQUAL) || strOperator.Contains(NOT_EQUAL)))
                 {
-                    result = (string.Compare(strOperand1, strOperand2, true) == 0) ? true : false;
+                    result = (string.Compare(strOperand1, strOperand2, true) == 0) == strOperator.Contains(EXACT_EQUAL);
                     return result.ToString();
                 }
 
-                if (opd2.ToString().Contains(NOT_APPLICABLE) && strOperator.Contains(EXACT_EQUAL))
+                if (opd2.ToString().Contains(NOT_APPLICABLE) && (strOperator.Contains(EXACT_EQUAL) || strOperator.Contains(NOT_EQUAL)))
                 {
-                    result = (string.Compare(strOperand1, strOperand2, true) == 0) ? true : false;
+                    result = (string.Compare(strOperand1, strOperand2, true) == 0) == strOperator.Contains(EXACT_EQUAL);
                     return result.ToString();
                 }
 
@@ -776,6 +787,12 @@ namespace Focus.Common.DataStructs
                             //Unary minus should be represented by '@'
                             if ((strTemp[i - 1] == OPENING_BRACES || strTemp[i - 1] == '/' || strTemp[i - 1] == '*' || strTemp[i - 1] == '%' || strTemp[i - 1] == '^') && strTemp[i] == '-')
                             {
+                                // Before a bracketed group the minus negates the whole group.
+                                if (strTemp[i + 1] == OPENING_BRACES)
+                                {
+                                    stkOpt.Push(NOT);
+                                    break;
+                                }
                                 strResult += '@';
                                 strResult += strTemp[i].ToString();
                                 break;
@@ -895,19 +912,19 @@ namespace Focus.Common.DataStructs
                 //stores the all function present infix expression in respective stacks
                 for (iIndex = 0; iIndex < strInfix.Length; iIndex++)
                 {
-                    // Requires at least one character after the name, so a name at the very end of
-                    // the formula is not taken as a call.
-                    if (iIndex + 3 < strInfix.Length && string.Compare(strInfix.Substring(iIndex, 3), "MAX", true) == 0)
+                    // Requires '(' right after the name, so a name at the very end of the formula
+                    // or followed by other characters is not taken as a call.
+                    if (iIndex + 3 < strInfix.Length && strInfix[iIndex + 3] == OPENING_BRACES && string.Compare(strInfix.Substring(iIndex, 3), "MAX", true) == 0)
                     {
                         stkHash.Push(strInfix.Substring(iIndex, 3));
                         iIndex = iIndex + 3;
                     }
-                    else if (iIndex + 3 < strInfix.Length && string.Compare(strInfix.Substring(iIndex, 3), "MIN", true) == 0)
+                    else if (iIndex + 3 < strInfix.Length && strInfix[iIndex + 3] == OPENING_BRACES && string.Compare(strInfix.Substring(iIndex, 3), "MIN", true) == 0)
                     {
                         stkHash.Push(strInfix.Substring(iIndex, 3));
                         iIndex = iIndex + 3;
                     }
-                    else if (iIndex + 5 < strInfix.Length && string.Compare(strInfix.Substring(iIndex, 5), "ROUND", true) == 0)
+                    else if (iIndex + 5 < strInfix.Length && strInfix[iIndex + 5] == OPENING_BRACES && string.Compare(strInfix.Substring(iIndex, 5), "ROUND", true) == 0)
                     {
                         stkHash.Push(strInfix.Substring(iIndex, 5));
                         iIndex = iIndex + 5;
@@ -917,7 +934,7 @@ namespace Focus.Common.DataStructs
                         stkHash.Push(strInfix.Substring(iIndex, 8));
                         iIndex = iIndex + 8;
                     }
-                    else if (iIndex + 4 < strInfix.Length && string.Compare(strInfix.Substring(iIndex, 4), "COND", true) == 0)
+                    else if (iIndex + 4 < strInfix.Length && strInfix[iIndex + 4] == OPENING_BRACES && string.Compare(strInfix.Substring(iIndex, 4), "COND", true) == 0)
                     {
                         stkHash.Push(strInfix.Substring(iIndex, 4));
                         iIndex = iIndex + 4;
@@ -932,7 +949,7 @@ namespace Focus.Common.DataStructs
 
                     if (string.Compare(strOne, "MAX", true) == 0)
                     {
-                        m_iIndex = strInfix.LastIndexOf(strOne);
+                        m_iIndex = strInfix.LastIndexOf(strOne + OPENING_BRACES);
                         strThree = string.Empty;
                         strFour = string.Empty;
                         strTwo = string.Empty;
@@ -979,6 +996,8 @@ namespace Focus.Common.DataStructs
                                             strTwo = strOne;
                                             // stores the result of function (4+6,1+3), strOne and strThree = "10" & "4"
                                             strOne = Math.Max(UnaryResult(strThree), UnaryResult(strTwo)).ToString();
+                                            if (strOne.StartsWith("-"))
+                                                strOne = OPENING_BRACES + strOne + CLOSING_BRACES;
                                             strThree = strTwo = string.Empty;
                                             // Replace changes every identical copy of the call
                                             // text, so repeated identical calls are all resolved
@@ -1013,7 +1032,7 @@ namespace Focus.Common.DataStructs
                     }
                     else if (string.Compare(strOne, "MIN", true) == 0)
                     {
-                        m_iIndex = strInfix.LastIndexOf(strOne);
+                        m_iIndex = strInfix.LastIndexOf(strOne + OPENING_BRACES);
                         strThree = string.Empty;
                         strFour = string.Empty;
                         strTwo = string.Empty;
@@ -1049,6 +1068,8 @@ namespace Focus.Common.DataStructs
                                         {
                                             strTwo = strOne;
                                             strOne = Math.Min(UnaryResult(strThree), UnaryResult(strTwo)).ToString();
+                                            if (strOne.StartsWith("-"))
+                                                strOne = OPENING_BRACES + strOne + CLOSING_BRACES;
                                             strThree = strTwo = string.Empty;
                                             strInfix = strInfix.Replace(strFour, strOne);
                                             iNormFlag = 1;
@@ -1080,7 +1101,7 @@ namespace Focus.Common.DataStructs
                     }
                     else if (string.Compare(strOne, "ROUND", true) == 0)
                     {
-                        m_iIndex = strInfix.LastIndexOf(strOne);
+                        m_iIndex = strInfix.LastIndexOf(strOne + OPENING_BRACES);
                         strThree = string.Empty;
                         strFour = string.Empty;
                         strTwo = string.Empty;
@@ -1119,6 +1140,8 @@ namespace Focus.Common.DataStructs
                                             // It is converted to int, so "ROUND(2.456,1)" gives
                                             // 2.5.
                                             strOne = Math.Round(UnaryResult(strThree), Convert.ToInt32(UnaryResult(strTwo))).ToString();
+                                            if (strOne.StartsWith("-"))
+                                                strOne = OPENING_BRACES + strOne + CLOSING_BRACES;
                                             strThree = strTwo = string.Empty;
                                             strInfix = strInfix.Replace(strFour, strOne);
                                             iNormFlag = 1;
@@ -1227,7 +1250,7 @@ namespace Focus.Common.DataStructs
                     {
                         // COND(c,x,y) is rewritten as "c?x:y" and passed to TTernaryTempResult.
                         // iComma chooses which of the three parts the next character belongs to.
-                        m_iIndex = strInfix.LastIndexOf(strOne);
+                        m_iIndex = strInfix.LastIndexOf(strOne + OPENING_BRACES);
                         iNormFlag = 0;
                         iFlag = 0;
                         iSwitch = 0;
@@ -1890,10 +1913,10 @@ namespace Focus.Common.DataStructs
                 result = (iopd1 > 0 || iopd2 > 0) ? 1 : 0;
 
             else if (opt == NOT_EQUAL)
-                result = (iopd1 != iopd2) ? 1 : 0;
+                result = (opd1 != opd2) ? 1 : 0;
 
             else if (opt == EXACT_EQUAL)
-                result = (iopd1 == iopd2) ? 1 : 0;
+                result = (opd1 == opd2) ? 1 : 0;
 
             else if (opt == AND.ToString())
                 result = iopd1 & iopd2;
@@ -1963,8 +1986,10 @@ namespace Focus.Common.DataStructs
 
             // A formula containing COND goes to UnaryResult even when it also holds comparisons,
             // because COND expands its own condition through the ternary path.
+            // A formula with '>' or '<' goes through the ternary condition evaluator, which also
+            // joins such comparisons with "&&" and "||", and gives 1 or 0.
             if (isLogical && !strInfix.Trim().ToUpper().Contains("COND"))
-                return LogicalResult(strInfix);
+                return (strInfix.Contains(GREATER) || strInfix.Contains(LESS)) ? TernaryResult(strInfix, "1", "0") : LogicalResult(strInfix);
             else
                 return UnaryResult(strInfix).ToString();
         }
@@ -1974,11 +1999,11 @@ namespace Focus.Common.DataStructs
         {
             var strTemp = new ArrayList();
             RemoveSpaces(ref strInfix);
-            var strVar = strInfix.Split(new[] { '+', '-', '/', '*', EQUAL, NOT, LESS, GREATER, AND, OR, OPENING_BRACES, CLOSING_BRACES, '?', ':' });
+            var strVar = strInfix.Split(new[] { '+', '-', '/', '*', EQUAL, NOT, LESS, GREATER, AND, OR, OPENING_BRACES, CLOSING_BRACES, '?', ':', ',' });
 
             foreach (var temp in strVar)
             {
-                if (!string.IsNullOrEmpty(temp))
+                if (!string.IsNullOrEmpty(temp) && Array.IndexOf(new[] { "MAX", "MIN", "ROUND", "DATEDIFF", "COND" }, temp.ToUpper()) < 0)
                     strTemp.Add(temp);
             }
 
@@ -2186,7 +2211,7 @@ namespace Focus.Common.DataStructs
             {
                 result = (String.Compare(strList[0], strList[1], true) > 0) ? true : false;
             }
-            else if (str.Contains(NOT)) //!
+            else if (str.Contains(NOT) && !str.Contains("!-") && !str.Contains("!$")) //!
             {
                 result = !strList[0].Contains(strList[1]);
             }
