@@ -57,7 +57,7 @@ namespace Focus.Common.DataStructs
                 }
                 catch (Exception ex)
                 {
-                    obj = ex.Message;
+                    obj = null;
                 }
             }
             return obj;
@@ -481,12 +481,12 @@ namespace Focus.Common.DataStructs
 
                 case OptionControlType.Table_View:
                     strPath = "/root/TableView";
-                    strMasterName = string.Format("{0}{1}{2}", optVals.TableView, optVals.PrimaryFieldName, optVals.DisplayFieldName);
+                    strMasterName = System.Xml.XmlConvert.EncodeLocalName(string.Format("{0}{1}{2}", optVals.TableView, optVals.PrimaryFieldName, optVals.DisplayFieldName));
                     break;
 
                 case OptionControlType.Masters:
                     strPath = "/root/Master";
-                    strMasterName = string.Format("MasterTypeId{0}{1}", optVals.MasterName, optVals.MasterViewName);
+                    strMasterName = System.Xml.XmlConvert.EncodeLocalName(string.Format("MasterTypeId{0}{1}", optVals.MasterName, optVals.MasterViewName));
                     break;
 
                 case OptionControlType.Unit:
@@ -596,11 +596,11 @@ namespace Focus.Common.DataStructs
                     strPath = "MainBom";
                     break;
                 case OptionControlType.Table_View:
-                    strPath = string.Format("TableView/{0}{1}{2}", optVals.TableView, optVals.PrimaryFieldName, optVals.DisplayFieldName);
+                    strPath = "TableView/" + System.Xml.XmlConvert.EncodeLocalName(string.Format("{0}{1}{2}", optVals.TableView, optVals.PrimaryFieldName, optVals.DisplayFieldName));
                     break;
 
                 case OptionControlType.Masters:
-                    strPath = string.Format("Master/MasterTypeId{0}{1}", optVals.MasterName, optVals.MasterViewName);
+                    strPath = "Master/" + System.Xml.XmlConvert.EncodeLocalName(string.Format("MasterTypeId{0}{1}", optVals.MasterName, optVals.MasterViewName));
                     break;
 
                 case OptionControlType.Unit:

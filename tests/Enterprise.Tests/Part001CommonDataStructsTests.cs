@@ -254,6 +254,9 @@ namespace Enterprise.Tests
             var flds = x.LoadFlds(0, "", 1);
             Assert.Equal(new[] { "iCode", "sName" }, flds.Select(o => o.Name));
             Assert.Equal(80, flds[0].Width);
+            var master = new OptionValues { optType = OptionControlType.Masters, MasterName = "Sales Person", MasterViewName = "All" };
+            x.SaveFlds(new[] { new OptionFlds("iCode", "Code") }, master);
+            Assert.Equal("iCode", x.LoadFlds(master)[0].Name);
         }
     }
 }
