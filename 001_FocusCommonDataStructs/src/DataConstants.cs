@@ -643,8 +643,11 @@ namespace Focus.Common.DataStructs
     [DataContract]
     public enum FieldType
     {
+        [EnumMember]
         ScreenField = 0,
+        [EnumMember]
         LayoutField = 1,
+        [EnumMember]
         MasterField = 2
     }
 
@@ -688,6 +691,7 @@ namespace Focus.Common.DataStructs
         [EnumMember]
         Field,
         [Description("Date Range")]
+        [EnumMember]
         DateRange,
         NormalText = Value,
         TableId = 4,
@@ -788,11 +792,11 @@ namespace Focus.Common.DataStructs
         /// <summary>
         /// Valid is 0 and is the default value. WrongId and AlreadyUsed follow as 1 and 2.
         /// </summary>
-        [DataMember]
+        [EnumMember]
         Valid = 0,
-        [DataMember]
+        [EnumMember]
         WrongId,
-        [DataMember]
+        [EnumMember]
         AlreadyUsed
     }
     #endregion
