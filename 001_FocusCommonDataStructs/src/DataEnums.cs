@@ -15,26 +15,26 @@ namespace Focus.Common.DataStructs
     public enum SkidAllocationRestriction : byte
     {
         /// <summary>
-        /// These members carry DataMember rather than EnumMember. The spelling CatagoryDifferent is
+        /// These members carry EnumMember. The spelling CatagoryDifferent is
         /// the member's actual name and is used as it stands.
         /// </summary>
-        [global::System.Runtime.Serialization.DataMember]
+        [global::System.Runtime.Serialization.EnumMember]
         None = 0,
-        [global::System.Runtime.Serialization.DataMember]
+        [global::System.Runtime.Serialization.EnumMember]
         CatagoryDifferent = 1,
-        [global::System.Runtime.Serialization.DataMember]
+        [global::System.Runtime.Serialization.EnumMember]
         ItemDifferent = 2,
-        [global::System.Runtime.Serialization.DataMember]
+        [global::System.Runtime.Serialization.EnumMember]
         BatchDifferent = 3,
-        [global::System.Runtime.Serialization.DataMember]
+        [global::System.Runtime.Serialization.EnumMember]
         AttributeDifferent = 4,
-        [global::System.Runtime.Serialization.DataMember]
+        [global::System.Runtime.Serialization.EnumMember]
         SkidNotExist = 5,
         /// <summary>
         /// DBError is reported through the same field as the mismatch results, so a caller must
         /// tell apart a failure to check from a rejected allocation.
         /// </summary>
-        [global::System.Runtime.Serialization.DataMember]
+        [global::System.Runtime.Serialization.EnumMember]
         DBError = 6
     }
 
