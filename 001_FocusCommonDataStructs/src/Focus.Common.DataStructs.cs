@@ -1260,6 +1260,7 @@ namespace Focus.Common.DataStructs
     }
 
     [Serializable]
+    [XmlInclude(typeof(LocalCurrency))]
     [DataContractAttribute()]
     public class DefaultCurrency
     {
@@ -1300,7 +1301,8 @@ namespace Focus.Common.DataStructs
     }
 
     /// <summary>
-    /// XmlInclude lets XmlSerializer handle this derived type where the base type is expected.
+    /// The XmlInclude on DefaultCurrency lets XmlSerializer handle this derived type where the base
+    /// type is expected.
     /// </summary>
     [Serializable]
     [XmlInclude(typeof(DefaultCurrency))]
