@@ -318,10 +318,15 @@ namespace Focus.Common.DataStructs
     [DataContract]
     public enum AlertStatus
     {
+        [EnumMember]
         Open = 0,
+        [EnumMember]
         Close = 2,
+        [EnumMember]
         Suspend = 3,
+        [EnumMember]
         UnRead = 4,
+        [EnumMember]
         Deleted = 5
     }
 
