@@ -216,20 +216,28 @@ namespace Focus.Common.DataStructs
         [EnumMember]
         [Description("AND")]
         AND = 2,
+        [EnumMember]
         [Description("AND (")]
         AND_START = 3,
+        [EnumMember]
         [Description(") AND")]
         AND_END = 4,
+        [EnumMember]
         [Description(") AND (")]
         AND_START_END = 5,
+        [EnumMember]
         [Description("OR")]
         OR = 6,
+        [EnumMember]
         [Description("OR (")]
         OR_START = 7,
+        [EnumMember]
         [Description(") OR")]
         OR_END = 8,
+        [EnumMember]
         [Description(") OR (")]
         OR_START_END = 9,
+        [EnumMember]
         [Description(")")]
         CLOSE = 10,
     }
