@@ -114,7 +114,7 @@ namespace Focus.Common.DataStructs
             {
                 string strOut = System.Text.Encoding.ASCII.GetString(sModule);
                 int iIndex = strOut.IndexOf('\0');
-                if (iIndex > 0)
+                if (iIndex >= 0)
                 {
                     strOut = strOut.Remove(iIndex);
                 }
