@@ -340,8 +340,7 @@ namespace Focus.Common.DataStructs
             arrCalDuration = new List<CalculateDuration>();
             current = new FDateTime().NowFDateTime(CalendarType.Gregorean);
             tmReccurence = new FDateTime().NowFDateTime(CalendarType.Gregorean);
-            // Weekday of the 1st of the current month, compared with later in the weekly branch
-            // and reset per task in the monthly branch.
+            // Weekday of the 1st of the current month, reset per task in the monthly branch.
             FDateTime dtMonthStart = new FDateTime(current.Year, current.Month, 1, 0, 0, 0, CalendarType.Nepali);
             iCalDay = (int)dtMonthStart.DayOfWeek;
             tsCurr = new TimeSpan();
@@ -423,8 +422,8 @@ namespace Focus.Common.DataStructs
                         iMax = _arrDays.Max();
                         iMin = _arrDays.Min();
                         if (iMax > iDayOfWeek)
-                            tmReccurence = current.Add(iMax - iDayOfWeek, AddDateTime.Day);
-                        else if (iMin < iCalDay)
+                            tmReccurence = current.Add(_arrDays.Where(d => d > iDayOfWeek).Min() - iDayOfWeek, AddDateTime.Day);
+                        else
                         {
                             tmReccurence = current.Add(7 - iDayOfWeek + iMin, AddDateTime.Day);
                         }
@@ -447,13 +446,12 @@ namespace Focus.Common.DataStructs
                                 arrTask[i].RecurrenceType.StartEvery = Convert.ToByte(iMonthDays);
                             tmReccurence = new FDateTime(tmReccurence.Year, tmReccurence.Month, (int)arrTask[i].RecurrenceType.StartEvery, 0, 0, 0, CalendarType.Nepali);
                             tsCurr = tmReccurence - dt;
-                            tmReccurence = tmReccurence.Add(tmReccurence - current);
                         }
                         else
                         {
                             // FrequencyMode true means the Nth StartDay weekday of the month, with
                             // N = SelectionType. Example: 1st falls on day 5, StartDay 2, N 2
-                            // gives 7-(5-2)+1 = 5, so add (2-1)*7+5 = 12 days.
+                            // gives 7-(5-2)+1 = 5, so the run falls on day (2-1)*7+5 = 12.
                             iAddValue = 0;
                             FDateTime dtMonthRecurr = new FDateTime(tmReccurence.Year, tmReccurence.Month, 1, 0, 0, 0, CalendarType.Nepali);
                             iCalDay = (int)dtMonthRecurr.DayOfWeek;
@@ -467,9 +465,8 @@ namespace Focus.Common.DataStructs
                                 iCalDay = arrTask[i].RecurrenceType.StartDay - iCalDay + 1;
                                 iAddValue = (arrTask[i].RecurrenceType.SelectionType - 1) * 7 + iCalDay;
                             }
-                            tmReccurence = tmReccurence.Add(iAddValue, AddDateTime.Day);
+                            tmReccurence = dtMonthRecurr.Add(iAddValue - 1, AddDateTime.Day);
                             tsCurr = tmReccurence - dt;
-                            tmReccurence = tmReccurence.Add(tmReccurence - current);
                         }
                         if (tmReccurence < dt)
                         {
@@ -485,7 +482,6 @@ namespace Focus.Common.DataStructs
                             tmReccurence = new FDateTime(tmReccurence.Year, (int)arrTask[i].RecurrenceType.StartMonth
                                 , (int)arrTask[i].RecurrenceType.StartEvery, 0, 0, 0, CalendarType.Nepali);
                             tsCurr = tmReccurence - dt;
-                            tmReccurence = tmReccurence.Add(tmReccurence - current);
                         }
                         else
                         {
@@ -496,7 +492,6 @@ namespace Focus.Common.DataStructs
                                                         (int)arrTask[i].RecurrenceType.StartMonth,
                                                         (int)arrTask[i].RecurrenceType.StartEvery, 0, 0, 0, CalendarType.Nepali);
                             tsCurr = tmReccurence - dt;
-                            tmReccurence = tmReccurence.Add(tmReccurence - current);
                         }
                         break;
                 }
@@ -587,25 +582,8 @@ namespace Focus.Common.DataStructs
             else if (!CheckAssemblyAbsolutePath(strFileName))
             {
                 Uri uri = new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase);
-                string strPath = uri.LocalPath.Substring(0, uri.LocalPath.Length);
-                strPath = strPath.Substring(0, strPath.LastIndexOf('\\') + 1);
-                // Each pass replaces one ".." with the next folder segment of the assembly path,
-                // the first carrying the drive prefix.
-                do
-                {
-                    int index = strFileName.IndexOf("..");
-                    strFileName = strFileName.Remove(index, 2);
-                    int idx = strPath.IndexOf(":\\");
-                    string str = string.Empty;
-                    if (idx > -1)
-                    {
-                        str = strPath.Substring(0, idx + 2);
-                        strPath = strPath.Remove(0, idx + 2);
-                    }
-                    idx = strPath.IndexOf("\\");
-                    strFileName = strFileName.Insert(index, str + strPath.Substring(0, idx));
-                    strPath = strPath.Remove(0, idx + 1);
-                } while (strFileName.IndexOf("..") > -1);
+                // Each ".." is resolved against the assembly folder, moving up one level.
+                strFileName = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(uri.LocalPath), strFileName));
             }
             return strFileName;
         }
@@ -688,7 +666,7 @@ namespace Focus.Common.DataStructs
                 Type tp = asmbly.GetType(strAssemblyName + "." + strClass);
                 object objAssemblyObject = tp.GetConstructor(Type.EmptyTypes).Invoke(null);
                 objRet = tp.GetMethod(strFunction).Invoke(objAssemblyObject, arrParams);
-                FConvert.LogFile("ScheduleLog.txt", string.Format("CALLED:\t{0}\t{1}", DateTime.Now, objRet.ToString()));
+                FConvert.LogFile("ScheduleLog.txt", string.Format("CALLED:\t{0}\t{1}", DateTime.Now, Convert.ToString(objRet)));
             }
             catch (System.Reflection.TargetInvocationException ee_)
             {
@@ -698,12 +676,12 @@ namespace Focus.Common.DataStructs
                 }
                 else
                     FConvert.LogFile("ScheduleLog.txt", string.Format("EXCEPTION Invoking:\t{0}\t{1}", DateTime.Now, ee_.InnerException));
-                return ee_.Message;
+                return null;
             }
             catch (Exception e)
             {
                 FConvert.LogFile("ScheduleLog.txt", string.Format("EXCEPTION {2} Invoking:\t{0}\t{1}", DateTime.Now, e.Message, e.GetType().Name));
-                return e.Message;
+                return null;
             }
             return objRet;
         }

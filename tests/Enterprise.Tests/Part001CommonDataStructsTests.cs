@@ -143,6 +143,12 @@ namespace Enterprise.Tests
             string err = null;
             Assert.True(s.GetNextFireTime(task, ref err) > 0);
             Assert.Equal(string.Empty, err);
+
+            // The second Tuesday of next month, for a task that never fired.
+            var monthly = new Task { LastFired = new FDateTime(2019, 1, 1, 0, 0, 0, CalendarType.Gregorean), RecurrenceType = new TaskSchedule { RecurrenceType = RecurrenceType.Month, FrequencyMode = true, StartMonth = 1, StartDay = 2, SelectionType = 2, RecurrenceFromDate = from, StartTime = new Time(0), EndTime = new Time(0) } };
+            DateTime first = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1);
+            DateTime tuesday = first.AddDays(((int)DayOfWeek.Tuesday - (int)first.DayOfWeek + 7) % 7 + 7);
+            Assert.Equal(new FDateTime(tuesday.Year, tuesday.Month, tuesday.Day, CalendarType.Gregorean).Value, ((FDateTime)s.GetTimeDuration(now, new[] { monthly })[3]).Value);
         }
 
         [Fact]
@@ -151,6 +157,9 @@ namespace Enterprise.Tests
             Assert.Equal("http://localhost/", new Scheduler().DynamicDllFunctionInvoke(typeof(Uri).Assembly.Location, "UriBuilder.ToString"));
             // A bare file name is found beside the library.
             Assert.Equal(typeof(Scheduler).FullName, new Scheduler().DynamicDllFunctionInvoke("Focus.Common.DataStructs.dll", "Scheduler.ToString"));
+            string folder = Path.GetFileName(Path.GetDirectoryName(new Uri(typeof(Scheduler).Assembly.CodeBase).LocalPath));
+            Assert.Equal(typeof(Scheduler).FullName, new Scheduler().DynamicDllFunctionInvoke("..\\" + folder + "\\Focus.Common.DataStructs.dll", "Scheduler.ToString"));
+            Assert.Null(new Scheduler().DynamicDllFunctionInvoke(typeof(Uri).Assembly.Location, "Diagnostics.Stopwatch.Start"));
         }
 
         [Fact]
