@@ -592,20 +592,20 @@ namespace Focus.Common.DataStructs
         public char[] m_LinkField;
 
         /// <summary>
-        /// This cuts the string at the first NUL found after position 0. Text that fills the whole
+        /// This cuts the string at the first NUL, including one at position 0. Text that fills the whole
         /// buffer has no NUL and is returned at full length.
         /// </summary>
         public string FilterOnColumnName
         {
-            get { string str = new string(m_FilterOnColumnName); int nFind = str.IndexOf('\0'); if (nFind > 0) str = str.Remove(nFind); return str; }
+            get { string str = new string(m_FilterOnColumnName); int nFind = str.IndexOf('\0'); if (nFind >= 0) str = str.Remove(nFind); return str; }
         }
         public string FilterField
         {
-            get { string str = new string(m_FilterField); int nFind = str.IndexOf('\0'); if (nFind > 0) str = str.Remove(nFind); return str; }
+            get { string str = new string(m_FilterField); int nFind = str.IndexOf('\0'); if (nFind >= 0) str = str.Remove(nFind); return str; }
         }
         public string LinkField
         {
-            get { string str = new string(m_LinkField); int nFind = str.IndexOf('\0'); if (nFind > 0) str = str.Remove(nFind); return str; }
+            get { string str = new string(m_LinkField); int nFind = str.IndexOf('\0'); if (nFind >= 0) str = str.Remove(nFind); return str; }
         }
     }
     /// <summary>
