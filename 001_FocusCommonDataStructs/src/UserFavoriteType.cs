@@ -11,11 +11,11 @@ namespace Focus.Common.DataStructs
     [DataContract]
     public enum UserFavoriteType
     {
-        LayoutId = 0,
-        ViewId = 1,
-        BarcodeLayoutId = 2,
-        PrintDraftMode = 3,
-        SmsTemplate = 4,
-        LinkId = 5
+        [EnumMember] LayoutId = 0,
+        [EnumMember] ViewId = 1,
+        [EnumMember] BarcodeLayoutId = 2,
+        [EnumMember] PrintDraftMode = 3,
+        [EnumMember] SmsTemplate = 4,
+        [EnumMember] LinkId = 5
     }
 }
