@@ -674,48 +674,59 @@ namespace Focus.Common.DataStructs
         FDF_BASE_LINK_STATUS,
 
         /// <summary>
-        /// From here to FDF_CHEQUE_STATUS, members have no [EnumMember] mark. They still take the
-        /// next sequential numbers, but the DataContractSerializer cannot send them.
+        /// From here to FDF_CHEQUE_STATUS, members have the [EnumMember] mark. They take the
+        /// next sequential numbers, and the DataContractSerializer can send them.
         /// </summary>
+        [EnumMember]
         [Description("Authorize date")]
         FDF_AUTH_DATE,
 
+        [EnumMember]
         [Description("Authorize time")]
         FDF_AUTH_TIME,
 
+        [EnumMember]
         [Description("Voucher email count")]
         FDF_EMAILCOUNT,
 
+        [EnumMember]
         [Description("Process Id Field For Production Process wise")]
         FDF_PROD_PROCESS,
 
+        [EnumMember]
         [Description("Opening stock quantity")]
         FDF_OP_STOCK_QUANTITY,
 
+        [EnumMember]
         [Description("Opening stock value")]
         FDF_OP_STOCK_VALUE,
 
+        [EnumMember]
         [Description("Product Image")]
         FDF_PRODUCT_IMAGE,
 
+        [EnumMember]
         [Description("Voucher net amount")]
         FDF_VOUCHER_AMOUNT,
 
+        [EnumMember]
         [Description("Voucher alias")]
         FDF_VOUCHERALIAS,
 
         /// <summary>
-        /// The caption repeats the one on FDF_BASE_LINK_STATUS. This member has no [EnumMember]
-        /// mark, while that one does.
+        /// The caption repeats the one on FDF_BASE_LINK_STATUS. Both members have the [EnumMember]
+        /// mark.
         /// </summary>
+        [EnumMember]
         [Description("Link status")]
         FDF_LINK_STATUS,
 
+        [EnumMember]
         [Description("Cheque status")]
         FDF_CHEQUE_STATUS,
 
         /// <summary>
-        /// [EnumMember] resumes here. The value still follows on sequentially from the unmarked
+        /// [EnumMember] continues here. The value still follows on sequentially from the
         /// members above, so removing any of those would renumber this member.
         /// </summary>
         [EnumMember]
@@ -736,15 +747,18 @@ namespace Focus.Common.DataStructs
 
 
         /// <summary>
-        /// The members up to FDF_BUDGET_BALANCE have no [EnumMember] mark and cannot be sent by the
+        /// The members up to FDF_BUDGET_BALANCE have the [EnumMember] mark and can be sent by the
         /// DataContractSerializer.
         /// </summary>
+        [EnumMember]
         [Description("Created by name")]
         FDF_CREATED_BY_NAME,
 
+        [EnumMember]
         [Description("Modified by name")]
         FDF_MODIFIED_BY_NAME,
 
+        [EnumMember]
         [Description("Balance Qty")]
         FDF_BALANCEQTY,
 
@@ -752,41 +766,52 @@ namespace Focus.Common.DataStructs
         /// The caption repeats the one on FDF_AVERAGERATE, though the two members hold different
         /// numbers.
         /// </summary>
+        [EnumMember]
         [Description("Average rate")]
         FDF_AVGRATE,
 
+        [EnumMember]
         [Description("Balance stock value")]
         FDF_BALANCESTKVAL,
 
+        [EnumMember]
         [Description("New avg rate")]
         FDF_NEWAVGRATE,
 
+        [EnumMember]
         [Description("New stk value")]
         FDF_NEWSTKVAL,
 
+        [EnumMember]
         [Description("PDC Status")]
         FDF_PDC_STATUS,
 
+        [EnumMember]
         [Description("Voucher number transaction")]
         FDF_DOCNO_TRANSACTION,
 
+        [EnumMember]
         [Description("Define budget")]
         FDF_BUDGET_DEFINE,
 
+        [EnumMember]
         [Description("Spend budget")]
         FDF_BUDGET_SPEND,
 
+        [EnumMember]
         [Description("Committed budget")]
         FDF_BUDGET_COMMITTED,
 
+        [EnumMember]
         [Description("Pre-Committed budget")]
         FDF_BUDGET_PRECOMMITTED,
 
+        [EnumMember]
         [Description("Balance budget")]
         FDF_BUDGET_BALANCE,
 
         /// <summary>
-        /// This is the only member after FDF_ITEMGROUP with an [EnumMember] mark. Its name alone
+        /// This is the last member with an [EnumMember] mark. Its name alone
         /// uses mixed case, and the serialized name keeps it as written.
         /// </summary>
         [EnumMember]
