@@ -277,7 +277,7 @@ namespace Focus.Company.DataStructs
         /// value is dropped.
         /// </summary>
         [DataMember]
-        public string Caption { get { return CompanyName + " [ " + CompanyCode + " ]-" + AccountingPeriod; } }
+        public string Caption { get { return CompanyName + " [ " + CompanyCode + " ]-" + AccountingPeriod; } private set { } }
 
         [DataMember]
         public string CompanyName { get; set; }
