@@ -41,12 +41,12 @@ namespace Focus.Company.DataStructs
         public string EMail { get; set; }
 
         /// <summary>
-        /// Read-only and built from CompanyName, CompanyCode and FiscalDate; a deserializer has no
-        /// setter to call, so the incoming value is dropped and rebuilt. Example: "Acme [ AC
+        /// Read-only and built from CompanyName, CompanyCode and FiscalDate; the private setter
+        /// ignores its value, so the incoming value is dropped and rebuilt. Example: "Acme [ AC
         /// ]-2020" for name Acme, code AC, fiscal date 2020.
         /// </summary>
         [DataMember]
-        public string Caption { get { return CompanyName + " [ " + CompanyCode + " ]-" + FiscalDate; } }
+        public string Caption { get { return CompanyName + " [ " + CompanyCode + " ]-" + FiscalDate; } private set { } }
 
         [DataMember]
         public string CompanyCode { get; set; }
