@@ -21,7 +21,7 @@ namespace Focus.Company.DataStructs
         Chinese = 3,
         [Description("es-ES")]
         Spanish = 4,
-        [Description("pl-PL")]
+        [Description("pt-PT")]
         Portuguese = 5,
         [Description("id-ID")]
         Indonesian = 6
