@@ -174,14 +174,14 @@ namespace Focus.DatabaseFactory
                                 if (iCompId == -1)
                                 {
                                     if (strName == "Initial_Catalog" || strName == "Database")
-                                        strValue = (PostgreSQL.bUsePostgreSql ? "postgres" : "master");
+                                        return (PostgreSQL.bUsePostgreSql ? "postgres" : "master");
                                     else if (strName == "Data_Source")
                                         strValue = "devhost.example";
                                 }
                                 else if (iCompId == -2)
                                 {
                                     if (strName == "Initial_Catalog" || strName == "Database")
-                                        strValue = (PostgreSQL.bUsePostgreSql ? "focus8erp" : "Focus8Erp");
+                                        return (PostgreSQL.bUsePostgreSql ? "focus8erp" : "Focus8Erp");
                                     else if (strName == "Data_Source")
                                         strValue = "devhost.example";
                                 }
@@ -398,7 +398,6 @@ namespace Focus.DatabaseFactory
                     string strServer = string.Empty;
                     string strUserName = string.Empty;
                     string strPassword = string.Empty;
-                    int iInsanceId1 = 0;
                     if (dr.Read())
                     {
                         strServer = Convert.ToString(dr[0]);
@@ -416,7 +415,6 @@ namespace Focus.DatabaseFactory
                     else
                         strConnection = "Data Source=" + strServer + @";User Id=" + strUserName + @";Initial Catalog=Focus8" + strComapnyCode + @";Password=" + strPassword + ";Pooling=true; Min Pool Size=5;Max Pool Size=200;Application name=Focus9;";
 
-                    m_lstInsances.Add(new Instances() { iCompId = iCompId, iInstanceId = iInsanceId1, strConnection = strConnection });
                     objDatabase = new GenericDatabase(strConnection, DbProviderFactories.GetFactory(strDatabaseType));
                     return objDatabase;
                 }
@@ -455,7 +453,7 @@ namespace Focus.DatabaseFactory
                 else
                     strConnection = "Data Source=" + strServer + @";User Id=" + strUserName + @";Initial Catalog=master" + @";Password=" + strPassword + ";Pooling=true; Min Pool Size=5;Max Pool Size=200;Application name=Focus9;";
 
-                m_lstInsances.Add(new Instances() { iCompId = iCompId, strConnection = strConnection });
+                m_lstInsances.Add(new Instances() { iCompId = iCompId, iInstanceId = iInstanceId, strConnection = strConnection });
                 objDatabase = new GenericDatabase(strConnection, DbProviderFactories.GetFactory(strDatabaseType));
                 return objDatabase;
             }

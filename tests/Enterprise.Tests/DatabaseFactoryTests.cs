@@ -32,6 +32,7 @@ namespace Enterprise.Tests
             SampleDatabase.Create();
             Assert.Equal(new[] { "127.0.0.1", "postgres", "focus" }, DatabaseWrapper.GetDatabaseDetails());
             Assert.Equal("focus8010", DatabaseWrapper.GetDataBaseName(36));
+            Assert.Equal("focus8erp", DatabaseWrapper.GetDataBaseName(-2));
             Assert.Equal(1, DatabaseWrapper.GetInstanceId(36));
             Assert.Equal("Raw Material Store", DatabaseWrapper.ExecuteScalar(36, "select top 1 sName from mCore_Warehouse with(readuncommitted) order by iMasterId", out string error));
             Assert.Null(error);
