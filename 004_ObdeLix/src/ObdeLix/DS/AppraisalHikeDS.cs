@@ -13,12 +13,12 @@ namespace ObdeLix.DS
     {
         public AppraisalHikeDS()
         {
-          new List<tuPay_AppraisalHike_DetailsDS>();
+          tuPay_AppraisalHike_DetailsDSlst = new List<tuPay_AppraisalHike_DetailsDS>();
 
         }
 
         /// <summary>
-        /// tuPay_AppraisalHike_DetailsDSlst is not assigned by either constructor, so it is null
+        /// tuPay_AppraisalHike_DetailsDSlst is not assigned by this constructor, so it is null
         /// until set.
         /// </summary>
         public AppraisalHikeDS(int iTransid, string sName,int iJobGrade, string sRemarks,string sDocNo)
