@@ -120,6 +120,10 @@ namespace Enterprise.Tests
             Assert.Equal((1445 << 16) | (9 << 8) | 13, d);
             Assert.Equal(new DateTime(2024, 3, 22), FPayDate.IntToDate(d));
             Assert.Equal(30, FPayDate.DaysInMonth(9, 1445));
+            Assert.Equal(30, FPayDate.DateDiff((1445 << 16) | (8 << 8) | 1, (1445 << 16) | (9 << 8) | 1));
+            Assert.Equal((1445 << 16) | (9 << 8) | 30, FPayDate.GetMonthEndDate((DateTime?)new DateTime(2024, 3, 22)));
+            Assert.Equal((1445 << 16) | (1 << 8) | 1, FPayDate.GetYearStartDate(d));
+            Assert.Equal(30, FPayDate.DaysInPreMonth(1, 1446));
         }
 
         [Fact]

@@ -157,9 +157,8 @@ namespace ObdeLix.DS
                 case DateInterval.Day:
                     if (Helper.GetCalendarType() == (byte)Focus.Common.DataStructs.CalendarType.Hijri)
                     {
-                        var ds = new Date();
                         // The count is inclusive, so the same start and end date gives 1, not 0.
-                        return (ds.IntToDate((int)obj2) - ds.IntToDate((int)obj1)).Days + 1;
+                        return (IntToDate1(obj2) - IntToDate1(obj1)).Days + 1;
                     }
                     else
                         return (date2 - date1) + 1;
@@ -250,7 +249,7 @@ namespace ObdeLix.DS
         public static int DaysInPreMonth(int c_month, int c_year)
         {
             if (Helper.GetCalendarType() == (byte)Focus.Common.DataStructs.CalendarType.Hijri)
-                return new HijriCalendar().GetDaysInMonth(c_year, c_month - 1);
+                return c_month == 1 ? new HijriCalendar().GetDaysInMonth(c_year - 1, 12) : new HijriCalendar().GetDaysInMonth(c_year, c_month - 1);
 
             int[] daysInMonth = { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
             int preMonth; int PreMonthYear;
@@ -344,7 +343,7 @@ namespace ObdeLix.DS
             byte m_calendar = Helper.GetCalendarType();
             if (m_calendar == (byte)Focus.Common.DataStructs.CalendarType.Hijri)
             {
-                return new Date(Convert.ToInt32(date.Value.Year), Convert.ToInt32(date.Value.Month), Convert.ToInt32(date.Value.Day), (Focus.Common.DataStructs.CalendarType)m_calendar).LastDayOfMonth();
+                return GetMonthEndDate(DateToInt(date.Value));
             }
             else
             {
@@ -391,7 +390,7 @@ namespace ObdeLix.DS
         public static long GetYearStartDate(long iDate)
         {
             var dt = new FPayDate(iDate);
-            return DateToInt(new DateTime(dt.Year, 1, 1));
+            return DateToInt(Helper.GetCalendarType() == (byte)Focus.Common.DataStructs.CalendarType.Hijri ? new DateTime(dt.Year, 1, 1, 0, 0, 0, new HijriCalendar()) : new DateTime(dt.Year, 1, 1));
         }
 
         public static DayOfWeek GetDayOfWeek(long iDate)
