@@ -98,6 +98,7 @@ namespace Enterprise.Tests
             Assert.Equal(new DateTime(2024, 2, 29), FPayDate.Add(FPayDate.DateToInt(new DateTime(2024, 1, 31)), 1, Focus.Common.DataStructs.DateAdd.Month));
             Assert.Equal(new DateTime(2025, 6, 20), FPayDate.GetNextAnniversary(new DateTime(2015, 6, 20), new DateTime(2024, 7, 1)));
             Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), FPayDateTime.IntToDateTime(FPayDateTime.DateTimeToInt(new DateTime(2024, 3, 5, 14, 30, 0))));
+            Assert.Equal(125, FPayDateTime.GetDifference(new FPayDateTime(new DateTime(2024, 3, 5, 14, 32, 5)), new FPayDateTime(new DateTime(2024, 3, 5, 14, 30, 0)), AddDateTime.Second));
             Assert.Equal(510, FPayTime.TimeDiff(new FPayTime(new DateTime(1, 1, 1, 9, 15, 0)).Value, new FPayTime(new DateTime(1, 1, 1, 17, 45, 0)).Value));
         }
 
@@ -124,6 +125,9 @@ namespace Enterprise.Tests
             Assert.Equal((1445 << 16) | (9 << 8) | 30, FPayDate.GetMonthEndDate((DateTime?)new DateTime(2024, 3, 22)));
             Assert.Equal((1445 << 16) | (1 << 8) | 1, FPayDate.GetYearStartDate(d));
             Assert.Equal(30, FPayDate.DaysInPreMonth(1, 1446));
+            var at = new DateTime(2024, 3, 22, 14, 30, 0);
+            Assert.Equal(at, FPayDateTime.IntToDateTime(FPayDateTime.DateTimeToInt(at)));
+            Assert.Equal(at, FPayDateTime.IntToDateTime(FPayDateTime.DateTimeToInt(d, FPayTime.TimeToInt(at))));
         }
 
         [Fact]

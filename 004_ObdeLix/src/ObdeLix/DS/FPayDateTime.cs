@@ -79,19 +79,33 @@ namespace ObdeLix.DS
 
         /// <summary>
         /// Packs a DateTime using the same layout IntToDateTime reads. Worked example: month 3
-        /// gives 3 &lt;&lt; 25 = 100663296, and day 15 gives 15 &lt;&lt; 17 = 1966080. The parts
-        /// used are the DateTime's own Year, Month, Day and so on.
+        /// gives 3 &lt;&lt; 25 = 100663296, and day 15 gives 15 &lt;&lt; 17 = 1966080. The year,
+        /// month and day are taken in the configured calendar.
         /// </summary>
         public static long DateTimeToInt(DateTime? dt)
         {
             // Only the year is widened to long before shifting, since year << 33 would overflow an
             // int. The smaller fields fit in 32 bits even at their largest.
-            return Convert.ToInt64(Convert.ToInt64(dt.Value.Year) << 33 |
-                                   Convert.ToInt64(dt.Value.Month << 25) |
-                                   Convert.ToInt64(dt.Value.Day << 17) |
+            Calendar cal = GetConfiguredCalendar();
+            return Convert.ToInt64(Convert.ToInt64(cal.GetYear(dt.Value)) << 33 |
+                                   Convert.ToInt64(cal.GetMonth(dt.Value) << 25) |
+                                   Convert.ToInt64(cal.GetDayOfMonth(dt.Value) << 17) |
                                    Convert.ToInt64(dt.Value.Hour << 12) |
                                    Convert.ToInt64(dt.Value.Minute << 6) |
                                    Convert.ToInt64(dt.Value.Second));
+        }
+
+        private static Calendar GetConfiguredCalendar()
+        {
+            switch (Helper.GetCalendarType())
+            {
+                case (int)CalendarType.Hijri:
+                    return new HijriCalendar();
+                case (int)CalendarType.Shamsi:
+                    return new PersianCalendar();
+                default:
+                    return new GregorianCalendar();
+            }
         }
 
         /// <summary>
@@ -102,9 +116,10 @@ namespace ObdeLix.DS
         {
             DateTime? dateVal = FPayDate.IntToDate(date);
             DateTime? timeVal = FPayTime.IntToTime(time);
-            return Convert.ToInt64(Convert.ToInt64(dateVal.Value.Year) << 33 |
-                                   Convert.ToInt64(dateVal.Value.Month << 25) |
-                                   Convert.ToInt64(dateVal.Value.Day << 17) |
+            Calendar cal = GetConfiguredCalendar();
+            return Convert.ToInt64(Convert.ToInt64(cal.GetYear(dateVal.Value)) << 33 |
+                                   Convert.ToInt64(cal.GetMonth(dateVal.Value) << 25) |
+                                   Convert.ToInt64(cal.GetDayOfMonth(dateVal.Value) << 17) |
                                    Convert.ToInt64(timeVal.Value.Hour << 12) |
                                    Convert.ToInt64(timeVal.Value.Minute << 6) |
                                    Convert.ToInt64(timeVal.Value.Second));
@@ -136,9 +151,8 @@ namespace ObdeLix.DS
                     }
                 case AddDateTime.Second:
                     {
-                        // TimeSpan.Seconds is just the seconds part (-59..59), not the total. For
-                        // example, a gap of 2 minutes 5 seconds gives 5.
-                        return (IntToDateTime(obj1.Value) - IntToDateTime(obj2.Value)).Seconds;
+                        // Uses the total span, so a gap of 2 minutes 5 seconds gives 125.
+                        return Helper.GetRealValue((IntToDateTime(obj1.Value) - IntToDateTime(obj2.Value)).TotalSeconds);
                     }
 
                 case AddDateTime.Month:
