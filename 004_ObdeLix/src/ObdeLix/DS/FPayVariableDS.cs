@@ -206,9 +206,10 @@ namespace ObdeLix.DS
     }
 
     /// <summary>
-    /// Links a deduction, through iDeductions, to one employee status. Unlike its siblings, it is
-    /// not marked Serializable.
+    /// Links a deduction, through iDeductions, to one employee status. Like its siblings, it is
+    /// marked Serializable.
     /// </summary>
+    [Serializable]
     public class Deductions_EmpSatus_DetailsDS : EntityBase
     {
         public int iBodyId { get; set; }
