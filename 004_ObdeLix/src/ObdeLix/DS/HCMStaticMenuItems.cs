@@ -18,12 +18,14 @@ namespace ObdeLix.DS
     {
         /// <summary>
         /// These statics are written by GetHCMStaticMenus and read by the customization queries.
-        /// They are shared by every caller in the process, so concurrent requests for different
-        /// companies or languages can overwrite each other's values between the assignment and the
-        /// queries.
+        /// Each thread keeps its own copy, so concurrent requests for different companies or
+        /// languages do not overwrite each other's values between the assignment and the queries.
         /// </summary>
+        [ThreadStatic]
         static int _LoginId;
+        [ThreadStatic]
         static int _LanguageId;
+        [ThreadStatic]
         static int _CompanyId;
 
         /// <summary>
