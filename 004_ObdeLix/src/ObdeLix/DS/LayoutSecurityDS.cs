@@ -137,7 +137,7 @@ namespace ObdeLix.DS
         {
         }
         /// <summary>
-        /// iScreenType is accepted here but never stored, so it stays 0.
+        /// iScreenType is accepted here and stored with the other values.
         /// </summary>
         public ESSCutomizationScreenDS(string sScreenName = null, int iScreenId = 0, int iAppid = 0, string Url = null, string Modulename = null, int iScreenType = 0)
         {
@@ -146,6 +146,7 @@ namespace ObdeLix.DS
             this.iAppid = iAppid;
             this.Url = Url;
             this.Modulename = Modulename;
+            this.iScreenType = iScreenType;
 
             // Only this constructor creates the layouts list; the parameterless one leaves it
             // null.
