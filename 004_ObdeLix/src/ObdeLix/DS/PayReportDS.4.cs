@@ -737,7 +737,7 @@ namespace ObdeLix.DS
                 Condition = "";
                 Condition = Condition + string.Format("v.iMasterId");
             }
-            else if (SelecetdModuleId == Convert.ToInt32(ModuleNames.EmployeeGroup) || SelecetdModuleId == Convert.ToInt32(ModuleNames.PayComponentEmpGrouped) || SelecetdModuleId == Convert.ToInt32(ModuleNames.BiometricImport) || SelecetdModuleId == Convert.ToInt32(AlmenoModules.EmployeeInformation) || strarray.Contains(dr[1].ToString()) == true)
+            else if (SelecetdModuleId == Convert.ToInt32(ModuleNames.EmployeeGroup) || SelecetdModuleId == Convert.ToInt32(ModuleNames.PayComponentEmpGrouped) || SelecetdModuleId == Convert.ToInt32(ModuleNames.BiometricImport) || SelecetdModuleId == Convert.ToInt32(AlmenoModules.EmployeeInformation) || (dr != null && strarray.Contains(dr[1].ToString()) == true))
             {
                 Condition = "";
                 Condition = Condition + string.Format("v.iPayGroup");
@@ -793,7 +793,7 @@ namespace ObdeLix.DS
                 OrderByCondition = "";
                 OrderByCondition = OrderByCondition + string.Format("Order by v.iMasterId");
             }
-            else if (SelecetdModuleId == Convert.ToInt32(ModuleNames.EmployeeGroup) || SelecetdModuleId == Convert.ToInt32(ModuleNames.PayComponentEmpGrouped) || SelecetdModuleId == Convert.ToInt32(ModuleNames.BiometricImport) || SelecetdModuleId == Convert.ToInt32(AlmenoModules.EmployeeInformation) || strarray.Contains(dr[1].ToString()) == true)
+            else if (SelecetdModuleId == Convert.ToInt32(ModuleNames.EmployeeGroup) || SelecetdModuleId == Convert.ToInt32(ModuleNames.PayComponentEmpGrouped) || SelecetdModuleId == Convert.ToInt32(ModuleNames.BiometricImport) || SelecetdModuleId == Convert.ToInt32(AlmenoModules.EmployeeInformation) || (dr != null && strarray.Contains(dr[1].ToString()) == true))
             {
                 OrderByCondition = "";
                 OrderByCondition = OrderByCondition + string.Format("Order by v.iPayGroup");
@@ -824,7 +824,7 @@ namespace ObdeLix.DS
                         OrderByCondition = "";
                         OrderByCondition = OrderByCondition + string.Format("Order by v.iMasterId");
                     }
-                    else if (SelecetdModuleId == Convert.ToInt32(ModuleNames.EmployeeGroup) || SelecetdModuleId == Convert.ToInt32(ModuleNames.PayComponentEmpGrouped) || SelecetdModuleId == Convert.ToInt32(ModuleNames.BiometricImport) || SelecetdModuleId == Convert.ToInt32(AlmenoModules.EmployeeInformation) || strarray.Contains(Tag.sDescription) == true)
+                    else if (SelecetdModuleId == Convert.ToInt32(ModuleNames.EmployeeGroup) || SelecetdModuleId == Convert.ToInt32(ModuleNames.PayComponentEmpGrouped) || SelecetdModuleId == Convert.ToInt32(ModuleNames.BiometricImport) || SelecetdModuleId == Convert.ToInt32(AlmenoModules.EmployeeInformation) || (Tag != null && strarray.Contains(Tag.sDescription) == true))
                     {
                         OrderByCondition = "";
                         OrderByCondition = OrderByCondition + string.Format("Order by v.iPayGroup");
@@ -865,21 +865,21 @@ namespace ObdeLix.DS
                 // The left join keeps employees that have no payroll entry header for the period;
                 // iType is cast to varchar so it can be compared with the @sTagIds string.
                 strQueryLatest = strQueryLatest + " left join PayrollEntryHeader h on h.iEmpId = v.iEmpId and h.dPayPeriodFrom =@dDateFrom and h.dPayPeriodTo=@dDateTo and cast(h.iType as varchar)=@sTagIds ";
-                strQueryLatest = strQueryLatest + "where v.iCompanyId=@iCompanyId and " + GetCondition(SelecetdModuleId) + " in (select Param from [dbo].[Split](@iMasterIdList,',')) " + GetOrderByCondition(SelecetdModuleId);
+                strQueryLatest = strQueryLatest + "where v.iCompanyId=@iCompanyId and " + GetConditionForEVView(SelecetdModuleId) + " in (select Param from [dbo].[Split](@iMasterIdList,',')) " + GetOrderByConditionForEVView(SelecetdModuleId);
             }
             else if (SelecetdModuleId == Convert.ToInt32(ModuleNames.EmployeeGroup) || SelecetdModuleId == Convert.ToInt32(ModuleNames.PayComponentEmpGrouped) || SelecetdModuleId == Convert.ToInt32(ModuleNames.BiometricImport) || SelecetdModuleId == Convert.ToInt32(AlmenoModules.EmployeeInformation))
             {
                 strQueryLatest = "select iPayGroup iPayGroup,sPayGroupName" + strDynamicColumns + " from dbo.Get_EmployeeMasterView(@iCompanyId,@dDateFrom,@dDateTo) v";
                 strQueryLatest = strQueryLatest + " left join PayrollEntryHeader h on h.iEmpId = v.iEmpId and h.dPayPeriodFrom =@dDateFrom and h.dPayPeriodTo=@dDateTo and cast(h.iType as varchar)=@sTagIds ";
-                strQueryLatest = strQueryLatest + "where v.iCompanyId=@iCompanyId and " + GetCondition(SelecetdModuleId) + " in (select Param from [dbo].[Split](@iMasterIdList,',')) " + GetOrderByCondition(SelecetdModuleId);
+                strQueryLatest = strQueryLatest + "where v.iCompanyId=@iCompanyId and " + GetConditionForEVView(SelecetdModuleId) + " in (select Param from [dbo].[Split](@iMasterIdList,',')) " + GetOrderByConditionForEVView(SelecetdModuleId);
             }
             else if (SelecetdModuleId == Convert.ToInt32(ModuleNames.ManPower))//manpower
             {
-                strQueryLatest = "select iEmpId iMasterId,sEmpCode,sEmpName,sEmpName1 sEmpFullName,sEmailID" + strDynamicColumns + " from Get_EmployeeMasterView(@iCompanyId,@dDateFrom,@dDateTo) v where v.iCompanyId=@iCompanyId and " + GetCondition(SelecetdModuleId) + " in (select Param from [dbo].[Split](@iMasterIdList,',')) ";
+                strQueryLatest = "select iEmpId iMasterId,sEmpCode,sEmpName,sEmpName1 sEmpFullName,sEmailID" + strDynamicColumns + " from Get_EmployeeMasterView(@iCompanyId,@dDateFrom,@dDateTo) v where v.iCompanyId=@iCompanyId and " + GetConditionForEVView(SelecetdModuleId) + " in (select Param from [dbo].[Split](@iMasterIdList,',')) ";
             }
             else if (SelecetdModuleId == Convert.ToInt32(AlmenoModules.Recruitment))
             {
-                strQueryLatest = "select iApplicantId iMasterId,iDesignationId iDegnId,iDepartmentId iDeptId,iLocationId iBranchId, iBusinessUnitId iBUnitId,sApplicantCode sApplicationNo, sName sEmpName" + strDynamicColumns + " from Get_EmployeeMasterView(@iCompanyId,@dDateFrom,@dDateTo) v where v.iCompanyId=@iCompanyId  and " + GetCondition(SelecetdModuleId) + " in (select Param from [dbo].[Split](@iMasterIdList,',')) ";
+                strQueryLatest = "select iApplicantId iMasterId,iDesignationId iDegnId,iDepartmentId iDeptId,iLocationId iBranchId, iBusinessUnitId iBUnitId,sApplicantCode sApplicationNo, sName sEmpName" + strDynamicColumns + " from Get_EmployeeMasterView(@iCompanyId,@dDateFrom,@dDateTo) v where v.iCompanyId=@iCompanyId  and " + GetConditionForEVView(SelecetdModuleId) + " in (select Param from [dbo].[Split](@iMasterIdList,',')) ";
             }
             else
             {
@@ -944,9 +944,8 @@ namespace ObdeLix.DS
         }
 
         /// <summary>
-        /// Group modules append "iPayGroup" without clearing first, so each linked field adds
-        /// another copy, for example "iPayGroupiPayGroup" for two fields. With no linked fields the
-        /// result is empty.
+        /// Group modules return "iPayGroup" however many fields link to them. With no linked
+        /// fields the result is empty.
         /// </summary>
         public static string GetConditionForPayrollAggregated(int SelecetdModuleId)
         {
@@ -966,7 +965,7 @@ namespace ObdeLix.DS
                 {
                     if (SelecetdModuleId == Convert.ToInt32(ModuleNames.EmployeeGroup) || SelecetdModuleId == Convert.ToInt32(ModuleNames.PayComponentEmpGrouped) || SelecetdModuleId == Convert.ToInt32(ModuleNames.BiometricImport) || SelecetdModuleId == Convert.ToInt32(AlmenoModules.EmployeeInformation))
                     {
-                        Condition = Condition + string.Format("iPayGroup");
+                        Condition = string.Format("iPayGroup");
                     }
                     else if (SelecetdModuleId == tag.iLinkMasterId)
                     {
