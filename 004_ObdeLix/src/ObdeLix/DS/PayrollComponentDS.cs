@@ -5,6 +5,7 @@ namespace ObdeLix.DS
     //CompoleteComponent Details Used to pass the Data to Front End to Create Payroll Sections
     
     //Component DS
+    [System.Serializable]
     public class PayrollComponentDS
     {
         public int iComponentId;
@@ -17,6 +18,7 @@ namespace ObdeLix.DS
 
    
     //Revision DS
+    [System.Serializable]
     public class PayrollComponentRevisionDS
     {
         public int iDetailId;

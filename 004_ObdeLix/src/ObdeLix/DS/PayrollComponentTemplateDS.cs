@@ -4,8 +4,7 @@ using System.Collections.Generic;
 namespace ObdeLix.DS
 {
     /// <summary>
-    /// Serializable, so every member type must also be serializable. PayrollComponentDS is not
-    /// marked.
+    /// Serializable, so every member type must also be serializable.
     /// </summary>
     [Serializable]
    public class PayrollComponentTemplateDS
