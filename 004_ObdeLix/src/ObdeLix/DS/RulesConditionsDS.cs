@@ -48,9 +48,9 @@ namespace ObdeLix.DS
     }
 
     /// <summary>
-    /// Alert settings for one rule condition. Unlike its siblings in this file, it has no
-    /// Serializable attribute.
+    /// Alert settings for one rule condition.
     /// </summary>
+    [System.Serializable]
     public class RuleAlertDS : IEntityBase
     {
         public RuleAlertDS()
@@ -76,9 +76,9 @@ namespace ObdeLix.DS
     }
 
     /// <summary>
-    /// Display and validation formatting for a field under a condition. It has no Serializable
-    /// attribute.
+    /// Display and validation formatting for a field under a condition.
     /// </summary>
+    [System.Serializable]
     public class RuleConditionalFormatingDS : IEntityBase
     {
         public RuleConditionalFormatingDS()
