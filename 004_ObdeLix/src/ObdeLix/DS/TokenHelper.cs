@@ -30,11 +30,11 @@ namespace ObdeLix.DS
             strToken.Append("&CNT=");
             strToken.Append(tokenStructDS.Controller);
             strToken.Append("&VAL=");
-            strToken.Append(tokenStructDS.RouteValues);
+            strToken.Append(HttpUtility.UrlEncode(tokenStructDS.RouteValues));
             strToken.Append("&CC=");
-            strToken.Append(tokenStructDS.CompCode);
+            strToken.Append(HttpUtility.UrlEncode(tokenStructDS.CompCode));
             strToken.Append("&AR=");
-            strToken.Append(tokenStructDS.Area);
+            strToken.Append(HttpUtility.UrlEncode(tokenStructDS.Area));
 
             return EncryptText(strToken.ToString());
         }
@@ -68,13 +68,13 @@ namespace ObdeLix.DS
             strToken.Append("&CD=");
             strToken.Append(apiTokenDS.client_id);
             strToken.Append("&CS=");
-            strToken.Append(apiTokenDS.client_secret);
+            strToken.Append(HttpUtility.UrlEncode(apiTokenDS.client_secret));
             strToken.Append("&CC=");
             strToken.Append(apiTokenDS.companycode);
             strToken.Append("&GT=");
             strToken.Append(apiTokenDS.grant_type);
             strToken.Append("&DP=");
-            strToken.Append(apiTokenDS.password);
+            strToken.Append(HttpUtility.UrlEncode(apiTokenDS.password));
             strToken.Append("&SI=");
             strToken.Append(apiTokenDS.sSessionId);
             strToken.Append("&UN=");
