@@ -25,8 +25,8 @@ namespace ObdeLix.DataStructs
         }
 
         /// <summary>
-        /// Fills the scalar fields of an existing question. The collections and single detail
-        /// objects are set separately by the caller.
+        /// Fills the scalar fields and the category list of an existing question. The other
+        /// collections and single detail objects are set separately by the caller.
         /// </summary>
         public QuestionBankDS(int iTransId, bool bLanguage, int iQuestionType, string sQuestion, string sDescription,
             string sCorrectAnswerFeedback, string sWrongAnswerFeedBack, double fWeightage, double fTimeinMinutes, int iRandomAnswers,
@@ -49,6 +49,7 @@ namespace ObdeLix.DataStructs
             // iModifiedDate is passed as a 64-bit number rather than a DateTime and is stored
             // unchanged.
             this.iModifiedDate = iModifiedDate;
+            this.questionbankcategorylist = QuestionCategorylist;
             this.iScaleGrade = iScaleGrade;
             this.iAnswerType = iAnswerType;
             this.iSourceType = iSourceType;
