@@ -24,8 +24,8 @@ public class PhilippinesDS : IEntityBase
         lstPhilippinesSocialSecurityEarDed_DetailsDS = new List<PhilippinesSocialSecurityEarDed_DetailsDS>();
         philippinesWHTaxDS = new PhilippinesWHTaxDS();
         lstPhilippinesWHTax_DetailsDS = new List<PhilippinesWHTax_DetailsDS>();
-        // lstPhilippinesWHTaxRegularEarDed_DetailsDS is not created here, so it stays null until
-        // assigned.
+        // lstPhilippinesWHTaxRegularEarDed_DetailsDS is created here like the other lists.
+        lstPhilippinesWHTaxRegularEarDed_DetailsDS = new List<PhilippinesWHTaxRegularEarDed_DetailsDS>();
         lstPhilippinesWHTaxSupplementaryEarDed_DetailsDS = new List<PhilippinesWHTaxSupplementaryEarDed_DetailsDS>();
     }
 
