@@ -9,11 +9,17 @@ namespace Focus.Masters.DataStructs
         /// <summary>
         /// The numeric values start at 0, so a default zero means PreviousLevelUser.
         /// </summary>
+        [EnumMember]
         PreviousLevelUser = 0,
+        [EnumMember]
         AllPreviousLevelUser = 1,
+        [EnumMember]
         FirstLevelUser = 2,
+        [EnumMember]
         Owner = 3,
+        [EnumMember]
         NextLevelSuperior = 4,
+        [EnumMember]
         DepartmentHead = 5,
     }
 }
