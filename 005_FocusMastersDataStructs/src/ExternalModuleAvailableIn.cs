@@ -9,8 +9,11 @@ namespace Focus.Masters.DataStructs
         /// <summary>
         /// Both is 3, the sum of 1 and 2, so the values can be read as two flags combined.
         /// </summary>
+        [EnumMember]
         AvailbleInToolBar=1,
+        [EnumMember]
         AvailbleOnScreen=2,
+        [EnumMember]
         Both=3
     }
 }
