@@ -10,14 +10,14 @@ namespace Focus.Masters.DataStructs
         /// These are the hook points where an external module runs. AfterDelete was given 9 instead
         /// of sitting next to BeforeDelete, so existing values keep their meaning.
         /// </summary>
-        BeforeLoad = 1,
-        AfterLoad = 2,
-        BeforeSave = 3,
-        AfterSave = 4,
-        BeforeDelete = 5,
-        BeforeClose = 6,
-        OnButton = 7,
-        OnTabAdd = 8,
-        AfterDelete = 9
+        [EnumMember] BeforeLoad = 1,
+        [EnumMember] AfterLoad = 2,
+        [EnumMember] BeforeSave = 3,
+        [EnumMember] AfterSave = 4,
+        [EnumMember] BeforeDelete = 5,
+        [EnumMember] BeforeClose = 6,
+        [EnumMember] OnButton = 7,
+        [EnumMember] OnTabAdd = 8,
+        [EnumMember] AfterDelete = 9
     }
 }
