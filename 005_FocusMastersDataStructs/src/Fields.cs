@@ -537,17 +537,19 @@ namespace Focus.Masters.DataStructs
     {
        
         /// <summary>
-        /// FieldId, NewFieldId and OldFieldId all read and write this one field. Setting any of
-        /// them sets all three. On deserialization the member read last wins, and without Order
-        /// that is OldFieldId, since members are read alphabetically.
+        /// FieldId, NewFieldId and OldFieldId each read and write their own field.
         /// </summary>
         private int iFieldId;
+        [OptionalField]
+        private int iNewFieldId;
+        [OptionalField]
+        private int iOldFieldId;
         [DataMember]
         public int FieldId { get { return iFieldId; } set { iFieldId = value; } }
         [DataMember]
-        public int NewFieldId { get { return iFieldId; } set { iFieldId = value; } }
+        public int NewFieldId { get { return iNewFieldId; } set { iNewFieldId = value; } }
         [DataMember]
-        public int OldFieldId { get { return iFieldId; } set { iFieldId = value; } }
+        public int OldFieldId { get { return iOldFieldId; } set { iOldFieldId = value; } }
         private string strFieldName;
         [DataMember]
         public string FieldName { get { return strFieldName; } set { strFieldName = value; } }
