@@ -216,7 +216,7 @@ namespace Focus.Masters.DataStructs
         [DataMember]
         public bool Importing { get; set; }
         /// <summary>
-        /// Alias returns its value trimmed, so the backing field must not be null. The setter takes
+        /// Alias returns its value trimmed, or null when the backing field is null. The setter takes
         /// null as given, and deserialization skips this initializer.
         /// </summary>
         private string m_Alias = string.Empty;
@@ -225,7 +225,7 @@ namespace Focus.Masters.DataStructs
         public string Alias
         {
             // Only the read is trimmed; the stored value keeps its surrounding spaces.
-            get { return m_Alias.Trim(); }
+            get { return m_Alias == null ? null : m_Alias.Trim(); }
             set { m_Alias = value; }
         }
         private string m_Name = string.Empty;
@@ -233,8 +233,8 @@ namespace Focus.Masters.DataStructs
         [DataMember]
         public string Name
         {
-            // Same as Alias: reads are trimmed, and a null backing value makes this getter throw.
-            get { return m_Name.Trim(); }
+            // Same as Alias: reads are trimmed, and a null backing value is returned as null.
+            get { return m_Name == null ? null : m_Name.Trim(); }
             set { m_Name = value; }
         }
         [DataMember]
