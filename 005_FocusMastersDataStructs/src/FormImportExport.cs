@@ -11,7 +11,9 @@ namespace Focus.Masters.DataStructs
     [DataContract, Serializable]
     public class ImportExportForm
     {
+        [DataMember]
         public FormDetail[] Forms { get; set; }
+        [DataMember]
         public FormViewDetails[] Views { get; set; }
     }
 
