@@ -13,8 +13,11 @@ namespace Focus.Masters.DataStructs
         /// <summary>
         /// The underlying type is short, so stored values must fit in 16 bits.
         /// </summary>
+        [EnumMember]
         Header = 0,
+        [EnumMember]
         Body = 1,
+        [EnumMember]
         Footer = 2
     }
 }

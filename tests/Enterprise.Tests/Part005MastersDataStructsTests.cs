@@ -74,6 +74,13 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "iCustomer", "iItemName", "iAuthStatus" }, form.GetHeaderFieldsDtls().Select(f => f.FieldName));
             Assert.Equal("sQty", form.GetAllRules().Single().RuleFieldName);
             Assert.Single(form.GetAllIncrementField());
+
+            var serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(FormDetail));
+            var stream = new System.IO.MemoryStream();
+            serializer.WriteObject(stream, form);
+            stream.Position = 0;
+            var back = (FormDetail)serializer.ReadObject(stream);
+            Assert.Equal(new[] { "iCustomer", "iCustomerName", "iItem", "sQty" }, back.GetFieldsDtls().Select(f => f.FieldName));
         }
 
         [Fact]
