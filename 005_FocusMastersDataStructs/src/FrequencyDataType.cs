@@ -10,14 +10,19 @@ namespace Focus.Masters.DataStructs
     [DataContract]
     public enum FrequencyDataType
     {
+        [EnumMember]
         [System.ComponentModel.Description("")]
         None = -1,
+        [EnumMember]
         [System.ComponentModel.Description("Weekly")]
         Weekly = 0,
+        [EnumMember]
         [System.ComponentModel.Description("Fort-Nightly")]
         Fortnightly = 1,
+        [EnumMember]
         [System.ComponentModel.Description("Monthly")]
         Monthly = 2,
+        [EnumMember]
         [System.ComponentModel.Description("Yearly")]
         Yearly = 3
     }
