@@ -133,7 +133,7 @@ namespace Focus.Masters.DataStructs
 
         /// <summary>
         /// Parses "id,name,id,name". With an odd count, the last id has no name, so the index+1
-        /// read throws. The partly filled array is then returned, and its unset slots are null.
+        /// read throws. The entries parsed so far are then returned, without the unset slots.
         /// </summary>
         public IdNamePair[] CreateNumberList(string strDefaultValue)
         {
@@ -159,7 +159,7 @@ namespace Focus.Masters.DataStructs
             }
             catch (Exception)
             {
-                return arrNameValue;
+                return arrNameValue == null ? null : arrNameValue.Where(p => p != null).ToArray();
             }
 
             return arrNameValue;

@@ -90,6 +90,7 @@ namespace Enterprise.Tests
             Assert.Equal(39, acc.GetAcountTypes(AccountFilter.All, "").Count);
             Assert.True(acc.GetAcountTypes(AccountFilter.ProfitLoss, "").All(p => (int)p.Tag == 2));
             Assert.Equal(2, acc.GetAcountTypes(AccountFilter.BalanceSheet, "1,Cash,2,Bank,3,Sales").Count);
+            Assert.Equal(new[] { "Cash" }, acc.GetAcountTypes(AccountFilter.BalanceSheet, "1,Cash,x,Bank").Select(p => p.Name));
             Assert.Equal(16, new GetAcountType(AccountFilter.ProfitLoss).AccountTpes.Count);
             Assert.Equal(1, acc.GetActTypeById((int)AccountType.Bank));
             Assert.Equal(2, acc.GetActTypeById((int)AccountType.Sales));
