@@ -10,8 +10,11 @@ namespace Focus.Masters.DataStructs
     [DataContract]
 		public class ImportExportMain
 		{
+            [DataMember]
             public MasterDetails[] IEMasters { get; set; }
+            [DataMember]
             public MasterViewDetails[] AllView { get; set; }
+            [DataMember]
             public OtherMasterExport[] OtherMasters { get; set; }
         }
         /// <summary>
