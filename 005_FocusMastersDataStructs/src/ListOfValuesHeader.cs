@@ -12,7 +12,9 @@ namespace Focus.Masters.DataStructs
 	[DataContract()]
 	public class ListOfValuesHeader
 	{
+    [DataMember]
     public Int32 ListDefinitionId { get; set; }
+    [DataMember]
     public string ListName { get; set; }
 	}
 }
