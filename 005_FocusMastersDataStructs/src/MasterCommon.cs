@@ -137,12 +137,14 @@ namespace Focus.Masters.DataStructs
         public string Caption
         {
             get { return CompanyName + " [" + CompanyCode + "]"; }
+            private set { }
         }
 
         [DataMember]
         public string ComboCaption
         {
             get { return (ParentId == 0 ? "" : "---") + CompanyName + " [" + CompanyCode + "]"; }
+            private set { }
         }
 
         [DataMember]
