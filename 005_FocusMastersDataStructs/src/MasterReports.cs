@@ -26,13 +26,15 @@ namespace Focus.Masters.DataStructs
         public int ModuleTypeId { set; get; }
     }
     /// <summary>
-    /// No DataMember on either property, so both arrive empty after DataContract serialization.
+    /// Both properties are data members, so they are carried by DataContract serialization.
     /// </summary>
     [DataContract()]
     [Serializable()]
     public class MasterReportsWithSelection
     {
+        [DataMember()]
         public MasterReports[] MasterReports { set; get; }
+        [DataMember()]
         public int[] SelectedRep { set; get; }
     }
 
