@@ -9,9 +9,13 @@ namespace Focus.Masters.DataStructs
         /// <summary>
         /// These are the kinds of value a procedure returns. Dataset is 0 and is the default.
         /// </summary>
+        [EnumMember]
         Dataset=0,
+        [EnumMember]
         integer=1,
+        [EnumMember]
         String=2,
+        [EnumMember]
         Object=3
     }
 }
