@@ -9,13 +9,21 @@ namespace Focus.Masters.DataStructs
         /// <summary>
         /// This sets the point at which a rule is evaluated. OnCreatingGroup was added at 7.
         /// </summary>
+        [EnumMember]
         OnLoad=0,
+        [EnumMember]
         NewRecord=1,
+        [EnumMember]
         OnEdit=2,
+        [EnumMember]
         BeforeSave=3,
+        [EnumMember]
         BeforeDelete=4,
+        [EnumMember]
         OnEnter=5,
+        [EnumMember]
         OnLeave=6,
+        [EnumMember]
         OnCreatingGroup = 7
     }
 }
