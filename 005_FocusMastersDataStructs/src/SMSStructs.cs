@@ -30,14 +30,16 @@ namespace Focus.Masters.DataStructs
     }
 
     /// <summary>
-    /// Neither this class nor SMSBodyField marks any DataMember, so under DataContract
-    /// serialization both arrive empty.
+    /// This class and SMSBodyField mark their properties as DataMembers, so under DataContract
+    /// serialization both carry their values.
     /// </summary>
     [DataContract()]
     [Serializable()]
     public class SMSBodyFieldWithDefault
     {
+        [DataMember()]
         public Boolean Type { set; get; }
+        [DataMember()]
         public String Value { set; get; }
     }
 
@@ -45,7 +47,9 @@ namespace Focus.Masters.DataStructs
     [Serializable()]
     public class SMSBodyField
     {
+        [DataMember()]
         public String Name { set; get; }
+        [DataMember()]
         public String Value { set; get; }
     }
 }
