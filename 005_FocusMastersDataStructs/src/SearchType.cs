@@ -12,9 +12,13 @@ namespace Focus.Masters.DataStructs
         /// <summary>
         /// These are record navigation directions, starting at 1. A value of 0 matches no member.
         /// </summary>
+        [EnumMember]
         First = 1,
+        [EnumMember]
         Previous = 2,
+        [EnumMember]
         Next = 3,
+        [EnumMember]
         Last = 4
     }
 }
