@@ -22,9 +22,13 @@ namespace Focus.Masters.DataStructs
     [DataContract]
     public enum AgeingCurrencytype : byte
     {
+        [EnumMember]
         Transaction,
+        [EnumMember]
         Base,
+        [EnumMember]
         Local,
+        [EnumMember]
         All
     }
 
@@ -290,10 +294,15 @@ namespace Focus.Masters.DataStructs
     [DataContract]
     public enum CharecterCasing
     {
+        [EnumMember]
         None = 0,
+        [EnumMember]
         Upper = 1,
+        [EnumMember]
         Lower = 2,
+        [EnumMember]
         Proper = 3, 
+        [EnumMember]
         Sentence = 4
     }
 
@@ -301,9 +310,13 @@ namespace Focus.Masters.DataStructs
     [DataContract]
     public enum CompareWith
     {
+        [EnumMember]
         None = 0,
+        [EnumMember]
         Value = 1,
+        [EnumMember]
         Field = 2,
+        [EnumMember]
         Formula = 3
     }
 
@@ -311,8 +324,11 @@ namespace Focus.Masters.DataStructs
     [DataContract]
     public enum ConjunctionType
     {
+        [EnumMember]
         Only = 0,
+        [EnumMember]
         And = 1,
+        [EnumMember]
         Or = 2
     }
 
@@ -320,11 +336,17 @@ namespace Focus.Masters.DataStructs
     [DataContract]
     public enum ControlBehaviourType
     {
+        [EnumMember]
         None = 0,
+        [EnumMember]
         PasswordField = 1,
+        [EnumMember]
         Selection = 2,
+        [EnumMember]
         AutoComplete = 3,
+        [EnumMember]
         MultiLine = 4,
+        [EnumMember]
         Incremental = 5
     }
 
