@@ -239,6 +239,11 @@ namespace Enterprise.Tests
             var days = new RDConversion(CalendarType.Gregorean).GetDailyCashFlow(cf, 3, 2024, CalendarType.Gregorean);
             Assert.Equal("0,50,0,50", string.Join(",", days[1].Select(p => p.Value)));
             Assert.Equal("50,0,-30,20", string.Join(",", days[2].Select(p => p.Value)));
+            // The opening balance and the rows before the month make the first day's opening.
+            cf.OpeningBalance = 1000;
+            cf.LineData = cf.LineData.Concat(new[] { new CashFlowSetData { SetType = CashFlowSetType.AccountReceivable, ID = 3, Date = D(2024, 2, 20), Amount = 200 } }).ToArray();
+            days = new RDConversion(CalendarType.Gregorean).GetDailyCashFlow(cf, 3, 2024, CalendarType.Gregorean);
+            Assert.Equal("1200,50,0,1250", string.Join(",", days[1].Select(p => p.Value)));
             Assert.Equal(FormulaType.Number, new RDConversion().GetTypeOfFormula("12"));
         }
 

@@ -340,14 +340,15 @@ namespace Focus.RD.DataStructs
                         Date oDate = new Date(iYear, iMonth, 1,oCal);
                         IEnumerable<CashFlowSetData> oResults = oData.LineData.Where(p => p.Date < oDate.Value);
                         // When any row lies before the first of the month, the sum of those rows
-                        // is the balance and OpeningBalance is not added; OpeningBalance is used
-                        // only when no earlier row exists.
+                        // is added to OpeningBalance; OpeningBalance alone is used when no
+                        // earlier row exists.
                         if (oResults.Count() == 0)
                         {
                             dClosing = oData.OpeningBalance;
                         }
                         else
                         {
+                            dClosing = oData.OpeningBalance;
                             foreach (CashFlowSetData oSet in oResults)
                             {
                                 dClosing += oSet.Amount;
