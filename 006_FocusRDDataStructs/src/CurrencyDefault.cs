@@ -275,7 +275,7 @@ namespace Focus.RD.DataStructs
              new CurrencyDetail(141,"ETB","Ethiopian Birr","","Br"),
              new CurrencyDetail(142,"GEL","Georgian Lari",""," GEL"),
              new CurrencyDetail(143,"GGP","Pound Sterling","Pound","p"),
-             new CurrencyDetail(144,"4GHS","Cedi","","GH¢"),
+             new CurrencyDetail(144,"GHS","Cedi","","GH¢"),
              new CurrencyDetail(145,"GMD","Gambian Dalasi",""," D"),
              new CurrencyDetail(146,"GNF","Guinean Franc","","FG, Fr, GFr"),
              new CurrencyDetail(147,"HNL","Honduran Lempira","","L"),
