@@ -119,8 +119,9 @@ namespace Focus.RD.DataStructs
         RDReports = 5,
 
         /// <summary>
-        /// This member carries no EnumMember attribute, unlike the others in this enum.
+        /// This member carries an EnumMember attribute, like the others in this enum.
         /// </summary>
+        [EnumMember(Value = "SQLViews")]
         SQLViews = 6
 
     }
@@ -1303,7 +1304,7 @@ namespace Focus.RD.DataStructs
         /// changes this value too.
         /// </summary>
         [Description("SELECT ")]
-        SELECT = SqlClauses.SELECT_LIST,
+        SELECT = (int)SqlClauses.SELECT_LIST,
 
         /// <summary>
         /// AND and OR are not SQL clauses, yet 1 and 2 overlap with TABLE_SOURCE and
