@@ -14,10 +14,15 @@ namespace Focus.RD.DataStructs
       /// Values travel in data contracts between services; renumbering or removing members breaks
       /// reports already saved.
       /// </summary>
+      [EnumMember]
       None =      0,
+      [EnumMember]
       Monthly =     1,
+      [EnumMember]
       Tagwise =     2,
+      [EnumMember]
       Quarterly =     3,
+      [EnumMember]
       Yearly =      4
     }
 }
