@@ -14,11 +14,17 @@ namespace Focus.RD.DataStructs
       /// Serialized as integers between services, so existing values must keep their numbers; add
       /// new formats at the end.
       /// </summary>
+      [EnumMember]
       Vertical =      0,
+      [EnumMember]
       Horizontal =    1,
+      [EnumMember]
       Plain =       2,
+      [EnumMember]
       USStandard =    3,
+      [EnumMember]
       Comparision =   4,
+      [EnumMember]
       Quarterly = 5
     }
 }
