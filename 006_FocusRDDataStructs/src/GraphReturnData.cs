@@ -14,21 +14,25 @@ namespace Focus.RD.DataStructs
         /// <summary>
         /// Graph Option For Plotting
         /// </summary>
+        [DataMember]
         public GraphOptions GraphOption { get; set; }
 
         /// <summary>
         /// Source Data
         /// </summary>
+        [DataMember]
         public Dictionary<string, double>[] SourceData { get; set; }
 
         /// <summary>
         /// Is Data for Analyze Report
         /// </summary>
+        [DataMember]
         public bool IsAnalyzeReport { get; set; }
 
         /// <summary>
         /// Unique Report Key
         /// </summary>
+        [DataMember]
         public string UniqueId { get; set; }
     }
 }
