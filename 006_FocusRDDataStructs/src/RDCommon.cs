@@ -190,7 +190,7 @@ namespace Focus.RD.DataStructs
                         // Same as this week, shifted 7 days earlier. Example: Monday start on a
                         // Wednesday gives -9.
                         int dtstrdate = iWeekStartFrom - (int)now.DayOfWeek-7;
-                        if (dtstrdate > 0)
+                        if (dtstrdate > -7)
                             dtstrdate -= 7;
                         DateTime result = now.AddDays(dtstrdate);
                         iStartDate = (int)new Date(result.Year, result.Month, result.Day, oCalType);
