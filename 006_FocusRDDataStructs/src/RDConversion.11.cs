@@ -273,7 +273,7 @@ namespace Focus.RD.DataStructs
                                     oLineData.CellData[iPos + 8] = (oTree.TagValues[iIndex].Data.Debit - dTagOpBal) / dTagOpBal * 100;
                                 }
                                 oLineData.CellData[iPos + 10] = 100;
-                                oLineData.CellData[iPos + 11] = (objAccountTotalData.DebitYTD != decimal.Zero ? oTree.CreditYTD / objAccountTotalData.DebitYTD * 100 : decimal.Zero);
+                                oLineData.CellData[iPos + 11] = (objAccountTotalData.DebitYTD != decimal.Zero ? oTree.DebitYTD / objAccountTotalData.DebitYTD * 100 : decimal.Zero);
                                 oLineData.CellData[iPos + 12] = (objAccountTotalData.CreditYTD != decimal.Zero ? oTree.TagValues[iIndex].Data.Debit / objAccountTotalData.CreditYTD * 100 : decimal.Zero);
                                 oLineData.CellData[iPos + 13] = (objAccountTotalData.DebitYTD != decimal.Zero ? oTree.TagValues[iIndex].Data.Debit / objAccountTotalData.DebitYTD * 100 : decimal.Zero);
                             }
@@ -297,7 +297,7 @@ namespace Focus.RD.DataStructs
                                 oLineData.CellData[iPos + 8] = 100;
                             }
                             oLineData.CellData[iPos + 10] = 100;
-                            oLineData.CellData[iPos + 11] = (objAccountTotalData.DebitYTD != decimal.Zero ? oTree.CreditYTD / objAccountTotalData.DebitYTD * 100 : decimal.Zero);
+                            oLineData.CellData[iPos + 11] = (objAccountTotalData.DebitYTD != decimal.Zero ? oTree.DebitYTD / objAccountTotalData.DebitYTD * 100 : decimal.Zero);
                             oLineData.CellData[iPos + 12] = (objAccountTotalData.CreditYTD != decimal.Zero ? oTree.DebitYTD / objAccountTotalData.CreditYTD * 100 : decimal.Zero);
                             oLineData.CellData[iPos + 13] = (objAccountTotalData.DebitYTD != decimal.Zero ? oTree.DebitYTD / objAccountTotalData.DebitYTD * 100 : decimal.Zero);
                         }
@@ -413,26 +413,26 @@ namespace Focus.RD.DataStructs
                     {
                         if (oTree.DebitYTD != decimal.Zero)
                         {
-                            arrTotal[INDEX_COMPARE_TOTAL] = oTree.DebitYTD;
+                            arrTotal[INDEX_COMPARE_TOTAL] += oTree.DebitYTD;
                         }
                         // The previous-year and previous-period totals and differences are summed
                         // across all level-0 rows.
                         arrTotal[INDEX_TOTAL_PY] += oTree.LastYearData.LastYearDebitBase;
-                        arrTotal[INDEX_AMT_PY] += oTree.Debit - oTree.LastYearData.LastYearDebitBase;
+                        arrTotal[INDEX_AMT_PY] += oTree.DebitYTD - oTree.LastYearData.LastYearDebitBase;
                         arrTotal[INDEX_TOTAL_PP] += oTree.LastYearData.LastYearDebitTran;
-                        arrTotal[INDEX_AMT_PP] += oTree.Debit - oTree.LastYearData.LastYearDebitTran;
+                        arrTotal[INDEX_AMT_PP] += oTree.DebitYTD - oTree.LastYearData.LastYearDebitTran;
                         arrTotal[INDEX_CUR_PERIOD] += oTree.Debit;
                     }
                     else
                     {
                         if (oTree.CreditYTD != decimal.Zero)
                         {
-                            arrTotal[INDEX_COMPARE_TOTAL] = oTree.CreditYTD;
+                            arrTotal[INDEX_COMPARE_TOTAL] += oTree.CreditYTD;
                         }
                         arrTotal[INDEX_TOTAL_PY] += oTree.LastYearData.LastYearCreditBase;
-                        arrTotal[INDEX_AMT_PY] += oTree.Credit - oTree.LastYearData.LastYearCreditBase;
+                        arrTotal[INDEX_AMT_PY] += oTree.CreditYTD - oTree.LastYearData.LastYearCreditBase;
                         arrTotal[INDEX_TOTAL_PP] += oTree.LastYearData.LastYearCreditTran;
-                        arrTotal[INDEX_AMT_PP] += oTree.Credit - oTree.LastYearData.LastYearCreditTran;
+                        arrTotal[INDEX_AMT_PP] += oTree.CreditYTD - oTree.LastYearData.LastYearCreditTran;
                         arrTotal[INDEX_CUR_PERIOD] += oTree.Credit;
                     }
                 }
@@ -605,6 +605,7 @@ namespace Focus.RD.DataStructs
                     {
                         // For report 532 with compare type 5, the previous period ends the day
                         // before the report starts.
+                        iEndDatePY = Date.DateToInt(new Date(oCalType).IntToDate(objRec.EndingDate).AddYears(-1));
                         dtDate = new Date(oCalType).IntToDate(objRec.StartingDate);
                         dtDate = dtDate.AddDays(-1);
                     }

@@ -79,6 +79,19 @@ namespace Enterprise.Tests
             Assert.True(page.EndOfFile);
             Assert.Equal(new[] { "Cash|150|0", "Capital|0|-150", "Grand Total|150|-150" },
                 page.ColumnData.Select(l => l.CellData[1] + "|" + l.CellData[4] + "|" + l.CellData[5]));
+
+            // Comparison format: each side's grand total adds the YTD of all its level-0 groups, and its
+            // difference to last year is taken on YTD as in the rows.
+            tree = new Dictionary<int, FinalAccountTreeData> {
+                { 1, new FinalAccountTreeData { MasterId = 1, AccountName = "Cash", IsGroup = true, Debit = 150m, DebitYTD = 300m, LastYearData = new LastYearAccountData { LastYearDebitBase = 100m } } },
+                { 2, new FinalAccountTreeData { MasterId = 2, AccountName = "Debtors", IsGroup = true, Debit = 100m, DebitYTD = 200m, LastYearData = new LastYearAccountData { LastYearDebitBase = 100m } } },
+                { 3, new FinalAccountTreeData { MasterId = 3, AccountName = "Capital", IsGroup = true, Credit = -250m, CreditYTD = -500m, LastYearData = new LastYearAccountData { LastYearCreditBase = -200m } } } };
+            total = new FinalAccountTreeData { Debit = 250m, Credit = -250m, DebitYTD = 500m, CreditYTD = -500m };
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Comparision), new IdValuePair(2, 1) } };
+            bCredit = false; iRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
+            Assert.Equal(new[] { "500|200|300", "-500|-200|-300" },
+                page.ColumnData.Where(l => "Grand Total".Equals(l.CellData[1])).Select(l => l.CellData[2] + "|" + l.CellData[3] + "|" + l.CellData[4]));
         }
 
         [Fact]
