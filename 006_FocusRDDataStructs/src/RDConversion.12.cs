@@ -127,11 +127,11 @@ namespace Focus.RD.DataStructs
                 // Otherwise they follow INDEX_BUDGET.
                 if (bBudgetReport)
                 {
-                    objLine.CellData[INDEX_LASTYRLOCALDR + 1] = objAccountTotalData.BudgetDefine;
-                    objLine.CellData[INDEX_LASTYRLOCALDR + 2] = objAccountTotalData.BudgetSpend;
-                    objLine.CellData[INDEX_LASTYRLOCALDR + 3] = objAccountTotalData.BudgetCommitted;
-                    objLine.CellData[INDEX_LASTYRLOCALDR + 4] = objAccountTotalData.BudgetPreCommitted;
-                    objLine.CellData[INDEX_LASTYRLOCALDR + 5] = objAccountTotalData.BudgetBalance;
+                    objLine.CellData[INDEX_LASTYRLOCALCR + 1] = objAccountTotalData.BudgetDefine;
+                    objLine.CellData[INDEX_LASTYRLOCALCR + 2] = objAccountTotalData.BudgetSpend;
+                    objLine.CellData[INDEX_LASTYRLOCALCR + 3] = objAccountTotalData.BudgetCommitted;
+                    objLine.CellData[INDEX_LASTYRLOCALCR + 4] = objAccountTotalData.BudgetPreCommitted;
+                    objLine.CellData[INDEX_LASTYRLOCALCR + 5] = objAccountTotalData.BudgetBalance;
                 }
             }
             else if (bBudgetReport)

@@ -92,6 +92,19 @@ namespace Enterprise.Tests
             new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
             Assert.Equal(new[] { "500|200|300", "-500|-200|-300" },
                 page.ColumnData.Where(l => "Grand Total".Equals(l.CellData[1])).Select(l => l.CellData[2] + "|" + l.CellData[3] + "|" + l.CellData[4]));
+
+            // Plain balance sheet of a company in its second year (year id 1) has last-year and budget cells:
+            // the grand total keeps last year's local credit (34) and puts the budget after it (35).
+            tree = new Dictionary<int, FinalAccountTreeData> {
+                { 1, new FinalAccountTreeData { MasterId = 1, AccountName = "Cash", Debit = 150m, DebitYTD = 150m, LastYearData = new LastYearAccountData() } },
+                { 2, new FinalAccountTreeData { MasterId = 2, AccountName = "Capital", Credit = -150m, CreditYTD = -150m, LastYearData = new LastYearAccountData() } } };
+            total = new FinalAccountTreeData { Debit = 150m, Credit = -150m, DebitYTD = 150m, CreditYTD = -150m, BudgetDefine = 500m,
+                LastYearData = new LastYearAccountData { LastYearDebitLocal = 70m, LastYearCreditLocal = -70m } };
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Plain) } };
+            bCredit = false; iRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 1, ref level, false, false);
+            var grand = page.ColumnData.Last().CellData;
+            Assert.Equal(new object[] { "Grand Total", 70m, -70m, 500m }, new[] { grand[1], grand[33], grand[34], grand[35] });
         }
 
         [Fact]
