@@ -182,7 +182,8 @@ namespace Focus.RD.DataStructs
                     ii = 1;
                     while (ii < arlColumns.Count)
                     {
-                        switch ((MasterDataType)(arlColumns[ii].Tag))
+                        if (arlColumns[ii].Tag != null)
+                        switch (arlColumns[ii].Tag is FieldData ? ((FieldData)arlColumns[ii].Tag).DataType : (MasterDataType)(arlColumns[ii].Tag))
                         {
                             case MasterDataType.Text:
                             case MasterDataType.Date:

@@ -254,6 +254,11 @@ namespace Enterprise.Tests
                     .Select(c => new LineData { CellData = c }).ToArray() };
             var g = new RDConversion(CalendarType.Gregorean).PrepareGraphData(null, m, false);
             Assert.Equal(new[] { "North=150", "South=30" }, g[0].Select(p => p.Key + "=" + p.Value));
+            // Column tags may hold the field data instead of the data type.
+            m.Columns = new[] { new IdNamePair(0, "h"), new IdNamePair(1, "Region") { Tag = new FieldData { FieldId = 1, DataType = MasterDataType.Text } },
+                new IdNamePair(2, "Sales") { Tag = new FieldData { FieldId = 2, DataType = MasterDataType.DecimalValue } } };
+            g = new RDConversion(CalendarType.Gregorean).PrepareGraphData(null, m, false);
+            Assert.Equal(new[] { "North=150", "South=30" }, g[0].Select(p => p.Key + "=" + p.Value));
         }
 
         [Fact]
