@@ -185,8 +185,8 @@ namespace Focus.RD.DataStructs
                 TOTAL = FConvert.GetNameFromResource("lblTotal", (Dictionary<string, string>)binValue, TOTAL);
                 SUB_TOTAL = FConvert.GetNameFromResource("lblSubTotal", (Dictionary<string, string>)binValue, SUB_TOTAL);
                 GRAND_TOTAL = FConvert.GetNameFromResource("lblGrandTotal", (Dictionary<string, string>)binValue, GRAND_TOTAL);
-                DR_STRING = FConvert.GetNameFromResource("lblGrandTotal", (Dictionary<string, string>)binValue, DR_STRING);
-                CR_STRING = FConvert.GetNameFromResource("lblGrandTotal", (Dictionary<string, string>)binValue, CR_STRING);
+                DR_STRING = FConvert.GetNameFromResource("lblDr", (Dictionary<string, string>)binValue, DR_STRING);
+                CR_STRING = FConvert.GetNameFromResource("lblCr", (Dictionary<string, string>)binValue, CR_STRING);
             }
 
             bool bBudgetReport = false;
