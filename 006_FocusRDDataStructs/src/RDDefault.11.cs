@@ -100,14 +100,14 @@ namespace Focus.RD.DataStructs
                 case ReportType.Cubes:
                     {
                         // Cube reports with no groupings skip straight to the column check below.
-                        // A null arrColumn with non-null groupings throws in the first loop,
-                        // because only the later column check tests it for null.
+                        // A null arrColumn is treated as empty by the first loop, and the later
+                        // column check tests it for null.
                         if (arrGrouping != null)
                         {
                             // Columns are checked before groupings, so an Account, Product or
                             // Transaction column decides the result even when a row grouping would
                             // have matched first.
-                            foreach (_Column objColumn in arrColumn)
+                            foreach (_Column objColumn in arrColumn ?? new _Column[0])
                             {
                                 if (objColumn.FieldId == (int)_SearchEntity.Account || objColumn.FieldId == (int)_SearchEntity.Product)
                                 {
