@@ -227,7 +227,7 @@ namespace Focus.RD.DataStructs
 							new ReportColumn(5, "Quantity", MasterDataType.Float),
 							new ReportColumn(6, "Passed Quantity", MasterDataType.Float),
 							new ReportColumn(7, "Failed Quantity", MasterDataType.Float),
-							new ReportColumn(8, "Approved By", MasterDataType.Float),
+							new ReportColumn(8, "Approved By", MasterDataType.Text),
 							new ReportColumn(9, "bClose", MasterDataType.Integer),
 							new ReportColumn(10, "Created Date", MasterDataType.Date),
 							new ReportColumn(11, "Created Time", MasterDataType.Time),
