@@ -217,7 +217,7 @@ namespace Focus.RD.DataStructs
             new ReportColumn(5, "Sample Size", Focus.Common.DataStructs.MasterDataType.tAmount),
             new ReportColumn(6, "Parameter Name", Focus.Common.DataStructs.MasterDataType.tString),
             new ReportColumn(7, "Min Specs", Focus.Common.DataStructs.MasterDataType.tAmount),
-            new ReportColumn(8, "Min Specs", Focus.Common.DataStructs.MasterDataType.tAmount),
+            new ReportColumn(8, "Max Specs", Focus.Common.DataStructs.MasterDataType.tAmount),
             new ReportColumn(9, "Passed From", Focus.Common.DataStructs.MasterDataType.tAmount),
             new ReportColumn(10, "Passed To", Focus.Common.DataStructs.MasterDataType.tAmount),
             new ReportColumn(11, "Tolerance", Focus.Common.DataStructs.MasterDataType.tAmount),
@@ -230,7 +230,7 @@ namespace Focus.RD.DataStructs
               oColumns.AddRange(new ReportColumn[] {
             new ReportColumn(-5, "Test Name", Focus.Common.DataStructs.MasterDataType.tString, true),
             new ReportColumn(2, "Item Name", Focus.Common.DataStructs.MasterDataType.tString),
-            new ReportColumn(3, "Item Code", Focus.Common.DataStructs.MasterDataType.tDateTime),
+            new ReportColumn(3, "Item Code", Focus.Common.DataStructs.MasterDataType.tString),
             new ReportColumn(4, "Failed Warehouse", Focus.Common.DataStructs.MasterDataType.tString),
             new ReportColumn(5, "Passed Warehouse", Focus.Common.DataStructs.MasterDataType.tString),
             new ReportColumn(6, "Allocated To", Focus.Common.DataStructs.MasterDataType.tString)});
