@@ -1076,10 +1076,10 @@ namespace Focus.RD.DataStructs
                                 lstReportColumns.Add(new ReportColumn((VTFIELDID)(5 + iLoop2), FinanceSlabs[iLoop1] + " Days", MasterDataType.Amount));
                                 iPrevNoOfDays = Convert.ToInt32(FinanceSlabs[iLoop1 + 1]);
                             }
-                            // The overflow column uses 32 + iLoop2, not 5 + iLoop2. With 3 pairs
-                            // it gets id 35 and the caption ">N Days", where N is the last day
-                            // limit.
-                            lstReportColumns.Add(new ReportColumn((VTFIELDID)(32 + iLoop2), String.Format(">{0} Days", iPrevNoOfDays), MasterDataType.Amount));
+                            // The overflow column takes the next id after the last slab, 5 + iLoop2.
+                            // With 3 pairs it gets id 8 and the caption ">N Days", where N is the
+                            // last day limit.
+                            lstReportColumns.Add(new ReportColumn((VTFIELDID)(5 + iLoop2), String.Format(">{0} Days", iPrevNoOfDays), MasterDataType.Amount));
                             iLoop2++;
                             // Hidden padding keeps adding pairs until iLoop1 reaches 14. With 3
                             // pairs the padding ids are 9, 10, 11 and 12.

@@ -284,6 +284,9 @@ namespace Enterprise.Tests
             var def = new RDDefault();
             var ledger = def.GetFAReportColumns((uint)FocusReport.Ledger, null);
             Assert.Equal(new[] { "Date", "Voucher", "Account", "Debit", "Credit", "Balance" }, ledger.Where(c => !c.Hidden).Take(6).Select(c => c.Name));
+            // Three finance slabs: the overdue summary's slab columns 5-7, then the overflow bucket 8.
+            var overdue = new RDDefault { FinanceSlabs = new[] { "0-30", "30", "31-60", "60", "61-90", "90" } }.GetFAReportColumns((uint)FocusReport.CustomerOverdueSummary, null);
+            Assert.Equal(new[] { "5:0-30 Days", "6:31-60 Days", "7:61-90 Days", "8:>90 Days" }, overdue.Where(c => !c.Hidden && c.FieldId >= 5 && c.FieldId < 24).Select(c => c.FieldId + ":" + c.Name));
             var inputs = def.GetReportInputs((uint)FocusReport.MemberPointsExpiry, null, 1);
             Assert.Equal(new[] { "Outlet", "Month to expiry" }, inputs.Select(p => p.FieldName));
             Assert.Equal((int)MasterTypeId.Outlet, inputs[0].ControlId);
