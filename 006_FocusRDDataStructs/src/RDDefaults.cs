@@ -86,12 +86,12 @@ namespace Focus.RD.DataStructs
                         break;
                 }
                 // Only a case that sets LastVal to -1 with a positive FirstVal reaches the prefix.
-                // The prefix is added to whatever caption is current at that point.
+                // The caption then becomes open-ended from the previous bound, keeping its suffix.
                 if (FirstVal > 0)
                 {
                     if (LastVal == -1)
                     {
-                        sColumn = string.Format("> {0}", sColumn);
+                        sColumn = string.Format("> {0}{1}", FirstVal - 1, sColumn.Substring(sColumn.IndexOf(' ')));
                     }
                 }
             }
