@@ -134,6 +134,7 @@ namespace Focus.RD.DataStructs
         /// <summary>
         /// DecimalInColumn
         /// </summary>
+        [DataMember]
         public byte DecimalInColumn { get; set; }
 
         /// <summary>
