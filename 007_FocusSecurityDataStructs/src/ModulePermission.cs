@@ -53,7 +53,7 @@ namespace Focus.Security.DataStructs
                                 {
                                     if (arrProfileMenus[i].MenuId == objProfile[iIndex].MenuId)
                                     {
-                                        for (int j = 0; j < objProfile[iIndex].ActionData.Length; j++)
+                                        for (int j = 0; j < objProfile[iIndex].ActionData?.Length; j++)
                                         {
                                             // An action id of 1 or below does not count as access.
                                             // Only ids above 1 grant the module.

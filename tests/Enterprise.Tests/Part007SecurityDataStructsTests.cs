@@ -37,6 +37,7 @@ namespace Enterprise.Tests
             var mp = new ModulePermission();
             Assert.True(mp.GetModulePermission(23, new[] { Perm(101, 2) }, menus, null));
             Assert.False(mp.GetModulePermission(23, new[] { Perm(101, 1) }, menus, null));
+            Assert.True(mp.GetModulePermission(23, new[] { new MenuPermission { MenuId = 101 }, Perm(101, 2) }, menus, null));
             Assert.False(mp.GetModulePermission(34, new[] { Perm(101, 2) }, menus, null));
 
             bool fa = false, inv = false;
