@@ -56,7 +56,7 @@ namespace Focus.Security.DataStructs
         [DataMember]
         public bool AllowOnAccount { get; set; }
         /// <summary>
-        /// The print and reprint limits below have no DataMember attribute. They are dropped over a
+        /// The print and reprint limits below carry the DataMember attribute. They are kept over a
         /// DataContract round trip.
         /// </summary>
         [DataMember]
@@ -71,16 +71,19 @@ namespace Focus.Security.DataStructs
         /// <summary>
         /// Gets or Sets Can't Print After Option
         /// </summary>
+        [DataMember]
         public byte CantPrintAfterOption { get; set; }
 
         /// <summary>
         /// Gets or Sets Can't Re-Print After Value
         /// </summary>
+        [DataMember]
         public int CantRePrintAfterValue { get; set; }
 
         /// <summary>
         /// Gets or Sets Can't Re-Print After Option
         /// </summary>
+        [DataMember]
         public byte CantRePrintAfterOption { get; set; }
 
         /// <summary>
