@@ -79,6 +79,8 @@ namespace Focus.Security.DataStructs
        public static bool CheckAlphaNumericForStarCase(string strString, int iMinPwd)
        {
            // Length is capped at 10, so iMinPwd above 10 rejects every password.
+           if (iMinPwd > 10)
+               return false;
            Regex regex = new Regex(@"^(?=.*\d)(?=.*[a-z])(?=.*[A-Z]).{" + iMinPwd + ",10}$", RegexOptions.IgnorePatternWhitespace);
            if (regex.IsMatch(strString))
            {

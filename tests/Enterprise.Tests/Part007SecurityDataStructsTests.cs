@@ -19,6 +19,7 @@ namespace Enterprise.Tests
             Assert.True(UserValidation.CheckAlphabets("abcdef", 6));
             Assert.True(UserValidation.CheckAlphaNumeric("abc123", 6));
             Assert.True(UserValidation.CheckAlphaNumericForStarCase("Abc123", 6));
+            Assert.False(UserValidation.CheckAlphaNumericForStarCase("Abcdefgh1234", 12));
             Assert.True(UserValidation.CheckMobileNumber("9876543210"));
             Assert.False(UserValidation.CheckMobileNumber("+919876543210"));
             Assert.True(UserValidation.CheckPhoneNumber("+91(22)-1234"));
