@@ -280,8 +280,8 @@ namespace Focus.TranSettings.DataStructs
         private byte iYTMonthofYear;
         private byte iYTDayofWeek;
         /// <summary>
-        /// RecurrenceFromDate and RecurrenceEndValue are serialized here. The matching members in
-        /// CalendarTaskSchedule are not.
+        /// RecurrenceFromDate and RecurrenceEndValue are serialized here, as are the matching
+        /// members in CalendarTaskSchedule.
         /// </summary>
         private int iRecurrenceFromDate;
         private byte iRecurrenceEndType;
@@ -627,11 +627,12 @@ namespace Focus.TranSettings.DataStructs
         [DataMember]
         public byte RecurenceEndType { set; get; }
         /// <summary>
-        /// This property and RecurenceEndValue have no [DataMember]. Under DataContract
-        /// serialization they are not written, and after a round trip they come back as 0. Add the
-        /// attribute before relying on them across a service boundary.
+        /// This property and RecurenceEndValue are marked [DataMember], so DataContract
+        /// serialization writes them and they survive a round trip across a service boundary.
         /// </summary>
+        [DataMember]
         public int RecurenceStartDate { set; get; }
+        [DataMember]
         public int RecurenceEndValue { set; get; }
         [DataMember]
         public byte HolidayType { set; get; }
