@@ -47,9 +47,10 @@ namespace Focus.TranSettings.DataStructs
         [EnumMember]
         PickTagfromtheAssetMaster,
         /// <summary>
-        /// This member has no EnumMember attribute, unlike its neighbours. It still takes the next
+        /// This member has an EnumMember attribute, like its neighbours. It takes the next
         /// implicit number, so later values count it.
         /// </summary>
+        [EnumMember]
         OptionPostentryduringTransfer,
         [EnumMember]
         OptionPostentryduringDisposal,
