@@ -219,6 +219,9 @@ namespace Focus.TranSettings.DataStructs
             CashAccount = obj.iCashAc;
             DoNotRoundOffRate = obj.DoNotRoundOffRate;
             DoNotAcceptNegQty = obj.DoNotAcceptNegQty;
+            ProductRate = obj.ProductRate;
+            LinkSeq = obj.LinkSeq;
+            AllowZeroQty = obj.AllowZeroQty;
         }
         #endregion
     }
