@@ -32,11 +32,22 @@ namespace Focus.TranSettings.DataStructs
         }
         
         /// <summary>
-        /// Copy constructor; VoucherType, Abbr, PostTDS, PostExchangeRate, PostDiscount and several
-        /// other members are not copied and keep their type defaults.
+        /// Copy constructor; copies every member of the given object.
         /// </summary>
         public VWMiscellenous(VWMiscellenous obj)
         {
+            VoucherType = obj.VoucherType;
+            Abbr = obj.Abbr;
+            UpdateInvCanBeChanged = obj.UpdateInvCanBeChanged;
+            LocalExchangeRate = obj.LocalExchangeRate;
+            PostExchangeRate = obj.PostExchangeRate;
+            PostTDS = obj.PostTDS;
+            SelectBillsBeforeAmount = obj.SelectBillsBeforeAmount;
+            PostDiscount = obj.PostDiscount;
+            InputPaymentTerms = obj.InputPaymentTerms;
+            DontCheckCreditLimit = obj.DontCheckCreditLimit;
+            PmtTermsFormula = obj.PmtTermsFormula;
+            OnlinePayment = obj.OnlinePayment;
             DefaultAccount1 = obj.DefaultAccount1;
             DefaultAccount2 = obj.DefaultAccount2;
             DueDate = obj.DueDate;
