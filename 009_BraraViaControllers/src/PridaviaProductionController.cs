@@ -706,6 +706,8 @@ namespace BraraVia.Controllers
                                                         dbObj.GetExecute(query, CompanyId, ref error);
                                                         dbObj.SetLog("document numbers updated");
                                                         Fmessages = "Posted Succesfully Completed";
+                                                        resultSr = resultSr + 1;
+                                                        Fdocn = yearfirst + (resultSr + 1).ToString();
 
                                                     }
                                                 }
