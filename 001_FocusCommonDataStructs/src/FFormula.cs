@@ -307,10 +307,11 @@ namespace Focus.Common.DataStructs
 
 		/// <summary>
 		/// Converts a condition into postfix for "&amp;&amp;" and "||" only. Each operator takes
-		/// two characters, so i skips the second one. An incoming operator pops every operator
-		/// already on the stack, so evaluation runs left to right without using the precedence
-		/// above. Tstrarr keeps the operands, split at every '&amp;' and '|', and TernaryResult
-		/// uses it to find where each operand ends.
+		/// two characters, so i skips the second one. An incoming operator pops the stacked ones
+		/// of equal or higher rank, the rank being bracket depth times 3 plus the precedence
+		/// above, so brackets group first and "&amp;&amp;" binds tighter than "||". Tstrarr keeps
+		/// the operands, split at every '&amp;' and '|', and TernaryResult uses it to find where
+		/// each operand ends.
 		/// </summary>
 		String TernaryPostfix(String strInfix)
 		{
@@ -321,6 +322,7 @@ namespace Focus.Common.DataStructs
 
 			#region Local
 			stkOpt.Clear();
+			Stack stkRank = new Stack();
 			// The whole condition is wrapped in parentheses, so index 1 is its first real
 			// character. A leading '*' or '/' is rejected there.
 			strInfix = "(" + strInfix + ")";
@@ -337,11 +339,13 @@ namespace Focus.Common.DataStructs
 				{
 					String strTemp = "";
 					cchar = "";
+					Int32 iRank = (strInfix.Substring(0,i).Count(c => c == '(') - strInfix.Substring(0,i).Count(c => c == ')'))*3 + precedence(strInfix.Substring(i,2));
 					if(stkOpt.Count==0)
 					{
 						cchar += strInfix[i].ToString();
 						cchar += strInfix[i+1].ToString();
 						stkOpt.Push(cchar);
+						stkRank.Push(iRank);
 						i++;
 						continue;
 					}
@@ -360,6 +364,8 @@ namespace Focus.Common.DataStructs
 					
 						strTemp = strInfix[i].ToString();
 						strTemp += strInfix[i+1].ToString();
+						if(iRank > (Int32)stkRank.Peek())
+							break;
 						try
 						{
 							cchar = (String)stkOpt.Pop();
@@ -369,9 +375,11 @@ namespace Focus.Common.DataStructs
 							strError = e.Message;
 							return "";
 						}
+						stkRank.Pop();
 						res_str += cchar;
 					}
 					stkOpt.Push(strTemp);
+					stkRank.Push(iRank);
 					i++;
 				}
 				else if(strInfix[i] != ' ')
@@ -379,7 +387,7 @@ namespace Focus.Common.DataStructs
 			}
 			try
 			{
-				if(stkOpt.Count>0)
+				while(stkOpt.Count>0)
 				{
 					cchar = (String)stkOpt.Pop();  //popping the rest of the items in stack.
 					res_str += cchar;
@@ -794,14 +802,21 @@ namespace Focus.Common.DataStructs
 						}
 						// A '-' that opens a group or follows '/', '*', '%' or '^' is unary. It is
 						// emitted as "@-" and never stacked. Example: "2*-3" becomes "2@-3*", and
-						// evaluation turns the "3" into "-3". A '-' after '+' never reaches this
-						// point because of the double-sign check above.
+						// evaluation turns the "3" into "-3". Before a bracketed group it is
+						// stacked as the negation '!' instead, so the whole group is negated. A
+						// '-' after '+' never reaches this point because of the double-sign check
+						// above.
 						if(strInfix[i-1]=='(' || 
 							strInfix[i-1]=='/' || 
 							strInfix[i-1]=='*' || 
 							strInfix[i-1]=='%' || 
 							strInfix[i-1]=='^')
 						{
+							if(strInfix[i] == '-' && strInfix[i+1] == '(')
+							{
+								stkOpt.Push('!');
+								break;
+							}
 							if(strInfix[i] == '-')
 							{
 								res_str += "@";		//Unary Minus
@@ -942,7 +957,7 @@ namespace Focus.Common.DataStructs
 					if(string.Compare(FNStr,"MAX",true) == 0)
 					{
 						MaxEval = string.Empty;
-						m_iIndex = strInfix.LastIndexOf(FNStr);
+						m_iIndex = strInfix.LastIndexOf(FNStr + "(");
 						MaxFlag = OpenChars = CloseChars = 0;
 						res_str = string.Empty;
 						opd1 = string.Empty;
@@ -976,6 +991,10 @@ namespace Focus.Common.DataStructs
 										opd2 = res_str;
 										// Example: "MAX(4,2*5)" is replaced by "10".
 										res_str = Math.Max(UnaryResult(opd1),UnaryResult(opd2)).ToString();
+										// A negative result after '+' or '-' is bracketed, so "5-MIN(-2,1)" becomes
+										// "5-(-2)" and not the rejected "5--2".
+										if(res_str.StartsWith("-") && m_iIndex > 0 && (strInfix[m_iIndex-1] == '+' || strInfix[m_iIndex-1] == '-'))
+											res_str = "(" + res_str + ")";
 										opd2 = opd1 = string.Empty;
 										strInfix = strInfix.Replace(MaxEval,res_str);
 										 MaxFlag = 1;
@@ -1002,7 +1021,7 @@ namespace Focus.Common.DataStructs
 						else if(string.Compare(FNStr,"MIN",true) == 0)
 					{
 						MaxEval = string.Empty;
-						m_iIndex = strInfix.LastIndexOf(FNStr);
+						m_iIndex = strInfix.LastIndexOf(FNStr + "(");
 						MaxFlag = OpenChars = CloseChars = 0;
 						res_str = string.Empty;
 						opd1 = string.Empty;
@@ -1031,6 +1050,8 @@ namespace Focus.Common.DataStructs
 									{
 										opd2 = res_str;
 										res_str = Math.Min(UnaryResult(opd1),UnaryResult(opd2)).ToString();
+										if(res_str.StartsWith("-") && m_iIndex > 0 && (strInfix[m_iIndex-1] == '+' || strInfix[m_iIndex-1] == '-'))
+											res_str = "(" + res_str + ")";
 										opd2 = opd1 = string.Empty;
 										strInfix = strInfix.Replace(MaxEval,res_str);
 										MaxFlag = 1;
@@ -1057,7 +1078,7 @@ namespace Focus.Common.DataStructs
 						else if(string.Compare(FNStr,"ROUND",true) == 0)
 					{
 						MaxEval = string.Empty;
-						m_iIndex = strInfix.LastIndexOf(FNStr);
+						m_iIndex = strInfix.LastIndexOf(FNStr + "(");
 						MaxFlag = OpenChars = CloseChars = 0;
 						res_str = string.Empty;
 						opd1 = string.Empty;
@@ -1090,6 +1111,8 @@ namespace Focus.Common.DataStructs
 										// Convert.ToInt32 and must lie between 0 and 28, or
 										// Math.Round throws.
 										res_str = Math.Round(Convert.ToDecimal(UnaryResult(opd1)),Convert.ToInt32(UnaryResult(opd2)),MidpointRounding.AwayFromZero).ToString();
+										if(res_str.StartsWith("-") && m_iIndex > 0 && (strInfix[m_iIndex-1] == '+' || strInfix[m_iIndex-1] == '-'))
+											res_str = "(" + res_str + ")";
 										opd2 = opd1 = string.Empty;
 										strInfix = strInfix.Replace(MaxEval,res_str);
 										MaxFlag = 1;
@@ -1341,7 +1364,7 @@ namespace Focus.Common.DataStructs
 					else if(string.Compare(FNStr,"COND",true) == 0)
 					{
 						MaxEval = string.Empty;
-						m_iIndex = strInfix.LastIndexOf(FNStr);
+						m_iIndex = strInfix.LastIndexOf(FNStr + "(");
 						// CondOpenBrace counts commas. Text before the first comma is the
 						// condition, text up to the second is the then value, and the rest is the
 						// else value. COND(a>1,5,7) is rebuilt as "a>1?5:7" and evaluated as a
@@ -2094,9 +2117,9 @@ namespace Focus.Common.DataStructs
 			else if(opt=="||")
 				iRes3 = ((iRes1>0) || (iRes2>0)) ? 1 : 0;
 			else if(opt == "!=")
-				iRes3 = iRes1 != iRes2 ? 1 : 0;
+				iRes3 = opd1 != opd2 ? 1 : 0;
 			else if(opt == "==")
-				iRes3 = iRes1 == iRes2 ? 1 : 0;
+				iRes3 = opd1 == opd2 ? 1 : 0;
 			else if(opt == "&")
 				iRes3 = iRes1 & iRes2;
 			else if(opt == "|")
@@ -2205,6 +2228,8 @@ namespace Focus.Common.DataStructs
 				if(strVar.CompareTo("cond") == 0 || 
 					strVar.CompareTo("min") == 0 || 
 					strVar.CompareTo("max") == 0 || 
+					strVar.CompareTo("round") == 0 || 
+					strVar.CompareTo("timediff") == 0 || 
 					strVar.CompareTo("dateadd") == 0 || 
 					strVar.CompareTo("datediff") == 0)
 					return true;
@@ -2213,6 +2238,8 @@ namespace Focus.Common.DataStructs
 			if(strVar.StartsWith("cond(") || 
 				strVar.StartsWith("min(") || 
 				strVar.StartsWith("max(") || 
+				strVar.StartsWith("round(") || 
+				strVar.StartsWith("timediff(") || 
 				strVar.StartsWith("dateadd(") || 
 				strVar.StartsWith("datediff("))
 				return true;

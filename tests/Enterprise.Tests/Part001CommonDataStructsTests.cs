@@ -25,7 +25,10 @@ namespace Enterprise.Tests
             Assert.Equal(35m, decimal.Parse(f.Result("Qty*Rate+Tax", false)));
             Assert.Equal(30m, decimal.Parse(f.Result("Qty>10?Qty*Rate:0", false)));
             Assert.Equal(1.71m, decimal.Parse(f.Result("COND(Qty>10,ROUND(Qty/7,2),0)", false)));
+            Assert.Equal(21.5m, decimal.Parse(f.Result("Qty-MIN(Rate-Qty,0)", false)));
+            Assert.Equal(-35m, decimal.Parse(f.Result("-(Qty*Rate+Tax)", false)));
             Assert.Equal("1", f.Result("Qty==12", false));
+            Assert.Equal("0", f.Result("Rate==2.4", false));
             Assert.Equal(new[] { "Qty", "Rate", "Tax" }, f.GetVariables("Qty*Rate+Tax", false));
             Assert.Equal(new[] { "Qty", "Rate" }, f.GetVariables("Qty*12+Rate/2.5", false));
         }
@@ -40,6 +43,7 @@ namespace Enterprise.Tests
             Assert.Equal("1", f.Result("HRA<Basic", false));
             Assert.Equal("1", f.Result("Basic>20000||HRA<5000", false));
             Assert.Equal("0", f.Result("Basic>20000&&HRA<5000", false));
+            Assert.Equal("1", f.Result("Basic>20000||HRA<5000&&HRA>20000?1:0", false));
             Assert.Equal("1", f.Result("Basic>=25000", false));
             Assert.Equal("0", f.Result("HRA<=9999", false));
         }
