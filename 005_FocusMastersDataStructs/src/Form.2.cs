@@ -495,10 +495,13 @@ namespace Focus.Masters.DataStructs
     public class FormConstraintFields
     {
         /// <summary>
-        /// FieldId, NewFieldId and OldFieldId all read and write this one field. Setting any of
-        /// them changes all three, and after deserialization the member written last wins.
+        /// FieldId, NewFieldId and OldFieldId each read and write their own field.
         /// </summary>
         int iFieldId;
+        [OptionalField]
+        int iNewFieldId;
+        [OptionalField]
+        int iOldFieldId;
         string strFieldName;
         object objFieldValue;
         string strFieldCaption;
@@ -512,14 +515,14 @@ namespace Focus.Masters.DataStructs
         [DataMember]
         public int NewFieldId
         {
-            get { return iFieldId; }
-            set { iFieldId = value; }
+            get { return iNewFieldId; }
+            set { iNewFieldId = value; }
         }
         [DataMember]
         public int OldFieldId
         {
-            get { return iFieldId; }
-            set { iFieldId = value; }
+            get { return iOldFieldId; }
+            set { iOldFieldId = value; }
         }
         [DataMember]
         public string FieldName
