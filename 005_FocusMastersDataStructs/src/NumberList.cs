@@ -24,7 +24,7 @@ namespace Focus.Masters.DataStructs
                 string[] list = strDefaultValue.Split(',');
                 arrNameValue = new IdNamePair[list.Length / 2];
                 // An odd item count leaves the last id without a name. The index+1 read then
-                // throws, and the partly filled array is returned with null in its unfilled slots.
+                // throws, and the pairs read so far are returned.
                 for (int index = 0, listIndex = 0; index < list.Length; index += 2)
                 {
                     // An id that is not an integer throws and ends the parse at that pair.
@@ -35,7 +35,7 @@ namespace Focus.Masters.DataStructs
             }
             catch
             {
-                return arrNameValue;
+                return arrNameValue == null ? null : Array.FindAll(arrNameValue, p => p != null);
             }
 
             return arrNameValue;

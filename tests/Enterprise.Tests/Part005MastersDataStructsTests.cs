@@ -164,6 +164,7 @@ namespace Enterprise.Tests
             var list = NumberList.CreateNumberList("101,Asset,202,Expenses");
             Assert.Equal(new[] { 101, 202 }, list.Select(p => p.ID));
             Assert.Equal("Expenses", list[1].Name);
+            Assert.Equal(new[] { 101 }, NumberList.CreateNumberList("101,Asset,x,Expenses").Select(p => p.ID));
             Assert.Equal("lblFurniture", new NumberListTypeCaptions().GetKey("Furniture"));
             Assert.Equal("Email", new NumberListTypeCaptions().GetKey("Email"));
             Assert.Equal("!^", OperatorId.GetOperatorId(7));
