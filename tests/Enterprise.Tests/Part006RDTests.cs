@@ -31,14 +31,14 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_1_CustomizationGroupsRowsWithSubTotalsAndTotal()
+        public void CustomizationGroupsRowsWithSubTotalsAndTotal()
         {
             Assert.Equal(new[] { "North|", "Acme|100.50", "Beta|20.00", "Sub Total|120.50", "South|", "Cee|5.00", "Sub Total|5.00", "Total|125.50" },
                 Customize(Grouped(new object[] { "Acme", 100.5m, "North" }, new object[] { "Beta", 20m, "North" }, new object[] { "Cee", 5m, "South" })));
         }
 
         [Fact]
-        public void J6_1_RowConditionMarksDataRowsNotTotals()
+        public void RowConditionMarksDataRowsNotTotals()
         {
             var top = new _Format { SetColumnId = 1, LabelText = "TOP", Font = FConvert.ObjectToByteArray(FConvert.GetDefaultFont()), Conditions = new[] { new _Filter { FieldId = 2, Operator = Operator.GreaterThan, CompareValue = "900" } } };
             Assert.Equal(new[] { "North|", "TOP|950.00", "Beta|20.00", "Sub Total|970.00", "South|", "Cee|5.00", "Sub Total|5.00", "Total|975.00" },
@@ -46,7 +46,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_1_AverageColumnWithFinalFormulaShowsTheFormulaInTheGrandTotal()
+        public void AverageColumnWithFinalFormulaShowsTheFormulaInTheGrandTotal()
         {
             // Sales grouped by customer (524): Margin % averages the rows in each group; its final formula gives the grand total.
             var cols = new[] { new IdNamePair(0, "h"), new IdNamePair(1, "Party") { Tag = MasterDataType.Text }, new IdNamePair(2, "Sales") { Tag = MasterDataType.Numeric },
@@ -67,7 +67,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_2_TrialBalancePlainFormatListsAccountsAndGrandTotal()
+        public void TrialBalancePlainFormatListsAccountsAndGrandTotal()
         {
             var rec = new RepRecord { ReportId = (uint)FocusReport.TrialBalance, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Plain) } };
             var tree = new Dictionary<int, FinalAccountTreeData> {
@@ -108,7 +108,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_2_PagesResumeAfterTheLastPrintedRow()
+        public void PagesResumeAfterTheLastPrintedRow()
         {
             var conv = new RDConversion(CalendarType.Gregorean);
             var rec = new RepRecord { ReportId = (uint)FocusReport.TrialBalance, RowsPerPage = 1, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Plain) } };
@@ -164,7 +164,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_2_USStandardBalanceSheetClosesWithTheAssetsTotal()
+        public void USStandardBalanceSheetClosesWithTheAssetsTotal()
         {
             foreach (int rows in new[] { 100, 2 })
             {
@@ -188,7 +188,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_3_CellSettingsFormatBooleansDatesAndSignedAmounts()
+        public void CellSettingsFormatBooleansDatesAndSignedAmounts()
         {
             var conv = new RDConversion(CalendarType.Gregorean);
             Assert.Equal("True", conv.ApplySettingOnData(true, new _Column { DataTypeId = MasterDataType.Boolean }));
@@ -200,7 +200,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_3_FilterConditionsReadOperatorsAndBrackets()
+        public void FilterConditionsReadOperatorsAndBrackets()
         {
             var conv = new RDConversion(CalendarType.Gregorean);
             var cols = new[] { new FieldData(), new FieldData { FieldId = 1, DataType = MasterDataType.String }, new FieldData { FieldId = 2, DataType = MasterDataType.Amount }, new FieldData { FieldId = 3, DataType = MasterDataType.String } };
@@ -228,7 +228,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_3_ClientOffsetMovesCreatedDate()
+        public void ClientOffsetMovesCreatedDate()
         {
             var conv = new RDConversion(CalendarType.Gregorean) { ClientOffset = -5 };
             Assert.Equal("29/02/2024", conv.SetDateFormat(StandardDataFormat.DDMMYYYY, D(2024, 3, 1), "/", (int)VTFIELDID.FDF_CREATED_DATE));
@@ -236,7 +236,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_4_AmountInWordsEnglishIndianArabic()
+        public void AmountInWordsEnglishIndianArabic()
         {
             var conv = new RDConversion(CalendarType.Gregorean);
             var txt = new StaticTextClass { DataType = MasterDataType.Amount, DecimalInColumn = 2 };
@@ -247,7 +247,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_5_GraphDataSumsValuesPerKey()
+        public void GraphDataSumsValuesPerKey()
         {
             var m = new ReportMatrix { Columns = new[] { new IdNamePair(0, "h"), new IdNamePair(1, "Region") { Tag = MasterDataType.Text }, new IdNamePair(2, "Sales") { Tag = MasterDataType.DecimalValue } },
                 ColumnData = new[] { new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "North", 100.0 }, new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "North", 50.0 }, new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "South", 30.0 } }
@@ -262,7 +262,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_6_DailyCashFlowCarriesClosingBalance()
+        public void DailyCashFlowCarriesClosingBalance()
         {
             var cf = new CashFlowMatrix { LineData = new[] {
                 new CashFlowSetData { SetType = CashFlowSetType.AccountReceivable, ID = 1, Date = D(2024, 3, 1), Amount = 50 },
@@ -279,7 +279,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_7_DefaultColumnsAndPosInputs()
+        public void DefaultColumnsAndPosInputs()
         {
             var def = new RDDefault();
             var ledger = def.GetFAReportColumns((uint)FocusReport.Ledger, null);
@@ -296,7 +296,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_7_FinancialAndInventoryReportsPromptForTheInputsTheirCodeReads()
+        public void FinancialAndInventoryReportsPromptForTheInputsTheirCodeReads()
         {
             var def = new RDDefault();
             string Ids(FocusReport r) => string.Join(",", def.GetReportInputs((uint)r, null, 0).Select(p => p.FieldId));
@@ -321,7 +321,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_8_TableScriptsCreateTheTablesTheyName()
+        public void TableScriptsCreateTheTablesTheyName()
         {
             var t = new RDDbMntTables().GetRDTables(new[] { 0 });
             Assert.Equal(62, t.Length);
@@ -333,7 +333,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_9_UAEReturnTotalsStandardRatedSalesPerEmirate()
+        public void UAEReturnTotalsStandardRatedSalesPerEmirate()
         {
             var line = new VATReturnData { TaxCode = "SR", Jurisdiction = "Dubai", Grouping = "1.b Standard rated supplies in Dubai", TaxableAmount = 1000m, VATAmount = 50m };
             var r = new VatCommon().ArrangeDataForUAE(new[] { line, line }, new VATAuditFileInput());
@@ -343,7 +343,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_9_ReturnTotalsAgreeWithTheirBoxes()
+        public void ReturnTotalsAgreeWithTheirBoxes()
         {
             var dubai = new VATReturnData { TaxCode = "SR", Jurisdiction = "Dubai", Grouping = "1.b Standard rated supplies in Dubai", TaxableAmount = 1000m, VATAmount = 50m };
             var sharjah = new VATReturnData { TaxCode = "SR", Jurisdiction = "Sharjah", Grouping = "1.c Standard rated supplies in Sharjah", TaxableAmount = 1400m, VATAmount = 70m };
@@ -359,7 +359,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_10_AsOnDateOrNoRecordPrintsEmptyDates()
+        public void AsOnDateOrNoRecordPrintsEmptyDates()
         {
             var pc = new RDPrintCommon();
             var asOn = pc.GetReportInputFields(new RepRecord { ReportId = 531, EndingDate = D(2024, 3, 31) }, new ReportPrintInput { ReportName = "Trial balance" }, null)[1].Fields;
@@ -371,7 +371,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void J6_10_PrintFieldsComeFromCurrentData()
+        public void PrintFieldsComeFromCurrentData()
         {
             CurrentData.ClearBuffer();
             CurrentData.get().CompanyName = "Demo Co";
