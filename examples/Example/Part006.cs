@@ -24,7 +24,7 @@ namespace Example
             cd.Masters = new[] { new IdNamePair(1, "Account"), new IdNamePair(5, "Branch") };
             var conv = new RDConversion(CalendarType.Gregorean);
 
-            // J6.1 customised report with groups and totals
+            // customised report with groups and totals
             var cols = new[] { new IdNamePair(0, "h"), new IdNamePair(1, "Party") { Tag = MasterDataType.Text },
                 new IdNamePair(2, "Amount") { Tag = MasterDataType.Numeric }, new IdNamePair(-5, "Region") { Tag = MasterDataType.Text } };
             var rec = new RepRecord { ReportId = 70001, Inputs = new IdValuePair[0], Columns = cols,
@@ -37,7 +37,7 @@ namespace Example
                     new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "Cee", 5m, "South" } }.Select(c => new LineData { CellData = c }).ToArray() };
             Console.WriteLine("Customised report: " + string.Join("; ", conv.ApplyCustomization(m, rec, new RDPreferenceData(0, false, true)).ColumnData.Select(Row)));
 
-            // J6.2 trial balance, plain format
+            // trial balance, plain format
             var tb = new RepRecord { ReportId = (uint)FocusReport.TrialBalance, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Plain) } };
             var tree = new Dictionary<int, FinalAccountTreeData> {
                 { 1, new FinalAccountTreeData { MasterId = 1, AccountName = "Cash", Debit = 150m, DebitYTD = 150m } },
@@ -47,20 +47,20 @@ namespace Example
                 ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
             Console.WriteLine("Trial balance: " + string.Join("; ", page.ColumnData.Select(l => l.CellData[1] + " Dr " + l.CellData[4] + " Cr " + l.CellData[5])));
 
-            // J6.3 cell rules
+            // cell rules
             Console.WriteLine("Cells: " + conv.ApplySettingOnData(-75m, new _Column { DataTypeId = MasterDataType.Amount, DecimalInColumn = 2, ColumnAlignment = 2 << 5 })
                 + ", " + conv.SetDateFormat(StandardDataFormat.DDMMMYY, D(2024, 3, 5), "-"));
 
-            // J6.4 amount in words
+            // amount in words
             var txt = new StaticTextClass { DataType = MasterDataType.Amount, DecimalInColumn = 2 };
             Console.WriteLine("In words: " + conv.GetAmountInWords("1250.5", 0, txt) + " / " + conv.GetAmountInWords("250000", 0, txt, true) + " / " + conv.GetAmountInWords("125", 1, txt));
 
-            // J6.5 graph data
+            // graph data
             var g = new ReportMatrix { Columns = new[] { new IdNamePair(0, "h"), new IdNamePair(1, "Region") { Tag = MasterDataType.Text }, new IdNamePair(2, "Sales") { Tag = MasterDataType.DecimalValue } },
                 ColumnData = new[] { new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "North", 100.0 }, new object[] { new ReportRowHeader { RowType = ReportRowType.Data }, "South", 30.0 } }.Select(c => new LineData { CellData = c }).ToArray() };
             Console.WriteLine("Graph: " + string.Join(", ", conv.PrepareGraphData(null, g, false)[0].Select(p => p.Key + "=" + p.Value)));
 
-            // J6.6 cash flow and formula typing
+            // cash flow and formula typing
             var cf = new CashFlowMatrix { LineData = new[] {
                 new CashFlowSetData { SetType = CashFlowSetType.AccountReceivable, ID = 1, Name = "Invoice 7", Date = D(2024, 3, 1), Amount = 50 },
                 new CashFlowSetData { SetType = CashFlowSetType.AccountPayable, ID = 2, Name = "Bill 3", Date = D(2024, 3, 2), Amount = -30 } } };
@@ -68,22 +68,22 @@ namespace Example
                 + "; detail: " + string.Join("; ", conv.GetDetailCashFlow(cf, D(2024, 3, 1), D(2024, 3, 31), 0, 100).Select(Row))
                 + "; formula types: " + conv.GetTypeOfFormula("12") + ", " + conv.GetTypeOfFormula("sqlmf1"));
 
-            // J6.7 default columns and inputs
+            // default columns and inputs
             var def = new RDDefault();
             Console.WriteLine("Ledger columns: " + string.Join(", ", def.GetFAReportColumns((uint)FocusReport.Ledger, null).Where(c => !c.Hidden).Select(c => c.Name))
                 + "; member points expiry inputs: " + string.Join(", ", def.GetReportInputs((uint)FocusReport.MemberPointsExpiry, null, cd.CompanyId).Select(p => p.FieldName))
                 + "; trial balance is summary: " + def.IsSummaryReport((uint)FocusReport.TrialBalance));
 
-            // J6.8 table scripts
+            // table scripts
             var tables = new RDDbMntTables().GetRDTables(new[] { 0, 1 });
             Console.WriteLine("Table scripts: " + tables.Length + ", first " + tables[0].Tag + ", alters " + new RDDbMntTables().GetRDAlters(1).Length);
 
-            // J6.9 VAT return (UAE)
+            // VAT return (UAE)
             var line = new VATReturnData { TaxCode = "SR", Jurisdiction = "Dubai", Grouping = "1.b Standard rated supplies in Dubai", TaxableAmount = 1000m, VATAmount = 50m };
             var vat = new VatCommon().ArrangeDataForUAE(new[] { line, line }, new VATAuditFileInput());
             Console.WriteLine("UAE return: DXB " + vat.BodyData["DXB"].Amount + " VAT " + vat.BodyData["DXB"].VATAmount);
 
-            // J6.10 print field catalogue
+            // print field catalogue
             var groups = new RDPrintCommon().GetReportInputFields(new RepRecord { ReportId = (uint)FocusReport.Ledger, StartingDate = D(2024, 3, 1), EndingDate = D(2024, 3, 31) },
                 new ReportPrintInput { ReportName = "Ledger", UserName = cd.UserName }, new[] { "0-30", "31-60" });
             Console.WriteLine("Print fields: " + string.Join("; ", groups.Select(gr => gr.GroupName + " (" + gr.Fields.Length + ")")) + "; company " + groups[0].Fields[0].Values[0]);
