@@ -233,7 +233,7 @@ namespace Focus.RD.DataStructs
             // Input 3 of the record selects the layout: 1 for monthly, 2 for tag-wise, and
             // anything else for a plain layout. The same value is passed to GetDrCrBalance, so
             // layouts 1 and 2 show netted columns.
-            int iCounter = 0, iInnerCounter = 0, iStart = 0, iFormatType = Convert.ToInt32(FConvert.GetInputValue(objRec.Inputs, 3));
+            int iCounter = 0, iInnerCounter = 0, iStart = 0, iFormatType = Convert.ToInt32(FConvert.GetInputValue(objRec.Inputs, RepRecField.ColumnType));
             LineData objLineData = null;
             objLineData = new LineData();
             switch (iFormatType)

@@ -29,11 +29,11 @@ namespace Focus.RD.DataStructs
             // back to it after the debit pass.
             int iLength = STATIC_COLUMNS = STATIC_VERT_COLUMNS;
             int iCellArrayAdjust = 0;
-            int iFormatType = Convert.ToInt32(FConvert.GetInputValue(objRec.Inputs, 3));
+            int iFormatType = Convert.ToInt32(FConvert.GetInputValue(objRec.Inputs, RepRecField.ColumnType));
             List<LineData> arrLineData = new List<LineData>();
             if (arrMasters != null)
             {
-                if (FConvert.GetInputValue(objRec.Inputs, 3) == 1)
+                if (FConvert.GetInputValue(objRec.Inputs, RepRecField.ColumnType) == 1)
                     iCellArrayAdjust = 12;
                 // Each dimension master adds FIXED_TAG_COLUMNS cells; format 1 adds 12 more cells
                 // for the monthwise budget values written at the end of the row.

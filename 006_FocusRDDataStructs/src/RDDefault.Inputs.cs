@@ -50,7 +50,7 @@ namespace Focus.RD.DataStructs
                     arrParameters.Add(new _Parameter(1, "Format", string.Join(",", Enum.GetNames(typeof(FinalReportFormat))), ((int)FinalReportFormat.Plain).ToString()));
                     if ((FocusReport)iReportId != FocusReport.FinalAccountSchedules)
                         arrParameters.Add(new _Parameter(2, "Group level", string.Empty, ReportInputType.Number));
-                    arrParameters.Add(new _Parameter(3, "Column type", string.Join(",", Enum.GetNames(typeof(FinalReportColumnType))), ((int)FinalReportColumnType.None).ToString()));
+                    arrParameters.Add(new _Parameter(RepRecField.ColumnType, "Column type", string.Join(",", Enum.GetNames(typeof(FinalReportColumnType))), ((int)FinalReportColumnType.None).ToString()));
                     if ((FocusReport)iReportId == FocusReport.TradingAndProfitAndLoss)
                         arrParameters.Add(new _Parameter(8, "Month-wise", "0", ReportInputType.Bool));
                     if ((FocusReport)iReportId == FocusReport.ProfitAndLoss || (FocusReport)iReportId == FocusReport.TradingAndProfitAndLoss || (FocusReport)iReportId == FocusReport.BalanceSheet)
