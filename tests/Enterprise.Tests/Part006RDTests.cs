@@ -54,7 +54,7 @@ namespace Enterprise.Tests
             var m = new ReportMatrix { EndOfFile = true, Columns = cols, ExtraColumns = cols.Select(c => new FieldData { FieldId = c.ID }).ToArray(),
                 ColumnData = new[] { new object[] { "A", 100m, 80m, 20m, "North" }, new object[] { "B", 200m, 140m, 30m, "North" }, new object[] { "C", 300m, 255m, 15m, "South" } }
                     .Select(c => new LineData { CellData = new object[] { new ReportRowHeader { RowType = ReportRowType.Data } }.Concat(c).ToArray() }).ToArray() };
-            var rec = new RepRecord { ReportId = 524, Inputs = new IdValuePair[0], Columns = cols, ReportCustomize = new _Reports { ReportId = 524, Layout = new _Layout { Columns = new[] {
+            var rec = new RepRecord { ReportId = (uint)FocusReport.SalesGroupedByCustomer, Inputs = new IdValuePair[0], Columns = cols, ReportCustomize = new _Reports { ReportId = (uint)FocusReport.SalesGroupedByCustomer, Layout = new _Layout { Columns = new[] {
                 new _Column { ColumnId = 1, FieldId = 1, DataTypeId = MasterDataType.Text },
                 new _Column { ColumnId = 2, FieldId = 2, DataTypeId = MasterDataType.Amount, DecimalInColumn = 2 },
                 new _Column { ColumnId = 3, FieldId = 3, DataTypeId = MasterDataType.Amount, DecimalInColumn = 2 },
@@ -315,8 +315,8 @@ namespace Enterprise.Tests
             Assert.Equal((int)MasterTypeId.Product, def.GetReportInputs((uint)FocusReport.StockValuation, null, 0)[0].ControlId);
 
             // Printed with the prompts of report 562, the account and the slabs given are listed.
-            var rec = new RepRecord { ReportId = 562, EndingDate = D(2024, 3, 31), Masters = new[] { new ComboData(7, "Acme") }, Inputs = new[] { new IdValuePair(8, 30), new IdValuePair(9, 60) } };
-            var fields = new RDPrintCommon().GetReportInputFields(rec, new ReportPrintInput { ReportName = "Ageing", ReportParameters = def.GetReportInputs(562, null, 0) }, null)[1].Fields;
+            var rec = new RepRecord { ReportId = (uint)FocusReport.CustomerAgeingSummaryBillwise, EndingDate = D(2024, 3, 31), Masters = new[] { new ComboData(7, "Acme") }, Inputs = new[] { new IdValuePair(8, 30), new IdValuePair(9, 60) } };
+            var fields = new RDPrintCommon().GetReportInputFields(rec, new ReportPrintInput { ReportName = "Ageing", ReportParameters = def.GetReportInputs((uint)FocusReport.CustomerAgeingSummaryBillwise, null, 0) }, null)[1].Fields;
             Assert.Equal(new[] { "Account=Acme", "Slab 1=30", "Slab 2=60" }, fields.Skip(5).Select(f => f.Name + "=" + f.Values[0]));
         }
 
@@ -362,11 +362,11 @@ namespace Enterprise.Tests
         public void AsOnDateOrNoRecordPrintsEmptyDates()
         {
             var pc = new RDPrintCommon();
-            var asOn = pc.GetReportInputFields(new RepRecord { ReportId = 531, EndingDate = D(2024, 3, 31) }, new ReportPrintInput { ReportName = "Trial balance" }, null)[1].Fields;
+            var asOn = pc.GetReportInputFields(new RepRecord { ReportId = (uint)FocusReport.TrialBalance, EndingDate = D(2024, 3, 31) }, new ReportPrintInput { ReportName = "Trial balance" }, null)[1].Fields;
             Assert.Equal(new object[] { "", new Date(D(2024, 3, 31), CalendarType.Gregorean).ToString() }, new[] { asOn[2].Values[0], asOn[3].Values[0] });
             var none = pc.GetReportInputFields(null, new ReportPrintInput { ReportName = "Trial balance" }, null)[1].Fields;
             Assert.Equal(new object[] { "", "", "" }, new[] { none[2].Values[0], none[3].Values[0], none[4].Values[0] });
-            var ageing = pc.GetReportInputFields(new RepRecord { ReportId = 562, EndingDate = D(2024, 9, 30) }, new ReportPrintInput { ReportName = "Ageing", DateFormat = "dd-MMM-yyyy" }, null)[1].Fields;
+            var ageing = pc.GetReportInputFields(new RepRecord { ReportId = (uint)FocusReport.CustomerAgeingSummaryBillwise, EndingDate = D(2024, 9, 30) }, new ReportPrintInput { ReportName = "Ageing", DateFormat = "dd-MMM-yyyy" }, null)[1].Fields;
             Assert.Equal(new object[] { "", "30-Sep-2024", " [ As on date 30-Sep-2024 ]" }, new[] { ageing[2].Values[0], ageing[3].Values[0], ageing[4].Values[0] });
         }
 
@@ -377,7 +377,7 @@ namespace Enterprise.Tests
             CurrentData.get().CompanyName = "Demo Co";
             CurrentData.get().Masters = new[] { new IdNamePair(5, "Branch") };
             var pc = new RDPrintCommon();
-            var groups = pc.GetReportInputFields(new RepRecord { ReportId = 500, StartingDate = D(2024, 3, 1), EndingDate = D(2024, 3, 31) }, new ReportPrintInput { ReportName = "Ledger" }, null);
+            var groups = pc.GetReportInputFields(new RepRecord { ReportId = (uint)FocusReport.Ledger, StartingDate = D(2024, 3, 1), EndingDate = D(2024, 3, 31) }, new ReportPrintInput { ReportName = "Ledger" }, null);
             Assert.Equal(new[] { "Company fields", "Report fields", "Page fields", "Miscellaneous", "Account details" }, groups.Select(g => g.GroupName));
             Assert.Equal("Demo Co", groups[0].Fields[0].Values[0]);
             Assert.Equal("Ledger", groups[1].Fields[0].Values[0]);
