@@ -31,9 +31,7 @@ namespace Focus.RD.DataStructs
             if (m_dClientOffset != 0 && ((FieldId == (int)TransactionPlugins.CreatedDate || FieldId == (int)TransactionPlugins.CreatedTime) || (SubParentId == -1 && (FieldId == (int)FieldInfo.EntryDate || FieldId == (int)FieldInfo.EntryTime))))
             {
                 int iTime = 0;
-                int iTranslatedDate = iDate;
-                FConvert.TranslateTimeZone(ref iTranslatedDate, ref iTime, m_dClientOffset, m_objCalType);
-                iDate = iTranslatedDate;
+                FConvert.TranslateTimeZone(ref iDate, ref iTime, m_dClientOffset, m_objCalType);
             }
 
             Date oDateObj = null;
