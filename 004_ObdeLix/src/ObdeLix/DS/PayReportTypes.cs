@@ -6,7 +6,7 @@ using ObdeLix.Infrastructure;
 
 namespace ObdeLix.DS
 {
-    // Types the pay report field lists (PayReportDS.2/.3) name and no file holds.
+    // Types the pay report field lists (PayReportDS.Modules.cs, PayReportDS.Payroll.cs) name and no file holds.
 
     /// <summary>Salary component kinds, numbered as ComponentType.</summary>
     public enum Components
