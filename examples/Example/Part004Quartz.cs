@@ -10,7 +10,7 @@ using Quartz;
 
 namespace Example
 {
-    // J4.15: QuartzSchdule_Helper's scheduler on the Quartz tables of company 36's PostgreSQL database (004_ObdeLix/Sql/quartz.sql,
+    // QuartzSchdule_Helper's scheduler on the Quartz tables of company 36's PostgreSQL database (004_ObdeLix/Sql/quartz.sql,
     // loaded by 009_BraraViaControllers/Sql/setup.sh).
     static class Part004Quartz
     {
