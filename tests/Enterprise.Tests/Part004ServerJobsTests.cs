@@ -61,7 +61,7 @@ namespace Enterprise.Tests
             Assert.Equal(new Dictionary<string, string> { ["FEMALE"] = "2", ["MALE"] = "1" }, info.lstDashletData.ToDictionary(d => d.xAxis, d => d.yAxis.Single()));
 
             Assert.Equal("Total Employees", engine.GetVariables(DashletModuleType.Hr)[1].Name);
-            Assert.Equal("Head Count by Gender", engine.GetDataSetType(DashletModuleType.Hr).Single(p => p.ID == 102).Name);
+            Assert.Equal("Head Count by Gender", engine.GetDataSetType(DashletModuleType.Hr).Single(p => p.ID == (int)DashletIdType.Gender).Name);
             Assert.Equal("Gender", engine.GetXAxisFields(new[] { (int)DashletIdType.Gender }, false).Single().FieldCaption);
         }
 
