@@ -12,7 +12,7 @@ namespace Example
             Console.WriteLine("J3.3 company 36 has code " + DatabaseWrapper.GetCompanyCode(36) + "; 71 in base 36 is " + DatabaseWrapper.Base36Encode(71));
             string hidden = FEncryption.Encrypt("secret".ToCharArray());
             Console.WriteLine("J3.4 secret -> " + hidden + " -> " + FEncryption.Decrypt(hidden) + "; 3DES round trip: " + EncryptDecrypt.DecryptString(EncryptDecrypt.EncryptString("voucher 42", "key"), "key"));
-            // J3.1 needs PostgreSQL with the sample databases (009_BraraViaControllers/Sql/setup.sh).
+            // Needs PostgreSQL with the sample databases (009_BraraViaControllers/Sql/setup.sh).
             object first = DatabaseWrapper.ExecuteScalar(36, "select top 1 sName from mCore_Warehouse order by iMasterId", out string error);
             Console.WriteLine("J3.1 company 36's database " + DatabaseWrapper.GetDataBaseName(36) + ", first warehouse: " + (error ?? first));
         }
