@@ -85,20 +85,20 @@ namespace Focus.Common.DataStructs
         // Normally this will have more bytes than what was compressed
         public static byte[] DeCompress(byte[] buffer, int iLength)
         {
-            byte[] TklArray = null;
+            byte[] decompressData = null;
             using (MemoryStream inFile = new MemoryStream())
             {
                 inFile.Write(buffer, 0, buffer.Length);
                 inFile.Position = 0;
                 using (GZipStream DeCompress = new GZipStream(inFile, CompressionMode.Decompress))
                 {
-                    TklArray = new byte[iLength + 100];
-                    ReadAllBytesFromStream(DeCompress, TklArray);
-                    Array.Resize(ref TklArray, TklArray.Length - 2);
+                    decompressData = new byte[iLength + 100];
+                    ReadAllBytesFromStream(DeCompress, decompressData);
+                    Array.Resize(ref decompressData, decompressData.Length - 2);
                 }
             }
 
-            return TklArray;
+            return decompressData;
         }
         public static Param Convert(object obj)
         {

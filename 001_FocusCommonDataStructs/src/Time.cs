@@ -169,8 +169,8 @@ namespace Focus.Common.DataStructs
 			get
 			{
 				int iVal		=	m_iTime;
-				int iMin		=	(iVal&255);
-				return iMin;
+				int iSec		=	(iVal&255);
+				return iSec;
 			}
 			set
 			{
