@@ -234,7 +234,7 @@ namespace Focus.Common.DataStructs
                         BodyBW.Write(iFieldId);
                         BodyBW.Write(iRow);
                         BodyBW.Write((Byte)datatype);
-                        BodyBW.Write((Int32)iData);
+                        BodyBW.Write(iData);
                         break;
                     case MasterDataType.Fraction:
                         // Only the decimals' trailing '0' and then the point are trimmed, so "12.500" is
@@ -304,7 +304,7 @@ namespace Focus.Common.DataStructs
                 do
                 {
                     HeaderBR.BaseStream.Position = iNext;
-                    iNext += (Int32)22;
+                    iNext += 22;
                     HDR.iHeaderId = HeaderBR.ReadInt32();
                 }
                 while (HDR.iHeaderId != iHeaderId);

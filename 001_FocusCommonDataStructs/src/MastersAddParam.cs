@@ -111,7 +111,7 @@ namespace Focus.Common.DataStructs
         {
             get
             {
-                return (Convert.ToByte((Convert.ToInt32(iFlags & (int)384) >> 7)));
+                return (Convert.ToByte((Convert.ToInt32(iFlags & 384) >> 7)));
             }
             set
             {

@@ -20,92 +20,92 @@ namespace Focus.Common.DataStructs
         /// </summary>
         [EnumMember] VOUCHERMASK = 0xFF00,
         [Description("Opening balances")]
-        [EnumMember] OPBAL = (int)((int)0x01 << 8),
+        [EnumMember] OPBAL = 0x01 << 8,
         [Description("Opening stocks")]
-        [EnumMember] IOPBA = (int)((int)0x02 << 8),
+        [EnumMember] IOPBA = 0x02 << 8,
         [Description("Purchases voucher")]
-        [EnumMember] PURCH = (int)((int)0x03 << 8),
+        [EnumMember] PURCH = 0x03 << 8,
         [Description("Receipts from production")]
-        [EnumMember] PRREC = (int)((int)0x04 << 8),
+        [EnumMember] PRREC = 0x04 << 8,
         [Description("Returns from Shop floor")]
-        [EnumMember] PRDRT = (int)((int)0x04 << 8) + 32,
+        [EnumMember] PRDRT = (0x04 << 8) + 32,
         [Description("Material receipt notes")]
-        [EnumMember] MATRN = (int)((int)0x05 << 8),
+        [EnumMember] MATRN = 0x05 << 8,
         [Description("Job Work Receipts")]
-        [EnumMember] JWREC = (int)((int)0x06 << 8),
+        [EnumMember] JWREC = 0x06 << 8,
         [Description("Sales return")]
-        [EnumMember] SARET = (int)((int)0x07 << 8),
+        [EnumMember] SARET = 0x07 << 8,
         [Description("Excesses in stock")]
-        [EnumMember] IEXCE = (int)((int)0x08 << 8),
+        [EnumMember] IEXCE = 0x08 << 8,
         [Description("Purchases quotation")]
-        [EnumMember] PQUOT = (int)((int)0x09 << 8),
+        [EnumMember] PQUOT = 0x09 << 8,
         [Description("Purchases order")]
-        [EnumMember] PORDR = (int)((int)0x0A << 8),
+        [EnumMember] PORDR = 0x0A << 8,
         [Description("Production process")]
-        [EnumMember] WDONE = (int)((int)0x0B << 8),
+        [EnumMember] WDONE = 0x0B << 8,
         [Description("Stock transfer")]
-        [EnumMember] IIDST = (int)((int)0x0C << 8),
+        [EnumMember] IIDST = 0x0C << 8,
         [Description("Sales invoices")]
-        [EnumMember] SALES = (int)((int)0x0D << 8),
+        [EnumMember] SALES = 0x0D << 8,
         [Description("Journal entries")]
-        [EnumMember] JOURN = (int)((int)0x0E << 8),
+        [EnumMember] JOURN = 0x0E << 8,
         [Description("Debit note")]
-        [EnumMember] DEBNT = (int)((int)0x0F << 8),
+        [EnumMember] DEBNT = 0x0F << 8,
         [Description("Credit note")]
-        [EnumMember] CRDNT = (int)((int)0x10 << 8),
+        [EnumMember] CRDNT = 0x10 << 8,
         /// <summary>
         /// Empty description; any code showing Description text gets nothing for this kind.
         /// </summary>
         [Description("")]
-        [EnumMember] IDJRN = (int)((int)0x11 << 8),
+        [EnumMember] IDJRN = 0x11 << 8,
         [Description("Receipt")]
-        [EnumMember] CASHR = (int)((int)0x12 << 8),
+        [EnumMember] CASHR = 0x12 << 8,
         [Description("Payment")]
-        [EnumMember] CASHP = (int)((int)0x13 << 8),
+        [EnumMember] CASHP = 0x13 << 8,
         [Description("Petty cash")]
-        [EnumMember] PETIC = (int)((int)0x14 << 8),
+        [EnumMember] PETIC = 0x14 << 8,
         [Description("Shortages in stock")]
-        [EnumMember] ISHOR = (int)((int)0x15 << 8),
+        [EnumMember] ISHOR = 0x15 << 8,
         [Description("Sales order")]
-        [EnumMember] SORDR = (int)((int)0x16 << 8),
+        [EnumMember] SORDR = 0x16 << 8,
         [Description("Post-dated receipt")]
-        [EnumMember] MEMOR = (int)((int)0x17 << 8),
+        [EnumMember] MEMOR = 0x17 << 8,
         [Description("Delivery note")]
-        [EnumMember] DLVCH = (int)((int)0x18 << 8),
+        [EnumMember] DLVCH = 0x18 << 8,
         [Description("Purchases return")]
-        [EnumMember] PURET = (int)((int)0x19 << 8),
+        [EnumMember] PURET = 0x19 << 8,
         [Description("Issues to production")]
-        [EnumMember] PRDIS = (int)((int)0x1A << 8),
+        [EnumMember] PRDIS = 0x1A << 8,
         [Description("Job work issues")]
-        [EnumMember] JWISS = (int)((int)0x1B << 8),
+        [EnumMember] JWISS = 0x1B << 8,
         [Description("Post-dated payment")]
-        [EnumMember] MEMOP = (int)((int)0x1C << 8),
+        [EnumMember] MEMOP = 0x1C << 8,
 
         /// <summary>
         /// Trailing numbers in these comments give the high-byte number, not the enum value; SQUOT
         /// is 29 &lt;&lt; 8 = 7424.
         /// </summary>
         [Description("Sales quotation")]
-        [EnumMember] SQUOT = (int)((int)0x1D << 8), //29
+        [EnumMember] SQUOT = 0x1D << 8, //29
 
         [Description("Job order")]
-        [EnumMember] JORDR = (int)((int)0x1e << 8), //30
+        [EnumMember] JORDR = 0x1e << 8, //30
 
         [Description("Material requisition")]
-        [EnumMember] REQSN = (int)((int)0x1f << 8), //31
+        [EnumMember] REQSN = 0x1f << 8, //31
 
         [Description("Request For quote")]
-        [EnumMember] REQFQ = (int)((int)0x20 << 8), //32
+        [EnumMember] REQFQ = 0x20 << 8, //32
 
         [Description("Forex journal voucher")]
-        [EnumMember] FRXJV = (int)((int)0x21 << 8), //33
+        [EnumMember] FRXJV = 0x21 << 8, //33
 
         /// <summary>
         /// Last plain kind before POSSALES; new kinds continue the high-byte numbering after
         /// WMSSTKCHK, not after this.
         /// </summary>
         [Description("Normalized journal entries")]
-        [EnumMember] NJOURN = (int)((int)0x22 << 8), //34
+        [EnumMember] NJOURN = 0x22 << 8, //34
 
 
         /// <summary>
@@ -119,53 +119,53 @@ namespace Focus.Common.DataStructs
 
         //WMS VOUCHERTYPES
         [Description("WMS ASN")]
-        [EnumMember] WMSASN = (int)((int)0x23 << 8), //35
+        [EnumMember] WMSASN = 0x23 << 8, //35
 
         /// <summary>
         /// WMS kinds use the same high-byte scheme, so VOUCHERMASK applies to them as well.
         /// </summary>
         [Description("WMS RTS")]
-        [EnumMember] WMSRTS = (int)((int)0x24 << 8), // 36
+        [EnumMember] WMSRTS = 0x24 << 8, // 36
 
         [Description("WMS Put Away")]
-        [EnumMember] WMSPUTAWAY = (int)((int)0x25 << 8),//37
+        [EnumMember] WMSPUTAWAY = 0x25 << 8,//37
 
         [Description("WMS Put Away Confirmation")]
-        [EnumMember] WMSPUTAWAYCONF = (int)((int)0x26 << 8),//38
+        [EnumMember] WMSPUTAWAYCONF = 0x26 << 8,//38
 
         [Description("WMS Move Request")]
-        [EnumMember] WMSMOVEREQ = (int)((int)0x27 << 8),//39
+        [EnumMember] WMSMOVEREQ = 0x27 << 8,//39
 
         [Description("WMS Move Confirmation")]
-        [EnumMember] WMSMOVECONF = (int)((int)0x28 << 8),//40
+        [EnumMember] WMSMOVECONF = 0x28 << 8,//40
 
         [Description("WMS Replinishment request")]
-        [EnumMember] WMSREPLREQ = (int)((int)0x29 << 8),//41
+        [EnumMember] WMSREPLREQ = 0x29 << 8,//41
 
         [Description("WMS Replinishment confirmation")]
-        [EnumMember] WMSREPLCONF = (int)((int)0x2A << 8),//42
+        [EnumMember] WMSREPLCONF = 0x2A << 8,//42
 
         [Description("WMS Pick List")]
-        [EnumMember] WMSPICKLIST = (int)((int)0x2B << 8),//43
+        [EnumMember] WMSPICKLIST = 0x2B << 8,//43
 
         [Description("WMS Pick confirmation")]
-        [EnumMember] WMSPICKCONF = (int)((int)0x2C << 8),//44
+        [EnumMember] WMSPICKCONF = 0x2C << 8,//44
 
         [Description("WMS Dispatch request")]
-        [EnumMember] WMSDISPREQ = (int)((int)0x2D << 8),//45
+        [EnumMember] WMSDISPREQ = 0x2D << 8,//45
 
         [Description("WMS Dispatch confirmation")]
-        [EnumMember] WMSDISPCONF = (int)((int)0x2E<<8),//46
+        [EnumMember] WMSDISPCONF = 0x2E<<8,//46
 
         [Description("WMS Sales return note")]
-        [EnumMember] WMSSARET= (int)((int)0x2F << 8),//47
+        [EnumMember] WMSSARET= 0x2F << 8,//47
 
         /// <summary>
         /// Highest high-byte number in use is 0x30; a new kind must take an unused number so
         /// masking stays unambiguous.
         /// </summary>
         [Description("Stock check")]
-        [EnumMember] WMSSTKCHK = (int)((int)0x30 << 8),//48
+        [EnumMember] WMSSTKCHK = 0x30 << 8,//48
         ALLVTTYPES = VOUCHERMASK,
 
     }

@@ -285,7 +285,7 @@ namespace Focus.DatabaseFactory
         }
         public static Database GetDatabase(int iCompId, int iInstanceId = -1, bool bReplicationServer = false)
         {
-            var objDatabase = (GenericDatabase)null;
+            GenericDatabase objDatabase = null;
             if (iCompId > 0)
             {
                 Int16 iYear = Convert.ToInt16(iCompId % 36);
@@ -295,7 +295,7 @@ namespace Focus.DatabaseFactory
                     iCompId = iCompId - iLast;
                 if (iInstanceId < 0)
                 {
-                    var instance = (Instances[])null;
+                    Instances[] instance = null;
                     if (bReplicationServer)
                         instance = m_lstInsances.Where(p => p.iCompId == iOrigCompId && p.ReplicationServer == true).ToArray();
                     else
