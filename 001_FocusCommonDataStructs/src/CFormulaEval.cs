@@ -497,8 +497,7 @@ namespace Focus.Common.DataStructs
                 i = 0;
                 for (; i < iNetCount; i++)
                 {
-                    var temp = OPEN;
-                    strTemp = temp + strTemp;
+                    strTemp = OPEN + strTemp;
                 }
             }
 
@@ -894,8 +893,7 @@ namespace Focus.Common.DataStructs
                 strOne = strInfix;
                 strOne = strOne.Replace(OPENING_BRACES.ToString(), string.Empty);
                 strOne = strOne.Replace(CLOSING_BRACES.ToString(), string.Empty);
-                var n = Convert.ToDouble(strOne);
-                return n;
+                return Convert.ToDouble(strOne);
             }
             catch
             {

@@ -51,24 +51,18 @@ namespace Focus.DatabaseFactory
                 }
                 else if (chArr[i] >= 256)
                 {
-                    string s1 = s;
-                    string s2 = "0";
                     int k = chArr[i];
-                    s = s1 + s2 + k.ToString("x");
+                    s = s + "0" + k.ToString("x");
                 }
                 else if (chArr[i] >= 16)
                 {
-                    string s3 = s;
-                    string s4 = "00";
                     int l = chArr[i];
-                    s = s3 + s4 + l.ToString("x");
+                    s = s + "00" + l.ToString("x");
                 }
                 else
                 {
-                    string s5 = s;
-                    string s6 = "000";
                     int i1 = chArr[i];
-                    s = s5 + s6 + i1.ToString("x");
+                    s = s + "000" + i1.ToString("x");
                 }
             }
             return s;
