@@ -119,16 +119,16 @@ namespace Focus.Masters.DataStructs
         public int GetActTypeByName(string strActType)
         {
             IList<IdNamePair> idNamePair = CreateAccountTypes();
-            int native = 0;
+            int actType = 0;
             for (int count = 0; count < idNamePair.Count; count++)
             {
                 if (string.Compare(idNamePair[count].Name, strActType) == 0)
                 {
-                    native = Convert.ToInt32(idNamePair[count].Tag);
+                    actType = Convert.ToInt32(idNamePair[count].Tag);
                     break;
                 }
             }
-            return native;
+            return actType;
         }
 
         /// <summary>

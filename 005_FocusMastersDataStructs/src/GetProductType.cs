@@ -113,16 +113,16 @@ namespace Focus.Masters.DataStructs
         public int GetProdTypeByName(string strProductType)
         {
             IList<IdNamePair> idNamePair = CreateProductTypes();
-            int native = 0;
+            int productType = 0;
             for (int count = 0; count < idNamePair.Count; count++)
             {
                 if (string.Compare(idNamePair[count].Name, strProductType) == 0)
                 {
-                    native = Convert.ToInt32(idNamePair[count].Tag);
+                    productType = Convert.ToInt32(idNamePair[count].Tag);
                     break;
                 }
             }
-            return native;
+            return productType;
         }
         #endregion
 
