@@ -66,7 +66,7 @@ namespace Focus.Masters.DataStructs
                         // Tables are split by whether TableType is zero. The two branches copy the
                         // same properties apart from IsHidden and the name filter, so a new
                         // property has to be added to both.
-                        if (Tabs[i].Tables[j].TableType != 0)
+                        if (Tabs[i].Tables[j].TableType != FormTableType.Header)
                         {
                             for (int k = 0; k < Tabs[i].Tables[j].Fields.Length; k++)
                             {

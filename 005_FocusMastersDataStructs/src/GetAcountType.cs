@@ -83,8 +83,6 @@ namespace Focus.Masters.DataStructs
         {
             int actType = 0;
 
-            // Id 35 has no named AccountType member and is checked by its number. It must stay in
-            // step with the entry for 35 in CreateAccountTypes.
             if (iAccountTypeId == (int)AccountType.Cash || iAccountTypeId == (int)AccountType.Bank
                 || iAccountTypeId == (int)AccountType.Customer || iAccountTypeId == (int)AccountType.Vendor
                 || iAccountTypeId == (int)AccountType.CustomerOrVendor || iAccountTypeId == (int)AccountType.Assets
@@ -94,7 +92,7 @@ namespace Focus.Masters.DataStructs
                 || iAccountTypeId == (int)AccountType.ShortTermInvestment || iAccountTypeId == (int)AccountType.SinkingFundPayable
                 || iAccountTypeId == (int)AccountType.PropertyPlantAndEquipment || iAccountTypeId == (int)AccountType.PreferredDividends
                 || iAccountTypeId == (int)AccountType.Prospect || iAccountTypeId == (int)AccountType.Inventory
-                || iAccountTypeId == (int)AccountType.FixedAssets || iAccountTypeId == 35 || iAccountTypeId == (int)AccountType.Employee
+                || iAccountTypeId == (int)AccountType.FixedAssets || iAccountTypeId == (int)AccountType.CashPettyCash || iAccountTypeId == (int)AccountType.Employee
                 || iAccountTypeId == (int)AccountType.AssetsLiabilities || iAccountTypeId == (int)AccountType.TrustReceipt
                 ) { actType = 1; }
 
@@ -266,7 +264,7 @@ namespace Focus.Masters.DataStructs
                 objNamePairs.Add(new IdNamePair((int)AccountType.Inventory, "Inventory", 1));
                 objNamePairs.Add(new IdNamePair((int)AccountType.FixedAssets, "FixedAssets", 1));
                 objNamePairs.Add(new IdNamePair((int)AccountType.TradingAccount, "Trading Account", 2));
-                objNamePairs.Add(new IdNamePair(35, "Cash/Petty Cash Account", 1));
+                objNamePairs.Add(new IdNamePair((int)AccountType.CashPettyCash, "Cash/Petty Cash Account", 1));
                 objNamePairs.Add(new IdNamePair((int)AccountType.Employee, "Employee", 1));
                 objNamePairs.Add(new IdNamePair((int)AccountType.AssetsLiabilities, "Assets / Liabilities", 1));
                 objNamePairs.Add(new IdNamePair((int)AccountType.IncomeExpense, "Income / Expense", 2));

@@ -349,7 +349,7 @@ namespace Focus.Masters.DataStructs
                 // type 2 gets one quantity column from vCore_ProductBalances. Any other type gets
                 // no balance columns. All of them use data type 6 and FieldId 0, so they do not
                 // match any defined field.
-                if (MasterTypeId == 1)
+                if (MasterTypeId == (int)Common.DataStructs.MasterTypeId.Account)
                 {
                     fieldsDtls = new FieldsDtls();
                     fieldsDtls.Caption = "Net Balance";
@@ -414,7 +414,7 @@ namespace Focus.Masters.DataStructs
                     fieldsDtls.MaxVal = 0;
                     FieldsDtlsList.Add(fieldsDtls);
                 }
-                else if (MasterTypeId == 2)
+                else if (MasterTypeId == (int)Common.DataStructs.MasterTypeId.Product)
                 {
                     fieldsDtls = new FieldsDtls();
                     fieldsDtls.Caption = "Balance Quantity";
@@ -567,7 +567,7 @@ namespace Focus.Masters.DataStructs
                             fieldInfo.FieldId = Tabs[i].Tables[j].Fields[k].FieldId;
                             fieldInfo.FieldCaption = Tabs[i].Tables[j].Fields[k].FieldCaption;
                             fieldInfo.iTagType = Tabs[i].Tables[j].Fields[k].iTagType;
-                            fieldInfo.IncrementalField = Tabs[i].Tables[j].Fields[k].Behaviour == 5;
+                            fieldInfo.IncrementalField = Tabs[i].Tables[j].Fields[k].Behaviour == (int)ControlBehaviourType.Incremental;
                             fieldInfoList.Add(fieldInfo);
                         }
                         tableInfo.FieldInfo = fieldInfoList.ToArray();
