@@ -42,7 +42,7 @@ namespace Focus.TranSettings.DataStructs
         /// </summary>
         private short iWeekStartFrom = (short)-1;
         private DefaultCurrency oCurrency;
-        private CalendarType oCalType = (CalendarType)1;
+        private CalendarType oCalType = CalendarType.Gregorean;
         private CompanyPreferences oPreferences;
         private IdNamePair[] arrMasters;
         private IdNamePair[] arrDefaultEmail;
