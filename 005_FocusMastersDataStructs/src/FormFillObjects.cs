@@ -70,8 +70,6 @@ namespace Focus.Masters.DataStructs
                         {
                             for (int k = 0; k < Tabs[i].Tables[j].Fields.Length; k++)
                             {
-                                 // fn is only read, and only in the other branch.
-                                 var fn = Tabs[i].Tables[j].Fields[k].FieldName;
                                 FormFields objFld = new FormFields();
                                 objFld.IsHidden = Tabs[i].Tables[j].Fields[k].IsHidden;
                                 objFld.DataTypeId = Tabs[i].Tables[j].Fields[k].DataTypeId;

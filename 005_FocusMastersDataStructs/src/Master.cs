@@ -108,7 +108,6 @@ namespace Focus.Masters.DataStructs
                         {
                             for (int i = 0; i < Tabs[j].Tables[k].Fields.Length; i++)
                             {
-                                string strfieldname = Tabs[j].Tables[k].Fields[i].FieldName;
                                 FieldsDtls fieldsDtls = new FieldsDtls();
                                 fieldsDtls.IsHidden = Tabs[j].Tables[k].Fields[i].IsHidden;
                                 fieldsDtls.DataType = Tabs[j].Tables[k].Fields[i].DataTypeId;
