@@ -37,7 +37,7 @@ namespace Focus.Masters.DataStructs
                         {
                             // The Tag and the filter are both converted to int so the boxed Tag
                             // can be compared with the enum value.
-                            if (Convert.ToInt32(objAccountList[count].Tag) == (int)Convert.ToInt64(objAccountFilter))
+                            if (Convert.ToInt32(objAccountList[count].Tag) == (int)objAccountFilter)
                                 objTempIdNamePairList.Add(objAccountList[count]);
                         }
                         AccountTpes = objTempIdNamePairList;

@@ -40,7 +40,7 @@ namespace Focus.TranSettings.DataStructs
         /// <summary>
         /// The default is -1, so "not set" is distinct from a real week-start value such as 0.
         /// </summary>
-        private short iWeekStartFrom = (short)-1;
+        private short iWeekStartFrom = -1;
         private DefaultCurrency oCurrency;
         private CalendarType oCalType = CalendarType.Gregorean;
         private CompanyPreferences oPreferences;
@@ -323,7 +323,7 @@ namespace Focus.TranSettings.DataStructs
         {
             int i = 0;
             string sName = String.Empty;
-            if (arrMasters == null || iTagId == (int)-1) { return String.Empty; }
+            if (arrMasters == null || iTagId == -1) { return String.Empty; }
             for (i = 0; i < arrMasters.Length; i++)
             {
                 if (arrMasters[i].ID == iTagId)
