@@ -275,7 +275,7 @@ namespace BraraVia.Controllers
                 string Cmessages = string.Empty;
                 string ItemName = string.Empty;
                 string Swarehous = string.Empty;
-                int DebitNote1 = 0;
+                int IssueVoucherType = 0;
                 List<int> passingNms = new List<int>();
                 List<int> failuerNms = new List<int>();
                 if (PostingData.Count > 0)
@@ -589,7 +589,7 @@ namespace BraraVia.Controllers
                                         DataSet dSResults4 = ClsDataAcceslayer.GetData1(@"select iVoucherType from cCore_Vouchers_0 where sAbbr='NDT74'", CompanyId, ref error);
                                         if (dSResults4 != null && dSResults4.Tables[0].Rows.Count != 0)
                                         {
-                                            DebitNote1 = Convert.ToInt32(dSResults4.Tables[0].Rows[0]["iVoucherType"]);
+                                            IssueVoucherType = Convert.ToInt32(dSResults4.Tables[0].Rows[0]["iVoucherType"]);
                                         }
 
                                         var jsonString = JsonConvert.SerializeObject(new BraraVia.Models.PostingData
@@ -598,7 +598,7 @@ namespace BraraVia.Controllers
                                         });
 
                                         string SERVER_API_IP1 = WebConfigurationManager.AppSettings["Server_API_IP"];
-                                        string Result = Focus8API.Post(SERVER_API_IP1 + "/Transactions/" + DebitNote1, jsonString, SessionId, ref error);
+                                        string Result = Focus8API.Post(SERVER_API_IP1 + "/Transactions/" + IssueVoucherType, jsonString, SessionId, ref error);
                                         dbObj.SetLog("API Data" + Result);
                                         if (Result != null)
                                         {
@@ -664,18 +664,18 @@ namespace BraraVia.Controllers
 
                                                     };
                                                 ht.Add(h6);
-                                                int DebitNote2 = 0;
+                                                int ReceiptVoucherType = 0;
                                                 DataSet dSResults21 = ClsDataAcceslayer.GetData1(@"select iVoucherType from cCore_Vouchers_0 where sAbbr='NDT75'", CompanyId, ref error);
                                                 if (dSResults21 != null && dSResults21.Tables[0].Rows.Count != 0)
                                                 {
-                                                    DebitNote2 = Convert.ToInt32(dSResults21.Tables[0].Rows[0]["iVoucherType"]);
+                                                    ReceiptVoucherType = Convert.ToInt32(dSResults21.Tables[0].Rows[0]["iVoucherType"]);
                                                 }
                                                 var jsonString1 = JsonConvert.SerializeObject(new BraraVia.Models.PostingData
                                                 {
                                                     data = new List<Hashtable> { new Hashtable { { "Header", h1 }, { "Body", ht } } }
                                                 });
                                                 string SERVER_API_IP2 = WebConfigurationManager.AppSettings["Server_API_IP"];
-                                                string Result1 = Focus8API.Post(SERVER_API_IP1 + "/Transactions/" + DebitNote2, jsonString1, SessionId, ref error);
+                                                string Result1 = Focus8API.Post(SERVER_API_IP1 + "/Transactions/" + ReceiptVoucherType, jsonString1, SessionId, ref error);
                                                 dbObj.SetLog("API Data" + Result1);
                                                 if (Result1 != null)
                                                 {
@@ -692,7 +692,7 @@ namespace BraraVia.Controllers
                                                         suscessCount = suscessCount + 1;
                                                         failuerNms.Add(PostingData[i].MainRowNo);
                                                         string SERVER_API_IP = WebConfigurationManager.AppSettings["Server_API_IP"];
-                                                         Focus8API.Delete(SERVER_API_IP + "/Transactions/" + DebitNote1 + "/" + IssueDocNo, "", SessionId, ref error);
+                                                         Focus8API.Delete(SERVER_API_IP + "/Transactions/" + IssueVoucherType + "/" + IssueDocNo, "", SessionId, ref error);
                                                     }
                                                     else
                                                     {
