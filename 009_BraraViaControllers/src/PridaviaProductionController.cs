@@ -320,7 +320,7 @@ namespace BraraVia.Controllers
                         int date1 = ClsDataAcceslayer.GetDateToInt(Convert.ToDateTime(Bdate));
                         int date2 = ClsDataAcceslayer.GetDateToInt(Convert.ToDateTime(PostingData[i].ChallanDate));
                         int Prcdno= Convert.ToInt32(PostingData[i].ProductionOrdNo);
-                        int ProdOrdijint = 0;
+                        int ProdOrdId = 0;
                         //Intermediate Items Array
                         List<Intermediateitem> itemList = new List<Intermediateitem>();
                         if (InterMediateArray == null || InterMediateArray.Count== 0)
@@ -359,7 +359,7 @@ namespace BraraVia.Controllers
                                 productNo = Convert.ToInt32(ProdOrd_ds.Tables[0].Rows[0]["iProdOrderId"]);
                             }
                                 
-                            ProdOrdijint = productNo;
+                            ProdOrdId = productNo;
                             string InsertOparations = $@"INSERT INTO tMrp_ProdOrder_0
                                                    --(iProdOrderId,sProdOrderNo,iDate,iDueDate,iOrderStatus,iVaraintId,iTagFilterId,iTagFilterValue,iCreatedBy,iModifiedby)
                                                    (iProdOrderId, sProdOrderNo, iDate, iDueDate, sRemarks, iOrderStatus, iWareHouseId, iVaraintId, iIssueType, sSONO, iCustomer, sSpecialInstruction,sRefOrderNo,iType,iPDRID,iMainProdId,iCreatedDate,iCreatedTime,iModifiedDate,iModifiedTime,iCreatedBy,iModifiedBy,iTagFilterId,iTagFilterValue,sBatchNo) 
@@ -391,7 +391,7 @@ namespace BraraVia.Controllers
                         }
                         else
                         {
-                            ProdOrdijint = Prcdno;
+                            ProdOrdId = Prcdno;
                             h1 = new Hashtable
                             {
                                 { "DocNo", Fdocn },
@@ -651,7 +651,7 @@ namespace BraraVia.Controllers
                                                     decimal AlterQtyToBase = Convert.ToDecimal(Ds2.Tables[0].Rows[0]["fQty"]);
 
                                                 }
-                                                decimal Rate = GettingRateForReceipts(ProdOrdijint, CompanyId);
+                                                decimal Rate = GettingRateForReceipts(ProdOrdId, CompanyId);
                                                 h6 = new Hashtable
                                                     {
                                                             { "Item__Id",ReceiptItemName },
