@@ -780,8 +780,8 @@ namespace BraraVia.Controllers
                 {
                     vaiirntId = Convert.ToInt32(dsResults5.Tables[0].Rows[0]["VariantdId"]);
                 }
-                List<BomVars> BomId2 = new List<BomVars>();
-                List<BomOp> BomId3 = new List<BomOp>();
+                List<BomVars> BomVariants = new List<BomVars>();
+                List<BomOp> BomOutputs = new List<BomOp>();
                 DataSet BomIds1 = ClsDataAcceslayer.GetData1($@"select BVH.iVariantId , concat(concat(bh.sName, '-- ( '), bvh.sName,' )') as BomNamewithVariants
                                     From mMRP_BomVariantHeader BVH  
                                     inner Join mMRP_BomHeader BH On BH.iBomId = BVH.iBomId where bvh.iBomId={BomId} order by BVH.iVariantId desc", CompanyId, ref error);
@@ -789,10 +789,10 @@ namespace BraraVia.Controllers
                 {
                     for (int i = 0; i < BomIds1.Tables[0].Rows.Count; i++)
                     {
-                        BomVars BomId4 = new BomVars();
-                        BomId4.BomVarId = Convert.ToInt32(BomIds1.Tables[0].Rows[i]["iVariantId"]);
-                        BomId4.BomdVarName = Convert.ToString(BomIds1.Tables[0].Rows[i]["BomNamewithVariants"]);
-                        BomId2.Add(BomId4);
+                        BomVars Variant = new BomVars();
+                        Variant.BomVarId = Convert.ToInt32(BomIds1.Tables[0].Rows[i]["iVariantId"]);
+                        Variant.BomdVarName = Convert.ToString(BomIds1.Tables[0].Rows[i]["BomNamewithVariants"]);
+                        BomVariants.Add(Variant);
                     }
                 }
                 DataSet BomIds = ClsDataAcceslayer.GetData1($@"select bvh.iVariantId,mp.sName from mMRP_BomHeader bh 
@@ -804,10 +804,10 @@ namespace BraraVia.Controllers
                 {
                     for (int i = 0; i < BomIds.Tables[0].Rows.Count; i++)
                     {
-                        BomOp BomId4 = new BomOp();
-                        BomId4.BomOpid = Convert.ToInt32(BomIds.Tables[0].Rows[i]["iVariantId"]);
-                        BomId4.BomopName = Convert.ToString(BomIds.Tables[0].Rows[i]["sName"]);
-                        BomId3.Add(BomId4);
+                        BomOp Output = new BomOp();
+                        Output.BomOpid = Convert.ToInt32(BomIds.Tables[0].Rows[i]["iVariantId"]);
+                        Output.BomopName = Convert.ToString(BomIds.Tables[0].Rows[i]["sName"]);
+                        BomOutputs.Add(Output);
                     }
                 }
                 DataSet dsResults3 = ClsDataAcceslayer.GetData1($@"select Top 1 sProdOrderNo,prob.iProdOrderId,abs(prob.fQuantity) as Quantity,iVaraintId from tMrp_ProdOrder_0 pro 
@@ -842,9 +842,9 @@ namespace BraraVia.Controllers
                         ProdNo = ProductionOrderNo,
                         ExistQnty = ExistingQnty,
                         ReqQnty = RequestedQnty,
-                        Bom = BomId2,
+                        Bom = BomVariants,
                         BomId = BomId,
-                        BomdOp = BomId3
+                        BomdOp = BomOutputs
                     });
                 }
                 else
@@ -853,9 +853,9 @@ namespace BraraVia.Controllers
                     {
                         result = true,
                         checkData = 2,
-                        Bom = BomId2,
+                        Bom = BomVariants,
                         BomId = BomId,
-                        BomdOp = BomId3
+                        BomdOp = BomOutputs
                     });
                 }
             }
@@ -869,7 +869,7 @@ namespace BraraVia.Controllers
         {
             try
             {
-                List<BomOp> BomId2 = new List<BomOp>();
+                List<BomOp> BomOutputs = new List<BomOp>();
                 DataSet BomIds = ClsDataAcceslayer.GetData1($@"select bvh.iVariantId,mp.sName from mMRP_BomHeader bh 
                                     join mMRP_BomVariantHeader bvh on bvh.iBomId=bh.iBomId
                                     JOIN mMRP_BOMBody vb on vb.iVariantId=bvh.iVariantId
@@ -879,13 +879,13 @@ namespace BraraVia.Controllers
                 {
                     for (int i = 0; i < BomIds.Tables[0].Rows.Count; i++)
                     {
-                        BomOp BomId1 = new BomOp();
-                        BomId1.BomOpid = Convert.ToInt32(BomIds.Tables[0].Rows[i]["iVariantId"]);
-                        BomId1.BomopName = Convert.ToString(BomIds.Tables[0].Rows[i]["sName"]);
-                        BomId2.Add(BomId1);
+                        BomOp Output = new BomOp();
+                        Output.BomOpid = Convert.ToInt32(BomIds.Tables[0].Rows[i]["iVariantId"]);
+                        Output.BomopName = Convert.ToString(BomIds.Tables[0].Rows[i]["sName"]);
+                        BomOutputs.Add(Output);
                     }
                 }
-                return Json(new { result = true, Bom = BomId2 });
+                return Json(new { result = true, Bom = BomOutputs });
             }
             catch (Exception ex)
             {
