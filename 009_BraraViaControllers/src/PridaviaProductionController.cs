@@ -103,7 +103,6 @@ namespace BraraVia.Controllers
             List<MultiDropDown> products1 = new List<MultiDropDown>();
             List<MultiDropDown> products2 = new List<MultiDropDown>();
             List<MultiDropDown> products3 = new List<MultiDropDown>();
-            List<MasterData> Apps = new List<MasterData>();
             try
             {
 
@@ -272,7 +271,6 @@ namespace BraraVia.Controllers
                 string Smessages = string.Empty;
                 string Fmessages = string.Empty;
                 string Emessages = string.Empty;
-                string Cmessages = string.Empty;
                 string ItemName = string.Empty;
                 string Swarehous = string.Empty;
                 int IssueVoucherType = 0;
@@ -627,7 +625,6 @@ namespace BraraVia.Controllers
                                                 h1["ProdQty"] = PostingData[i].Quantity;
                                                 h1["IssueDocNo"] = IssueDocNo;
                                                 h1["Entry Type__Id"] = 85;
-                                                decimal Qyty = 0;
                                                 string Itemname= string.Empty;
                                                 int Unit = 0;
                                                 int ReceiptItemName = 0;
@@ -674,7 +671,6 @@ namespace BraraVia.Controllers
                                                 {
                                                     data = new List<Hashtable> { new Hashtable { { "Header", h1 }, { "Body", ht } } }
                                                 });
-                                                string SERVER_API_IP2 = WebConfigurationManager.AppSettings["Server_API_IP"];
                                                 string Result1 = Focus8API.Post(SERVER_API_IP1 + "/Transactions/" + ReceiptVoucherType, jsonString1, SessionId, ref error);
                                                 dbObj.SetLog("API Data" + Result1);
                                                 if (Result1 != null)
@@ -691,8 +687,7 @@ namespace BraraVia.Controllers
                                                         dbObj.GetQueryExe(query1, CompanyId, ref error);
                                                         suscessCount = suscessCount + 1;
                                                         failuerNms.Add(PostingData[i].MainRowNo);
-                                                        string SERVER_API_IP = WebConfigurationManager.AppSettings["Server_API_IP"];
-                                                         Focus8API.Delete(SERVER_API_IP + "/Transactions/" + IssueVoucherType + "/" + IssueDocNo, "", SessionId, ref error);
+                                                         Focus8API.Delete(SERVER_API_IP1 + "/Transactions/" + IssueVoucherType + "/" + IssueDocNo, "", SessionId, ref error);
                                                     }
                                                     else
                                                     {
@@ -768,7 +763,6 @@ namespace BraraVia.Controllers
                 decimal RequestedQnty = 0;
                 int IntermediateProduct = 0;
                 int BomId = 0;
-                List<InputItems> BomId1 = new List<InputItems>();
                 DataSet dsResults4 = ClsDataAcceslayer.GetData1($"select iBomId from mMRP_BomVariantHeader where iVariantId in(select iBOM as VariantdId from muCore_Product_Replenishment where iMasterId={Productid})", CompanyId, ref error);
                 if (dsResults4 != null && dsResults4.Tables[0].Rows.Count > 0)
                 {
