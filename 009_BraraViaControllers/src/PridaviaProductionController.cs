@@ -433,7 +433,7 @@ namespace BraraVia.Controllers
                                         Description = Convert.ToString(dsResults3.Tables[0].Rows[0]["sName"]);
                                         Unit__Id = Convert.ToInt32(dsResults3.Tables[0].Rows[0]["iDefaultBaseUnit"]);
                                     }
-                                    if (GetDsIntValue($"select Count(iProductType) [ResultValue] from mCore_Product where iStatus<>5 and iMasterId={Convert.ToInt32(itemsLts[k].ProductName)} and iProductType in(1,5)", CompanyId) == 1)
+                                    if (GetDsIntValue($"select Count(iProductType) [ResultValue] from mCore_Product where iStatus<>5 and iMasterId={itemsLts[k].ProductName} and iProductType in(1,5)", CompanyId) == 1)
                                     {
                                         decimal rate = GetBomRate(itemsLts[k].ProductName, BomId, CompanyId);
                                         decimal Gross = Quantity * rate;
