@@ -103,7 +103,6 @@ namespace BraraVia.Controllers
             List<MultiDropDown> products1 = new List<MultiDropDown>();
             List<MultiDropDown> products2 = new List<MultiDropDown>();
             List<MultiDropDown> products3 = new List<MultiDropDown>();
-            List<MasterData> Apps = new List<MasterData>();
             try
             {
 
@@ -272,10 +271,9 @@ namespace BraraVia.Controllers
                 string Smessages = string.Empty;
                 string Fmessages = string.Empty;
                 string Emessages = string.Empty;
-                string Cmessages = string.Empty;
                 string ItemName = string.Empty;
                 string Swarehous = string.Empty;
-                int DebitNote1 = 0;
+                int IssueVoucherType = 0;
                 List<int> passingNms = new List<int>();
                 List<int> failuerNms = new List<int>();
                 if (PostingData.Count > 0)
@@ -320,7 +318,7 @@ namespace BraraVia.Controllers
                         int date1 = ClsDataAcceslayer.GetDateToInt(Convert.ToDateTime(Bdate));
                         int date2 = ClsDataAcceslayer.GetDateToInt(Convert.ToDateTime(PostingData[i].ChallanDate));
                         int Prcdno= Convert.ToInt32(PostingData[i].ProductionOrdNo);
-                        int ProdOrdijint = 0;
+                        int ProdOrdId = 0;
                         //Intermediate Items Array
                         List<Intermediateitem> itemList = new List<Intermediateitem>();
                         if (InterMediateArray == null || InterMediateArray.Count== 0)
@@ -359,7 +357,7 @@ namespace BraraVia.Controllers
                                 productNo = Convert.ToInt32(ProdOrd_ds.Tables[0].Rows[0]["iProdOrderId"]);
                             }
                                 
-                            ProdOrdijint = productNo;
+                            ProdOrdId = productNo;
                             string InsertOparations = $@"INSERT INTO tMrp_ProdOrder_0
                                                    --(iProdOrderId,sProdOrderNo,iDate,iDueDate,iOrderStatus,iVaraintId,iTagFilterId,iTagFilterValue,iCreatedBy,iModifiedby)
                                                    (iProdOrderId, sProdOrderNo, iDate, iDueDate, sRemarks, iOrderStatus, iWareHouseId, iVaraintId, iIssueType, sSONO, iCustomer, sSpecialInstruction,sRefOrderNo,iType,iPDRID,iMainProdId,iCreatedDate,iCreatedTime,iModifiedDate,iModifiedTime,iCreatedBy,iModifiedBy,iTagFilterId,iTagFilterValue,sBatchNo) 
@@ -391,7 +389,7 @@ namespace BraraVia.Controllers
                         }
                         else
                         {
-                            ProdOrdijint = Prcdno;
+                            ProdOrdId = Prcdno;
                             h1 = new Hashtable
                             {
                                 { "DocNo", Fdocn },
@@ -435,7 +433,7 @@ namespace BraraVia.Controllers
                                         Description = Convert.ToString(dsResults3.Tables[0].Rows[0]["sName"]);
                                         Unit__Id = Convert.ToInt32(dsResults3.Tables[0].Rows[0]["iDefaultBaseUnit"]);
                                     }
-                                    if (GetDsIntValue($"select Count(iProductType) [ResultValue] from mCore_Product where iStatus<>5 and iMasterId={Convert.ToInt32(itemsLts[k].ProductName)} and iProductType in(1,5)", CompanyId) == 1)
+                                    if (GetDsIntValue($"select Count(iProductType) [ResultValue] from mCore_Product where iStatus<>5 and iMasterId={itemsLts[k].ProductName} and iProductType in(1,5)", CompanyId) == 1)
                                     {
                                         decimal rate = GetBomRate(itemsLts[k].ProductName, BomId, CompanyId);
                                         decimal Gross = Quantity * rate;
@@ -589,7 +587,7 @@ namespace BraraVia.Controllers
                                         DataSet dSResults4 = ClsDataAcceslayer.GetData1(@"select iVoucherType from cCore_Vouchers_0 where sAbbr='NDT74'", CompanyId, ref error);
                                         if (dSResults4 != null && dSResults4.Tables[0].Rows.Count != 0)
                                         {
-                                            DebitNote1 = Convert.ToInt32(dSResults4.Tables[0].Rows[0]["iVoucherType"]);
+                                            IssueVoucherType = Convert.ToInt32(dSResults4.Tables[0].Rows[0]["iVoucherType"]);
                                         }
 
                                         var jsonString = JsonConvert.SerializeObject(new BraraVia.Models.PostingData
@@ -598,7 +596,7 @@ namespace BraraVia.Controllers
                                         });
 
                                         string SERVER_API_IP1 = WebConfigurationManager.AppSettings["Server_API_IP"];
-                                        string Result = Focus8API.Post(SERVER_API_IP1 + "/Transactions/" + DebitNote1, jsonString, SessionId, ref error);
+                                        string Result = Focus8API.Post(SERVER_API_IP1 + "/Transactions/" + IssueVoucherType, jsonString, SessionId, ref error);
                                         dbObj.SetLog("API Data" + Result);
                                         if (Result != null)
                                         {
@@ -627,7 +625,6 @@ namespace BraraVia.Controllers
                                                 h1["ProdQty"] = PostingData[i].Quantity;
                                                 h1["IssueDocNo"] = IssueDocNo;
                                                 h1["Entry Type__Id"] = 85;
-                                                decimal Qyty = 0;
                                                 string Itemname= string.Empty;
                                                 int Unit = 0;
                                                 int ReceiptItemName = 0;
@@ -651,7 +648,7 @@ namespace BraraVia.Controllers
                                                     decimal AlterQtyToBase = Convert.ToDecimal(Ds2.Tables[0].Rows[0]["fQty"]);
 
                                                 }
-                                                decimal Rate = GettingRateForReceipts(ProdOrdijint, CompanyId);
+                                                decimal Rate = GettingRateForReceipts(ProdOrdId, CompanyId);
                                                 h6 = new Hashtable
                                                     {
                                                             { "Item__Id",ReceiptItemName },
@@ -664,18 +661,17 @@ namespace BraraVia.Controllers
 
                                                     };
                                                 ht.Add(h6);
-                                                int DebitNote2 = 0;
+                                                int ReceiptVoucherType = 0;
                                                 DataSet dSResults21 = ClsDataAcceslayer.GetData1(@"select iVoucherType from cCore_Vouchers_0 where sAbbr='NDT75'", CompanyId, ref error);
                                                 if (dSResults21 != null && dSResults21.Tables[0].Rows.Count != 0)
                                                 {
-                                                    DebitNote2 = Convert.ToInt32(dSResults21.Tables[0].Rows[0]["iVoucherType"]);
+                                                    ReceiptVoucherType = Convert.ToInt32(dSResults21.Tables[0].Rows[0]["iVoucherType"]);
                                                 }
                                                 var jsonString1 = JsonConvert.SerializeObject(new BraraVia.Models.PostingData
                                                 {
                                                     data = new List<Hashtable> { new Hashtable { { "Header", h1 }, { "Body", ht } } }
                                                 });
-                                                string SERVER_API_IP2 = WebConfigurationManager.AppSettings["Server_API_IP"];
-                                                string Result1 = Focus8API.Post(SERVER_API_IP1 + "/Transactions/" + DebitNote2, jsonString1, SessionId, ref error);
+                                                string Result1 = Focus8API.Post(SERVER_API_IP1 + "/Transactions/" + ReceiptVoucherType, jsonString1, SessionId, ref error);
                                                 dbObj.SetLog("API Data" + Result1);
                                                 if (Result1 != null)
                                                 {
@@ -691,8 +687,7 @@ namespace BraraVia.Controllers
                                                         dbObj.GetQueryExe(query1, CompanyId, ref error);
                                                         suscessCount = suscessCount + 1;
                                                         failuerNms.Add(PostingData[i].MainRowNo);
-                                                        string SERVER_API_IP = WebConfigurationManager.AppSettings["Server_API_IP"];
-                                                         Focus8API.Delete(SERVER_API_IP + "/Transactions/" + DebitNote1 + "/" + IssueDocNo, "", SessionId, ref error);
+                                                         Focus8API.Delete(SERVER_API_IP1 + "/Transactions/" + IssueVoucherType + "/" + IssueDocNo, "", SessionId, ref error);
                                                     }
                                                     else
                                                     {
@@ -768,7 +763,6 @@ namespace BraraVia.Controllers
                 decimal RequestedQnty = 0;
                 int IntermediateProduct = 0;
                 int BomId = 0;
-                List<InputItems> BomId1 = new List<InputItems>();
                 DataSet dsResults4 = ClsDataAcceslayer.GetData1($"select iBomId from mMRP_BomVariantHeader where iVariantId in(select iBOM as VariantdId from muCore_Product_Replenishment where iMasterId={Productid})", CompanyId, ref error);
                 if (dsResults4 != null && dsResults4.Tables[0].Rows.Count > 0)
                 {
@@ -780,8 +774,8 @@ namespace BraraVia.Controllers
                 {
                     vaiirntId = Convert.ToInt32(dsResults5.Tables[0].Rows[0]["VariantdId"]);
                 }
-                List<BomVars> BomId2 = new List<BomVars>();
-                List<BomOp> BomId3 = new List<BomOp>();
+                List<BomVars> BomVariants = new List<BomVars>();
+                List<BomOp> BomOutputs = new List<BomOp>();
                 DataSet BomIds1 = ClsDataAcceslayer.GetData1($@"select BVH.iVariantId , concat(concat(bh.sName, '-- ( '), bvh.sName,' )') as BomNamewithVariants
                                     From mMRP_BomVariantHeader BVH  
                                     inner Join mMRP_BomHeader BH On BH.iBomId = BVH.iBomId where bvh.iBomId={BomId} order by BVH.iVariantId desc", CompanyId, ref error);
@@ -789,10 +783,10 @@ namespace BraraVia.Controllers
                 {
                     for (int i = 0; i < BomIds1.Tables[0].Rows.Count; i++)
                     {
-                        BomVars BomId4 = new BomVars();
-                        BomId4.BomVarId = Convert.ToInt32(BomIds1.Tables[0].Rows[i]["iVariantId"]);
-                        BomId4.BomdVarName = Convert.ToString(BomIds1.Tables[0].Rows[i]["BomNamewithVariants"]);
-                        BomId2.Add(BomId4);
+                        BomVars Variant = new BomVars();
+                        Variant.BomVarId = Convert.ToInt32(BomIds1.Tables[0].Rows[i]["iVariantId"]);
+                        Variant.BomdVarName = Convert.ToString(BomIds1.Tables[0].Rows[i]["BomNamewithVariants"]);
+                        BomVariants.Add(Variant);
                     }
                 }
                 DataSet BomIds = ClsDataAcceslayer.GetData1($@"select bvh.iVariantId,mp.sName from mMRP_BomHeader bh 
@@ -804,10 +798,10 @@ namespace BraraVia.Controllers
                 {
                     for (int i = 0; i < BomIds.Tables[0].Rows.Count; i++)
                     {
-                        BomOp BomId4 = new BomOp();
-                        BomId4.BomOpid = Convert.ToInt32(BomIds.Tables[0].Rows[i]["iVariantId"]);
-                        BomId4.BomopName = Convert.ToString(BomIds.Tables[0].Rows[i]["sName"]);
-                        BomId3.Add(BomId4);
+                        BomOp Output = new BomOp();
+                        Output.BomOpid = Convert.ToInt32(BomIds.Tables[0].Rows[i]["iVariantId"]);
+                        Output.BomopName = Convert.ToString(BomIds.Tables[0].Rows[i]["sName"]);
+                        BomOutputs.Add(Output);
                     }
                 }
                 DataSet dsResults3 = ClsDataAcceslayer.GetData1($@"select Top 1 sProdOrderNo,prob.iProdOrderId,abs(prob.fQuantity) as Quantity,iVaraintId from tMrp_ProdOrder_0 pro 
@@ -842,9 +836,9 @@ namespace BraraVia.Controllers
                         ProdNo = ProductionOrderNo,
                         ExistQnty = ExistingQnty,
                         ReqQnty = RequestedQnty,
-                        Bom = BomId2,
+                        Bom = BomVariants,
                         BomId = BomId,
-                        BomdOp = BomId3
+                        BomdOp = BomOutputs
                     });
                 }
                 else
@@ -853,9 +847,9 @@ namespace BraraVia.Controllers
                     {
                         result = true,
                         checkData = 2,
-                        Bom = BomId2,
+                        Bom = BomVariants,
                         BomId = BomId,
-                        BomdOp = BomId3
+                        BomdOp = BomOutputs
                     });
                 }
             }
@@ -869,7 +863,7 @@ namespace BraraVia.Controllers
         {
             try
             {
-                List<BomOp> BomId2 = new List<BomOp>();
+                List<BomOp> BomOutputs = new List<BomOp>();
                 DataSet BomIds = ClsDataAcceslayer.GetData1($@"select bvh.iVariantId,mp.sName from mMRP_BomHeader bh 
                                     join mMRP_BomVariantHeader bvh on bvh.iBomId=bh.iBomId
                                     JOIN mMRP_BOMBody vb on vb.iVariantId=bvh.iVariantId
@@ -879,13 +873,13 @@ namespace BraraVia.Controllers
                 {
                     for (int i = 0; i < BomIds.Tables[0].Rows.Count; i++)
                     {
-                        BomOp BomId1 = new BomOp();
-                        BomId1.BomOpid = Convert.ToInt32(BomIds.Tables[0].Rows[i]["iVariantId"]);
-                        BomId1.BomopName = Convert.ToString(BomIds.Tables[0].Rows[i]["sName"]);
-                        BomId2.Add(BomId1);
+                        BomOp Output = new BomOp();
+                        Output.BomOpid = Convert.ToInt32(BomIds.Tables[0].Rows[i]["iVariantId"]);
+                        Output.BomopName = Convert.ToString(BomIds.Tables[0].Rows[i]["sName"]);
+                        BomOutputs.Add(Output);
                     }
                 }
-                return Json(new { result = true, Bom = BomId2 });
+                return Json(new { result = true, Bom = BomOutputs });
             }
             catch (Exception ex)
             {
