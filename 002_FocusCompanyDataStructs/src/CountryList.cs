@@ -154,7 +154,7 @@ namespace Focus.Company.DataStructs
             Add(pair);
             pair = new CompanyPair() { Name = "Cocos (Keeling) Islands", Code = "CCK", CurrencyCode = "AUD" };
             Add(pair);
-            pair = new CompanyPair() { Name = "Colombia", Code = "COL", CurrencyCode = "CLP" };
+            pair = new CompanyPair() { Name = "Colombia", Code = "COL", CurrencyCode = "COP" };
             Add(pair);
             pair = new CompanyPair() { Name = "Comoros", Code = "COM", CurrencyCode = "KMF" };
             Add(pair);

@@ -15,6 +15,8 @@ namespace Enterprise.Tests
             Assert.Equal("Zimbabwe", countries[289].Name);
             Assert.Equal("Netherlands", countries.First(c => c.Code == "NLD").Name);
             Assert.Equal("Ethiopia", countries.First(c => c.Code == "ETH").Name);
+            Assert.Equal("COP", countries.First(c => c.Code == "COL").CurrencyCode);
+            Assert.Equal(new[] { "CHL" }, countries.Where(c => c.CurrencyCode == "CLP").Select(c => c.Code));
 
             var currencies = new DefaultCurrencyList();
             Assert.Equal(170, currencies.Count);
