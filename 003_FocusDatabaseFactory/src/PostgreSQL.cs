@@ -27,9 +27,9 @@ namespace Focus.DatabaseFactory
         {
             if (PostgreSQL.bUsePostgreSql)
             {
-                // Lowercasing first lets the lowercase keys match, but keys holding capitals, such
-                // as the lock hints, can then never match.
-                stmnt = stmnt.ToLower();
+                // Lowercasing all but the quoted literals first lets the lowercase keys match, but keys
+                // holding capitals, such as the lock hints, can then match only inside a literal.
+                stmnt = Regex.Replace(stmnt, @"'(?:[^']|'')*'|[^']+", m => m.Value[0] == '\'' ? m.Value : m.Value.ToLower());
 
                 foreach (var item in KeywordMapping)
                 {

@@ -44,6 +44,10 @@ namespace Enterprise.Tests
             PostgreSQL.bUsePostgreSql = true;
             Assert.Equal("select mp.sname \"productname\", abs(fqty) as quntity, coalesce(x,0), a||b from mcore_product mp  where s = 'Default' and d < now() and (t & 65280) = 6656 and n ilike '%Steel%' limit 1",
                 PostgreSQL.ConvertSqlToPostgre("select top 1 mp.sName [ProductName], abs(fQty) as Quntity, isnull(x,0), a||b from mCore_Product mp with(nolock) where s = 'Default' and d < getdate() and (t & 0xff00) = 6656 and n like '%Steel%'"));
+            Assert.Equal("insert into mcore_company(sname) values('ABC Ltd')", PostgreSQL.ConvertSqlToPostgre("insert into mCore_Company(sName) values('ABC Ltd')"));
+            Assert.Equal("select imasterid from mcore_account where sname = 'O''Brien [UK] With Top' and scode ilike 'A%'",
+                PostgreSQL.ConvertSqlToPostgre("select iMasterId from mCore_Account where sName = 'O''Brien [UK] With Top' and sCode Like 'A%'"));
+            Assert.Equal("select sname from mcore_company where sname = 'ABC Ltd'", PostgreSQL.ConvertSqlToPostgreOld("select sName from mCore_Company where sName = 'ABC Ltd'"));
         }
 
         [Fact]
