@@ -80,6 +80,10 @@ namespace Enterprise.Tests
             Assert.Equal(new Dictionary<string, string> { ["Emirati"] = "1", ["Indian"] = "2" }, Dashlet(DashletIdType.Nationality));
             Assert.Equal(new Dictionary<string, string> { ["MARRIED"] = "1", ["UNMARRIED"] = "2" }, Dashlet(DashletIdType.MaritalStatus));
             Assert.Equal(new Dictionary<string, string> { ["Confirmed"] = "3", ["Resigned"] = "1" }, Dashlet(DashletIdType.EmployeeCountByEmployeeStatus));
+            // The joiners and the leavers by status this year, as a chart and as a pivot (SNo, date, status, count).
+            int iStart = Date.DateToInt(new DateTime(DateTime.Today.Year, 1, 1)), iEnd = Date.DateToInt(new DateTime(DateTime.Today.Year, 12, 31));
+            Assert.Equal(new[] { "Confirmed 1" }, new DashBoardEngine().LoadEmployeeByStatus(new Dashlets { DashletType = DashletType.Chart }, null, iStart, iEnd, 0, "COUNT").Select(s => s.xAxis + " " + s.yAxis.Single()));
+            Assert.Equal(new[] { "Confirmed 1" }, new DashBoardEngine().LoadEmployeeByStatus(new Dashlets { DashletType = DashletType.Pivot }, null, iStart, iEnd, 0, "COUNT").Select(s => s.xAxis + " " + s.yAxis[3]));
             Assert.Equal(new Dictionary<string, string> { ["Accounts"] = "2", ["Production"] = "2" }, Dashlet(DashletIdType.EmployeeCountByDepartment));
             Assert.Equal(new Dictionary<string, string> { ["0"] = "1" }, Dashlet(DashletIdType.EmployeeCountByExperience));
             Assert.Equal(new Dictionary<string, string> { ["<30"] = "1", ["41-50"] = "2", ["50+"] = "1" }, Dashlet(DashletIdType.AgeDemographicsbyGender));

@@ -3288,7 +3288,7 @@ namespace ObdeLix.DS
 				  AND EMP.iStatus <> 5
 				  AND EMP.iMasterId > 0
 				  AND EMP.iRevisionDate = (Select MAX(iRevisionDate) From vaPay_Employee where iRevisionDate <= dbo.IntToDate({0}) and iMasterId =EMP.iMasterId)
-                    AND EMP.dDateofJoining between {0} and {1}
+                    AND EMP.dDateofJoining between dbo.IntToDate({0}) and dbo.IntToDate({1})
                     GROUP BY EMP.iEmployeeStatus, EMP.iEmployeeStatusName", iStartDate, iEndDate, strSummary);
                 }
                 else if (employeeStatus == (int)EmployeeStatus.RESIGNED)
@@ -3301,7 +3301,7 @@ namespace ObdeLix.DS
 				  AND EMP.iMasterId > 0
 				  AND EMP.iRevisionDate = (Select MAX(iRevisionDate) From vaPay_Employee where iRevisionDate <= dbo.IntToDate({0}) and iMasterId =EMP.iMasterId)
 					AND EMP.iEmployeeStatus in ({0}, {1}, {2}, {3})
-					AND EMP.dLastWorkingDate between {4} and {5}
+					AND EMP.dLastWorkingDate between dbo.IntToDate({4}) and dbo.IntToDate({5})
                     GROUP BY EMP.iEmployeeStatus, EMP.iEmployeeStatusName ",
                     EmployeeStatus.RESIGNED, EmployeeStatus.RETIRED, EmployeeStatus.TERMINATED, EmployeeStatus.SUSPENDED, iStartDate, iEndDate, strSummary);
                 }
@@ -3312,7 +3312,7 @@ namespace ObdeLix.DS
                     FROM vaPay_Employee  EMP
                     WHERE  EMP.iEmployeeStatus > 0
                     AND EMP.iRevisionDate = (Select MAX(iRevisionDate) From vaPay_Employee where iRevisionDate <= dbo.IntToDate({0}) and iMasterId =EMP.iMasterId)
-                    AND  EMP.dDateofJoining between {0} and {1}
+                    AND  EMP.dDateofJoining between dbo.IntToDate({0}) and dbo.IntToDate({1})
                     GROUP BY  EMP.iEmployeeStatus,  EMP.iEmployeeStatusName",
                         iStartDate, iEndDate, strSummary);
                 }
@@ -3326,7 +3326,7 @@ namespace ObdeLix.DS
                     FROM vaPay_Employee  EMP 
                     WHERE EMP.iEmployeeStatus > 0
                         AND EMP.iRevisionDate = (Select MAX(iRevisionDate) From vaPay_Employee where iRevisionDate <= dbo.IntToDate({0}) and iMasterId =EMP.iMasterId)
-                     AND EMP.dDateofJoining between {0} and {1}
+                     AND EMP.dDateofJoining between dbo.IntToDate({0}) and dbo.IntToDate({1})
                     GROUP BY EMP.iEmployeeStatus, EMP.iEmployeeStatusName", iStartDate, iEndDate, strSummary);
                 }
                 else if (employeeStatus == (int)EmployeeStatus.RESIGNED)
@@ -3337,7 +3337,7 @@ namespace ObdeLix.DS
                     WHERE EMP.iEmployeeStatus > 0
                         AND EMP.iRevisionDate = (Select MAX(iRevisionDate) From vaPay_Employee where iRevisionDate <= dbo.IntToDate({0}) and iMasterId =EMP.iMasterId)
 					AND EMP.iEmployeeStatus in ({0}, {1}, {2}, {3})
-					AND EMP.dLastWorkingDate between {4} and {5}
+					AND EMP.dLastWorkingDate between dbo.IntToDate({4}) and dbo.IntToDate({5})
                     GROUP BY EMP.iEmployeeStatus, EMP.iEmployeeStatusName ",
                     EmployeeStatus.RESIGNED, EmployeeStatus.RETIRED, EmployeeStatus.TERMINATED, EmployeeStatus.SUSPENDED, iStartDate, iEndDate, strSummary);
                 }
@@ -3348,7 +3348,7 @@ namespace ObdeLix.DS
                     FROM vaPay_Employee  EMP 
                     WHERE EMP.iEmployeeStatus > 0
                     AND EMP.iRevisionDate = (Select MAX(iRevisionDate) From vaPay_Employee where iRevisionDate <= dbo.IntToDate({0}) and iMasterId =EMP.iMasterId)
-                    AND EMP.dDateofJoining between {0} and {1}
+                    AND EMP.dDateofJoining between dbo.IntToDate({0}) and dbo.IntToDate({1})
                     GROUP BY EMP.iEmployeeStatus, EMP.iEmployeeStatusName", iStartDate, iEndDate, strSummary);
                 }
             }
