@@ -3299,11 +3299,11 @@ namespace ObdeLix.DS
 				  WHERE 1 =1 
 				  AND EMP.iStatus <> 5
 				  AND EMP.iMasterId > 0
-				  AND EMP.iRevisionDate = (Select MAX(iRevisionDate) From vaPay_Employee where iRevisionDate <= dbo.IntToDate({0}) and iMasterId =EMP.iMasterId)
+				  AND EMP.iRevisionDate = (Select MAX(iRevisionDate) From vaPay_Employee where iRevisionDate <= dbo.IntToDate({5}) and iMasterId =EMP.iMasterId)
 					AND EMP.iEmployeeStatus in ({0}, {1}, {2}, {3})
 					AND EMP.dLastWorkingDate between dbo.IntToDate({4}) and dbo.IntToDate({5})
                     GROUP BY EMP.iEmployeeStatus, EMP.iEmployeeStatusName ",
-                    EmployeeStatus.RESIGNED, EmployeeStatus.RETIRED, EmployeeStatus.TERMINATED, EmployeeStatus.SUSPENDED, iStartDate, iEndDate, strSummary);
+                    (int)EmployeeStatus.RESIGNED, (int)EmployeeStatus.RETIRED, (int)EmployeeStatus.TERMINATED, (int)EmployeeStatus.SUSPENDED, iStartDate, iEndDate, strSummary);
                 }
                 else
                 {
@@ -3332,14 +3332,14 @@ namespace ObdeLix.DS
                 else if (employeeStatus == (int)EmployeeStatus.RESIGNED)
                 {
                     strQuery = string.Format(@"
-					 SELECT  EMP.iEmployeeStatus, EMP.iEmployeeStatusName, {2}(EMP.iMasterId) NoOfEmployees 
+					 SELECT  EMP.iEmployeeStatus, EMP.iEmployeeStatusName, {6}(EMP.iMasterId) NoOfEmployees 
                     FROM vaPay_Employee  EMP 
                     WHERE EMP.iEmployeeStatus > 0
-                        AND EMP.iRevisionDate = (Select MAX(iRevisionDate) From vaPay_Employee where iRevisionDate <= dbo.IntToDate({0}) and iMasterId =EMP.iMasterId)
+                        AND EMP.iRevisionDate = (Select MAX(iRevisionDate) From vaPay_Employee where iRevisionDate <= dbo.IntToDate({5}) and iMasterId =EMP.iMasterId)
 					AND EMP.iEmployeeStatus in ({0}, {1}, {2}, {3})
 					AND EMP.dLastWorkingDate between dbo.IntToDate({4}) and dbo.IntToDate({5})
                     GROUP BY EMP.iEmployeeStatus, EMP.iEmployeeStatusName ",
-                    EmployeeStatus.RESIGNED, EmployeeStatus.RETIRED, EmployeeStatus.TERMINATED, EmployeeStatus.SUSPENDED, iStartDate, iEndDate, strSummary);
+                    (int)EmployeeStatus.RESIGNED, (int)EmployeeStatus.RETIRED, (int)EmployeeStatus.TERMINATED, (int)EmployeeStatus.SUSPENDED, iStartDate, iEndDate, strSummary);
                 }
                 else
                 {
