@@ -1,3 +1,4 @@
+using ObdeLix.Infrastructure;
 using ObdeLix.UI.Controllers;
 
 namespace ObdeLix.DS
@@ -15,11 +16,12 @@ namespace ObdeLix.DS
         }
 
         /// <summary>
-        /// Leaves _dataProvider null, so every SetCompleted or GetStatus call with a non-empty task
-        /// id throws a NullReferenceException on an instance built this way.
+        /// Takes the data provider that the host registered in Factory as "ProgressDataProvider".
         /// </summary>
         public ProgressManagerDS()
-        { }
+        {
+            _dataProvider = Factory.GetObject<IProgressDataProvider>("ProgressDataProvider");
+        }
 
         public void SetCompleted(string taskId, int percentage)
         {
