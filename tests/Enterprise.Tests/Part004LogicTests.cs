@@ -258,6 +258,9 @@ namespace Enterprise.Tests
             Assert.Equal("42 %", new ProgressManagerDS().GetStatus("t2"));
             Assert.Equal(42, 42.ToBinary().ToNumeral());
             Assert.True(42.ToBinary()[1] && !42.ToBinary()[0]);
+            int iFieldId = 0, iParentFieldId = 0;
+            Helper.GetFieldAndParentId(Helper.SetFieldAndParentId(1234, 56), ref iFieldId, ref iParentFieldId);
+            Assert.Equal(new[] { 1234, 56 }, new[] { iFieldId, iParentFieldId });
         }
     }
 }

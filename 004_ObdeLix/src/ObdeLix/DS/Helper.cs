@@ -1007,9 +1007,9 @@ namespace ObdeLix.DS
             SetBit(32, 32, iParentFieldId, ref ID);
         }
 
-        public static int SetFieldAndParentId(int iFieldId, int iParentFieldId)
+        public static long SetFieldAndParentId(int iFieldId, int iParentFieldId)
         {
-            int iVal = 0;
+            long iVal = 0;
             SetBit(0, 32, iFieldId, ref iVal);
             SetBit(32, 32, iParentFieldId, ref iVal);
             return iVal;
