@@ -155,6 +155,9 @@ namespace Enterprise.Tests
             Assert.Equal("disabled=disabled", MenuHelper.GetRights(PayScreens.LEAVE_APPLICATION, MenuActions.DELETE, iMenuId: 13));
             Assert.Equal(new[] { 1, 2 }, MenuHelper.GetActions(PayScreens.LEAVE_APPLICATION));
             Assert.Equal(new[] { 25, 30 }, MenuHelper.MasterGroupRights(1004));
+            // The clearance and hand-over screens' menus are two menus, each by its own name.
+            Assert.Equal(new[] { (int)MenuEnums.mnuEmployeeClearance, (int)MenuEnums.mnuHandOverForm }, new[] { PayScreens.Employee_Clearance, PayScreens.HAND_OVER_FORM }.Select(p => MenuHelper.GetPayScreenMenuId()[p]));
+            Assert.Equal("mnuEmployeeClearance mnuHandOverForm", MenuEnums.mnuEmployeeClearance + " " + MenuEnums.mnuHandOverForm);
         }
 
         [Fact]

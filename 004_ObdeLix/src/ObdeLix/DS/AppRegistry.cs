@@ -673,7 +673,7 @@ namespace ObdeLix.DS
         
         mnuEmployeeClearance=9182,
         mnuResignation = 9183,
-        mnuHandOverForm = 9182,
+        mnuHandOverForm = 9184,
         mnuTrainingEvalutionFlow = 9186,
         mnuProbationEvalutionFlow = 9185,
         mnuProbationInitiate=9187,
