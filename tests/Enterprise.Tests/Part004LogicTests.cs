@@ -261,6 +261,9 @@ namespace Enterprise.Tests
             int iFieldId = 0, iParentFieldId = 0;
             Helper.GetFieldAndParentId(Helper.SetFieldAndParentId(1234, 56), ref iFieldId, ref iParentFieldId);
             Assert.Equal(new[] { 1234, 56 }, new[] { iFieldId, iParentFieldId });
+            long lFlags = 0;
+            Helper.SetBit(ref lFlags, 35, true);
+            Assert.True(Helper.GetBit(lFlags, 35) && !Helper.GetBit(lFlags, 40) && !Helper.GetBit(lFlags, 3));
         }
     }
 }

@@ -829,7 +829,7 @@ namespace ObdeLix.DS
 
         public static bool GetBit(long Value, int Bit)
         {
-            if ((Value & (int)Math.Pow(2.0, (double)Bit)) > 0)
+            if ((Value & (long)Math.Pow(2.0, (double)Bit)) > 0)
             {
                 return true;
             }
