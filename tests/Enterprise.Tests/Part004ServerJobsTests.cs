@@ -80,6 +80,12 @@ namespace Enterprise.Tests
             Assert.Equal(new Dictionary<string, string> { ["Emirati"] = "1", ["Indian"] = "2" }, Dashlet(DashletIdType.Nationality));
             Assert.Equal(new Dictionary<string, string> { ["MARRIED"] = "1", ["UNMARRIED"] = "2" }, Dashlet(DashletIdType.MaritalStatus));
             Assert.Equal(new Dictionary<string, string> { ["Confirmed"] = "3", ["Resigned"] = "1" }, Dashlet(DashletIdType.EmployeeCountByEmployeeStatus));
+            // The joiners and the leavers by status this year, as a chart and as a pivot (SNo, date, status, count).
+            int iStart = Date.DateToInt(new DateTime(DateTime.Today.Year, 1, 1)), iEnd = Date.DateToInt(new DateTime(DateTime.Today.Year, 12, 31));
+            Assert.Equal(new[] { "Confirmed 1" }, new DashBoardEngine().LoadEmployeeByStatus(new Dashlets { DashletType = DashletType.Chart }, null, iStart, iEnd, 0, "COUNT").Select(s => s.xAxis + " " + s.yAxis.Single()));
+            Assert.Equal(new[] { "Confirmed 1" }, new DashBoardEngine().LoadEmployeeByStatus(new Dashlets { DashletType = DashletType.Pivot }, null, iStart, iEnd, 0, "COUNT").Select(s => s.xAxis + " " + s.yAxis[3]));
+            Assert.Equal(new[] { "Resigned 1" }, new DashBoardEngine().LoadEmployeeByStatus(new Dashlets { DashletType = DashletType.Chart }, null, iStart, iEnd, (int)EmployeeStatus.RESIGNED, "COUNT").Select(s => s.xAxis + " " + s.yAxis.Single()));
+            Assert.Equal(new[] { "Resigned 1" }, new DashBoardEngine().LoadEmployeeByStatus(new Dashlets { DashletType = DashletType.Pivot }, null, iStart, iEnd, (int)EmployeeStatus.RESIGNED, "COUNT").Select(s => s.xAxis + " " + s.yAxis[3]));
             Assert.Equal(new Dictionary<string, string> { ["Accounts"] = "2", ["Production"] = "2" }, Dashlet(DashletIdType.EmployeeCountByDepartment));
             Assert.Equal(new Dictionary<string, string> { ["0"] = "1" }, Dashlet(DashletIdType.EmployeeCountByExperience));
             Assert.Equal(new Dictionary<string, string> { ["<30"] = "1", ["41-50"] = "2", ["50+"] = "1" }, Dashlet(DashletIdType.AgeDemographicsbyGender));
@@ -149,6 +155,9 @@ namespace Enterprise.Tests
             Assert.Equal("disabled=disabled", MenuHelper.GetRights(PayScreens.LEAVE_APPLICATION, MenuActions.DELETE, iMenuId: 13));
             Assert.Equal(new[] { 1, 2 }, MenuHelper.GetActions(PayScreens.LEAVE_APPLICATION));
             Assert.Equal(new[] { 25, 30 }, MenuHelper.MasterGroupRights(1004));
+            // The clearance and hand-over screens' menus are two menus, each by its own name.
+            Assert.Equal(new[] { (int)MenuEnums.mnuEmployeeClearance, (int)MenuEnums.mnuHandOverForm }, new[] { PayScreens.Employee_Clearance, PayScreens.HAND_OVER_FORM }.Select(p => MenuHelper.GetPayScreenMenuId()[p]));
+            Assert.Equal("mnuEmployeeClearance mnuHandOverForm", MenuEnums.mnuEmployeeClearance + " " + MenuEnums.mnuHandOverForm);
         }
 
         [Fact]
