@@ -155,7 +155,9 @@ namespace Enterprise.Tests
         public void PayReportFieldsAndQueryComeFromTheRepositories()
         {
             var report = new PayReportDS();
-            Assert.Equal("jobopening", report.GetModuleFields((int)Modules.PayRecruitmentEvaluation).First().ColumnName);
+            var evaluation = report.GetModuleFields((int)Modules.PayRecruitmentEvaluation);
+            Assert.Equal("jobopening", evaluation.First().ColumnName);
+            Assert.Equal(13, evaluation.Select(f => f.FieldId).Distinct().Count());
 
             var fields = report.GetModuleFields_Payroll();
             var chosen = new[] { "Net", "Basic_Calc", "Branch", "Name" }.Select(n => new FieldData { FieldId = fields.Single(f => f.ColumnName == n).FieldId }).ToList();

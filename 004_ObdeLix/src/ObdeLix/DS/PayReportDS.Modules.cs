@@ -443,8 +443,7 @@ namespace ObdeLix.DS
             switch (iModuleId)
             {
                 case (int)Modules.PayRecruitmentEvaluation:
-                    // Every column found here gets the same FieldId 100, so the dictionary keeps
-                    // only the first one added.
+                    // The columns found here take FieldIds in sequence from 100.
                     int iFieldId = 100;
                     sQuery = GetStaticModuleQuery(iModuleId, true);
 
@@ -454,7 +453,7 @@ namespace ObdeLix.DS
                     {
                         documentFields.Add(new FDataStructs._Column
                         {
-                            FieldId = iFieldId,
+                            FieldId = iFieldId++,
                             ColumnName = colls[i].ColumnName,
                             DataTypeId = MasterDataType.ALPHANUM,
                             ParentId = 0,
