@@ -60,6 +60,37 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void QuestionsPapersAndSchedulesAreCopiedWithTheirDetails()
+        {
+            var question = new ObdeLix.DataStructs.QuestionBankDS { sQuestion = "Q1" };
+            question.Questionbanklanguagedetailsdslst.Add(new ObdeLix.DataStructs.QuestionBankLanguageDetailsDS(1, 2, 3, "Frage"));
+            Assert.Equal("Frage", BinaryCopy(question).Questionbanklanguagedetailsdslst.Single().scaption);
+
+            var setup = new ObdeLix.DataStructs.QuestionPaperSetupDS { setidlst = new List<ObdeLix.DataStructs.SetIdDS> { new ObdeLix.DataStructs.SetIdDS { setid = 4 } } };
+            Assert.Equal(4, BinaryCopy(setup).setidlst.Single().setid);
+
+            var schedule = new TrainingScheduleDS
+            {
+                training_DetailsDS = new List<Training_DetailsDS> { new Training_DetailsDS { sInitiateDocNo = "IT/1" } },
+                trainingEmployeeRequestDS = new List<TrainingEmployeeRequestDS> { new TrainingEmployeeRequestDS { sEmpName = "Asha" } },
+            };
+            var copy = BinaryCopy(schedule);
+            Assert.Equal("IT/1", copy.training_DetailsDS.Single().sInitiateDocNo);
+            Assert.Equal("Asha", copy.trainingEmployeeRequestDS.Single().sEmpName);
+        }
+
+        static T BinaryCopy<T>(T value)
+        {
+            var formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            using (var stream = new MemoryStream())
+            {
+                formatter.Serialize(stream, value);
+                stream.Position = 0;
+                return (T)formatter.Deserialize(stream);
+            }
+        }
+
+        [Fact]
         public void AuditDiffRecordsEveryNewValue()
         {
             var old = new EmployeeAssetDS(1, 2, "D1", null) { employeeAsset_DetailsDS = new List<EmployeeAsset_DetailsDS> { new EmployeeAsset_DetailsDS(1, 1, 5, "Laptop", 0, 0) } };

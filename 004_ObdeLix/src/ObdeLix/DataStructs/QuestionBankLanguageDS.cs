@@ -31,9 +31,9 @@ namespace ObdeLix.DataStructs
 
 
     /// <summary>
-    /// Same fields as QuestionBankLanguageDS but not marked Serializable. QuestionBankDS still
-    /// keeps a list of this type.
+    /// Same fields as QuestionBankLanguageDS. QuestionBankDS keeps a list of this type.
     /// </summary>
+    [Serializable]
     public class QuestionBankLanguageDetailsDS : EntityBase
     {
         public QuestionBankLanguageDetailsDS()
