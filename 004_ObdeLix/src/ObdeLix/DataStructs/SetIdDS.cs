@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using ObdeLix.Infrastructure;
 
@@ -6,6 +7,7 @@ namespace ObdeLix.DataStructs
     /// <summary>
     /// Groups setup rows, questionnaire details and questionnaire views under one set number.
     /// </summary>
+    [Serializable]
     public class SetIdDS : EntityBase
     {
         /// <summary>
