@@ -7,9 +7,9 @@ using System.Data.SqlClient;
 
 /// <summary>
 /// Training request row that joins employee, course, venue and trainer with schedule data and three
-/// filter ids. Unlike the schedule record, it is not marked Serializable and does not derive from
-/// EntityBase.
+/// filter ids. Unlike the schedule record, it does not derive from EntityBase.
 /// </summary>
+[Serializable]
 public class TrainingEmployeeRequestDS
 {
     /// <summary>

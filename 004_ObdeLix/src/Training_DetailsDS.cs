@@ -10,6 +10,7 @@ using System.Data.SqlClient;
 /// an Int64 value and as a display string. The constructor sets both from separate arguments, and
 /// nothing here keeps the two forms in step.
 /// </summary>
+[Serializable]
 public class Training_DetailsDS
 {
 	public Training_DetailsDS(){
