@@ -156,6 +156,12 @@ namespace Enterprise.Tests
             var back = (MasterAPI)serializer.ReadObject(stream);
             Assert.Equal("CashBook", back.MasterName);
             Assert.Equal(new[] { 7, 9 }, back.TreeIds);
+
+            var idSerializer = new System.Runtime.Serialization.DataContractSerializer(typeof(DefaultMastersIds));
+            stream = new System.IO.MemoryStream();
+            idSerializer.WriteObject(stream, DefaultMastersIds.Warehouse);
+            stream.Position = 0;
+            Assert.Equal(DefaultMastersIds.Warehouse, idSerializer.ReadObject(stream));
         }
 
         [Fact]
