@@ -40,10 +40,7 @@ namespace Focus.Masters.DataStructs
         /// </summary>
         [DataMember]
         public int[] UserOrRoleIds { get; set; }
-        /// <summary>
-        /// This has no DataMember, so the data-contract serializer drops it and the receiver gets
-        /// false.
-        /// </summary>
+        [DataMember]
         public bool IsAvlblOnMobile { get; set; }
     }
 

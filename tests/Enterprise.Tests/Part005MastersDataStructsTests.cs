@@ -81,6 +81,12 @@ namespace Enterprise.Tests
             stream.Position = 0;
             var back = (FormDetail)serializer.ReadObject(stream);
             Assert.Equal(new[] { "iCustomer", "iCustomerName", "iItem", "sQty" }, back.GetFieldsDtls().Select(f => f.FieldName));
+
+            var viewSerializer = new System.Runtime.Serialization.DataContractSerializer(typeof(FormViewDetails));
+            stream = new System.IO.MemoryStream();
+            viewSerializer.WriteObject(stream, new FormViewDetails { ViewId = 4, IsAvlblOnMobile = true });
+            stream.Position = 0;
+            Assert.True(((FormViewDetails)viewSerializer.ReadObject(stream)).IsAvlblOnMobile);
         }
 
         [Fact]
