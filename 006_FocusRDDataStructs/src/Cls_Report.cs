@@ -136,27 +136,24 @@ namespace Focus.RD.DataStructs
         public String DateFormat { get; set; }
         [DataMember()]
         public ReportOutput ReportOutputType { get; set; }
-        /// <summary>
-        /// Its members carry no DataMember, so under data-contract serialization only an empty
-        /// ComparePeriod arrives.
-        /// </summary>
         [DataMember()]
         public ComparePeriod CompareData { get; set; }
     }
 
-    /// <summary>
-    /// None of these members is a DataMember, so the data-contract serializer skips all of them;
-    /// only binary serialization, through Serializable, keeps them.
-    /// </summary>
     [Serializable()]
     [DataContract()]
     public class ComparePeriod
     {
+        [DataMember()]
         public int StartDate { get; set; }
+        [DataMember()]
         public int EndDate { get; set; }
+        [DataMember()]
         public bool IsPreviousPeriod { get; set; }
+        [DataMember()]
         public bool IsPreviousYear { get; set; }
 
+        [DataMember()]
         public bool IsPreviousYTD { get; set; }
     }
 

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using Focus.Common.DataStructs;
 using Focus.RD.DataStructs;
 using Focus.TranSettings.DataStructs;
@@ -92,6 +94,16 @@ namespace Enterprise.Tests
             new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
             Assert.Equal(new[] { "500|200|300", "-500|-200|-300" },
                 page.ColumnData.Where(l => "Grand Total".Equals(l.CellData[1])).Select(l => l.CellData[2] + "|" + l.CellData[3] + "|" + l.CellData[4]));
+
+            // A comparison period sent through the data-contract serializer arrives and sets the previous period.
+            var ser = new DataContractSerializer(typeof(ComparePeriod)); var ms = new MemoryStream();
+            ser.WriteObject(ms, new ComparePeriod { StartDate = D(2023, 10, 1), EndDate = D(2023, 12, 31), IsPreviousYear = true });
+            ms.Position = 0; var compare = (ComparePeriod)ser.ReadObject(ms);
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, StartingDate = D(2024, 4, 1), EndingDate = D(2024, 6, 30), Inputs = new[] { new IdValuePair(1, 4) }, CompareData = compare };
+            int ppStart = 0, ppEnd = 0, pyStart = 0, pyEnd = 0, ytdStart = 0, pyYtdStart = 0;
+            new RDConversion(CalendarType.Gregorean).getComparePeriods(rec, CalendarType.Gregorean, 0, ref ppStart, ref ppEnd, ref pyStart, ref pyEnd, ref ytdStart, ref pyYtdStart);
+            Assert.Equal(new[] { D(2023, 10, 1), D(2023, 12, 31) }, new[] { ppStart, ppEnd });
+            Assert.True(compare.IsPreviousYear);
 
             // Plain balance sheet of a company in its second year (year id 1) has last-year and budget cells:
             // the grand total keeps last year's local credit (34) and puts the budget after it (35).
