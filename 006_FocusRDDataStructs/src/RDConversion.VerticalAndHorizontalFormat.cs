@@ -190,9 +190,9 @@ namespace Focus.RD.DataStructs
                     switch (iFormatType)
                     {
                         case 1:
-                            // Format 1 puts extra values after a fixed block of 12 tag slots,
-                            // whatever the number of masters.
-                            iTagIndex = STATIC_COLUMNS + (12 * FIXED_TAG_COLUMNS);
+                            // Format 1 puts extra values in the last cells of the row, after the
+                            // monthwise budgets.
+                            iTagIndex = iLength - (objTreeData.ExtraValues == null ? 0 : objTreeData.ExtraValues.Length);
                             objLineData.CellData = new object[iLength];
                             if (objTreeData.TagValues != null)
                             {

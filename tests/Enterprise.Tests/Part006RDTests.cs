@@ -105,6 +105,18 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { D(2023, 10, 1), D(2023, 12, 31) }, new[] { ppStart, ppEnd });
             Assert.True(compare.IsPreviousYear);
 
+            // Vertical format with monthly columns (input 3 = 1), one dimension master and one extra field:
+            // each row's extra value takes the last cell of the row.
+            tree = new Dictionary<int, FinalAccountTreeData> {
+                { 1, new FinalAccountTreeData { MasterId = 1, AccountName = "Cash", Debit = 150m, DebitYTD = 150m, ExtraValues = new object[] { "X1" } } },
+                { 2, new FinalAccountTreeData { MasterId = 2, AccountName = "Capital", Credit = -150m, CreditYTD = -150m, ExtraValues = new object[] { "X2" } } } };
+            total = new FinalAccountTreeData { Debit = 150m, Credit = -150m, DebitYTD = 150m, CreditYTD = -150m };
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Vertical), new IdValuePair(3, 1) } };
+            bCredit = false; iRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, new[] { new IdNamePair(5, "Branch") }, false, false,
+                new[] { new FieldData { FieldId = 1 } }, 0, ref level, false, false);
+            Assert.Equal(new[] { "Capital|X2", "Cash|X1" }, page.ColumnData.Where(l => l.CellData.Contains("X1") || l.CellData.Contains("X2")).Select(l => l.CellData[1] + "|" + l.CellData.Last()));
+
             // Plain balance sheet of a company in its second year (year id 1) has last-year and budget cells:
             // the grand total keeps last year's local credit (34) and puts the budget after it (35).
             tree = new Dictionary<int, FinalAccountTreeData> {
