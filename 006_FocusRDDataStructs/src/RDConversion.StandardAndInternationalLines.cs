@@ -138,6 +138,7 @@ namespace Focus.RD.DataStructs
                                     objRec = objStack.Pop();
                                     objRow = GetSubTotalLine(STATIC_HORZ_COLUMNS, INDEX_HORZ_CR_ACCOUNT, objRec.Name, INDEX_HORZ_CRYTD, Convert.ToDecimal(objRec.Tag), objRec.ID);
                                     arrLineData.Add(objRow);
+                                    resCrIndex++;
                                 }
                             }
                         }
@@ -192,6 +193,7 @@ namespace Focus.RD.DataStructs
                 {
                     objLineData = GetSubTotalLine(STATIC_HORZ_COLUMNS, INDEX_HORZ_CR_ACCOUNT, objRec.Name, INDEX_HORZ_CRYTD, Convert.ToDecimal(objRec.Tag), objRec.ID);
                     arrLineData.Add(objLineData);
+                    resCrIndex++;
                 }
             }
         }
@@ -583,9 +585,10 @@ namespace Focus.RD.DataStructs
                         objLineData.CellData[INDEX_HORZ_CR_ALIAS] = objData.AccountAlias;
                         //Add for arraylist
                         arrLineData.Add(objLineData);
+                        nIndex++;
                     }
                 }
-                // Only reused slots count toward the page limit; rows added past the end do not.
+                // Reused slots and rows added past the end both count toward the page limit.
                 if (nIndex >= iRowsPerPage) { iCurrentCrRowIndex++; break; }
                 crIndex++;
 

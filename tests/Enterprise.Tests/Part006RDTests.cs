@@ -117,6 +117,28 @@ namespace Enterprise.Tests
                 new[] { new FieldData { FieldId = 1 } }, 0, ref level, false, false);
             Assert.Equal(new[] { "Capital|X2", "Cash|X1" }, page.ColumnData.Where(l => l.CellData.Contains("X1") || l.CellData.Contains("X2")).Select(l => l.CellData[1] + "|" + l.CellData.Last()));
 
+            // Horizontal format with more credit rows than debit rows: every credit row gets its own line.
+            tree = new Dictionary<int, FinalAccountTreeData>();
+            foreach (var (name, lvl, amt) in new[] { ("Liabilities", 0, -1000m), ("Share capital", 1, -500m), ("Bank loan", 1, -300m), ("Creditors", 1, -200m), ("Assets", 0, 1000m), ("Cash", 1, 1000m) })
+                tree.Add(tree.Count + 1, new FinalAccountTreeData { MasterId = tree.Count + 1, AccountName = name, Level = lvl, IsGroup = lvl == 0,
+                    Debit = amt > 0 ? amt : 0, DebitYTD = amt > 0 ? amt : 0, Credit = amt < 0 ? amt : 0, CreditYTD = amt < 0 ? amt : 0 });
+            total = new FinalAccountTreeData { Debit = 1000m, Credit = -1000m, DebitYTD = 1000m, CreditYTD = -1000m };
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Horizontal), new IdValuePair(2, 2) } };
+            bCredit = false; iRow = 0; iCrRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
+            Assert.Equal(new[] { "Liabilities|-1000", "Share capital|-500", "Bank loan|-300", "Creditors|-200" },
+                page.ColumnData.Where(l => l.CellData[3] != null).Select(l => l.CellData[3].ToString().Trim() + "|" + l.CellData[6]));
+            // The same with standard lines (input 10) at three levels, where a group closes after the debit rows ran out.
+            tree = new Dictionary<int, FinalAccountTreeData>();
+            foreach (var (name, lvl, grp, amt) in new[] { ("Liabilities", 0, true, -1000m), ("Capital", 1, true, -700m), ("Share capital", 2, false, -700m), ("Loans", 1, true, -300m), ("Bank loan", 2, false, -300m), ("Assets", 0, true, 1000m), ("Cash", 1, false, 1000m) })
+                tree.Add(tree.Count + 1, new FinalAccountTreeData { MasterId = tree.Count + 1, AccountName = name, Level = lvl, IsGroup = grp,
+                    Debit = amt > 0 ? amt : 0, DebitYTD = amt > 0 ? amt : 0, Credit = amt < 0 ? amt : 0, CreditYTD = amt < 0 ? amt : 0 });
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Horizontal), new IdValuePair(2, 3), new IdValuePair(10, 1) } };
+            bCredit = false; iRow = 0; iCrRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
+            Assert.Equal(new[] { "Liabilities", "Capital", "Share capital", "Sub Total Capital", "Loans", "Bank loan", "Sub Total Loans", "Sub Total Liabilities" },
+                page.ColumnData.Where(l => l.CellData[3] != null).Select(l => l.CellData[3].ToString().Trim()));
+
             // Plain balance sheet of a company in its second year (year id 1) has last-year and budget cells:
             // the grand total keeps last year's local credit (34) and puts the budget after it (35).
             tree = new Dictionary<int, FinalAccountTreeData> {
