@@ -307,11 +307,12 @@ namespace Focus.RD.DataStructs
                         Int32 netDay = 360;                                                
 
                         // Each slab uses two ids, starting at 4. With two slabs, ids 4 to 7 are
-                        // used and id ends at 8.
+                        // used and id ends at 8. From id 14 on the ids are one higher, leaving 14
+                        // to InvTagId as the fixed layout does.
                         for (i = 0, id =4; i < InventorySlabs.Length; i += 2, id += 2)
                         {
-                            lsRC.Add(new ReportColumn(id, InventorySlabs[i] + " Quantity", MasterDataType.Amount));
-                            lsRC.Add(new ReportColumn(1 + id, InventorySlabs[i] + " Value", MasterDataType.Amount));
+                            lsRC.Add(new ReportColumn(id < 14 ? id : 1 + id, InventorySlabs[i] + " Quantity", MasterDataType.Amount));
+                            lsRC.Add(new ReportColumn(id < 14 ? 1 + id : 2 + id, InventorySlabs[i] + " Value", MasterDataType.Amount));
 
                             // Convert.ToInt32 throws on text that is not a number, so the odd
                             // entries must hold plain integers.
@@ -320,11 +321,11 @@ namespace Focus.RD.DataStructs
 
                         // This pads with hidden columns up to id 18 so the total stays fixed
                         // whatever the slab count. Continuing the two-slab example, id runs 8, 10
-                        // … 16 and adds hidden ids 9 to 18.
+                        // … 16 and adds hidden ids 8 to 13 and 15 to 18.
                         for (; id < 18; id += 2)
                         {
-                            lsRC.Add(new ReportColumn(1 + id, "Quantity", MasterDataType.Amount, true));
-                            lsRC.Add(new ReportColumn(2 + id, "Value", MasterDataType.Amount, true));
+                            lsRC.Add(new ReportColumn(id < 14 ? id : 1 + id, "Quantity", MasterDataType.Amount, true));
+                            lsRC.Add(new ReportColumn(id < 14 ? 1 + id : 2 + id, "Value", MasterDataType.Amount, true));
                         }
 
                         // After padding, id is 18 when it started even and below 18, so the ">

@@ -333,6 +333,13 @@ namespace Enterprise.Tests
             // Three finance slabs: the overdue summary's slab columns 5-7, then the overflow bucket 8.
             var overdue = new RDDefault { FinanceSlabs = new[] { "0-30", "30", "31-60", "60", "61-90", "90" } }.GetFAReportColumns((uint)FocusReport.CustomerOverdueSummary, null);
             Assert.Equal(new[] { "5:0-30 Days", "6:31-60 Days", "7:61-90 Days", "8:>90 Days" }, overdue.Where(c => !c.Hidden && c.FieldId >= 5 && c.FieldId < 24).Select(c => c.FieldId + ":" + c.Name));
+            // Stock ageing with two or six slabs: every column keeps its own id, and 14 stays InvTagId's alone.
+            foreach (var slabs in new[] { new[] { "0-45", "45", "46-90", "90" }, new[] { "1", "1", "2", "2", "3", "3", "4", "4", "5", "5", "6", "6" } })
+            {
+                var ageing = new RDDefault { InventorySlabs = slabs }.GetInvReportColumns((uint)FocusReport.StockAgeingAnalysis, null);
+                Assert.Equal(ageing.Length, ageing.Select(c => c.FieldId).Distinct().Count());
+                Assert.Equal("InvTagId", ageing.Single(c => c.FieldId == 14).Name);
+            }
             var inputs = def.GetReportInputs((uint)FocusReport.MemberPointsExpiry, null, 1);
             Assert.Equal(new[] { "Outlet", "Month to expiry" }, inputs.Select(p => p.FieldName));
             Assert.Equal((int)MasterTypeId.Outlet, inputs[0].ControlId);
