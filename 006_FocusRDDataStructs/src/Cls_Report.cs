@@ -346,33 +346,40 @@ namespace Focus.RD.DataStructs
 
     }
 
-    /// <summary>
-    /// No member is a DataMember, so data-contract serialization sends this as an empty object, for
-    /// example inside RepRecord.ExtraColumns.
-    /// </summary>
     [Serializable()]
     [DataContract()]
     public class FieldData
     {
+        [DataMember()]
         public String FieldCaption { get; set; }
+        [DataMember()]
         public Int32 TypeId { get; set; }
+        [DataMember()]
         public Int32 ColumnId { get; set; }
+        [DataMember()]
         public Int32 FieldOrder { get; set; }
 
+        [DataMember()]
         public Int32 FieldId { get; set; }
 
+        [DataMember()]
         public String FieldName { get; set; }
+        [DataMember()]
         public String ColumnAlias { get; set; }
+        [DataMember()]
         public Int32 SubParentId { get; set; }
+        [DataMember()]
         public Int32 ParentId { get; set; }
+        [DataMember()]
         public MasterDataType DataType { get; set; }
+        [DataMember()]
         public Int32 Miscellaneous { get; set; }
+        [DataMember()]
         public Int32 ColumnWidth { get; set; }
     }
 
     /// <summary>
-    /// As with FieldData, no member is a DataMember, so only binary serialization keeps these
-    /// values.
+    /// No member is a DataMember, so only binary serialization keeps these values.
     /// </summary>
     [Serializable()]
     [DataContract()]

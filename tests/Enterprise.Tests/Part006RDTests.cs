@@ -37,6 +37,10 @@ namespace Enterprise.Tests
         {
             Assert.Equal(new[] { "North|", "Acme|100.50", "Beta|20.00", "Sub Total|120.50", "South|", "Cee|5.00", "Sub Total|5.00", "Total|125.50" },
                 Customize(Grouped(new object[] { "Acme", 100.5m, "North" }, new object[] { "Beta", 20m, "North" }, new object[] { "Cee", 5m, "South" })));
+            // The extra columns the customisation reads keep their ids and types through the data-contract serializer.
+            var ser = new DataContractSerializer(typeof(ReportMatrix)); var ms = new MemoryStream();
+            var sent = Grouped().ExtraColumns; ser.WriteObject(ms, new ReportMatrix { ExtraColumns = sent }); ms.Position = 0;
+            Assert.Equal(sent.Select(f => f.FieldId + ":" + (int)f.DataType), ((ReportMatrix)ser.ReadObject(ms)).ExtraColumns.Select(f => f.FieldId + ":" + (int)f.DataType));
         }
 
         [Fact]
