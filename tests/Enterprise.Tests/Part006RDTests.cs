@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using Focus.Common.DataStructs;
 using Focus.RD.DataStructs;
 using Focus.TranSettings.DataStructs;
@@ -35,6 +37,10 @@ namespace Enterprise.Tests
         {
             Assert.Equal(new[] { "North|", "Acme|100.50", "Beta|20.00", "Sub Total|120.50", "South|", "Cee|5.00", "Sub Total|5.00", "Total|125.50" },
                 Customize(Grouped(new object[] { "Acme", 100.5m, "North" }, new object[] { "Beta", 20m, "North" }, new object[] { "Cee", 5m, "South" })));
+            // The extra columns the customisation reads keep their ids and types through the data-contract serializer.
+            var ser = new DataContractSerializer(typeof(ReportMatrix)); var ms = new MemoryStream();
+            var sent = Grouped().ExtraColumns; ser.WriteObject(ms, new ReportMatrix { ExtraColumns = sent }); ms.Position = 0;
+            Assert.Equal(sent.Select(f => f.FieldId + ":" + (int)f.DataType), ((ReportMatrix)ser.ReadObject(ms)).ExtraColumns.Select(f => f.FieldId + ":" + (int)f.DataType));
         }
 
         [Fact]
@@ -92,6 +98,50 @@ namespace Enterprise.Tests
             new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
             Assert.Equal(new[] { "500|200|300", "-500|-200|-300" },
                 page.ColumnData.Where(l => "Grand Total".Equals(l.CellData[1])).Select(l => l.CellData[2] + "|" + l.CellData[3] + "|" + l.CellData[4]));
+
+            // A comparison period sent through the data-contract serializer arrives and sets the previous period.
+            var ser = new DataContractSerializer(typeof(ComparePeriod)); var ms = new MemoryStream();
+            ser.WriteObject(ms, new ComparePeriod { StartDate = D(2023, 10, 1), EndDate = D(2023, 12, 31), IsPreviousYear = true });
+            ms.Position = 0; var compare = (ComparePeriod)ser.ReadObject(ms);
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, StartingDate = D(2024, 4, 1), EndingDate = D(2024, 6, 30), Inputs = new[] { new IdValuePair(1, 4) }, CompareData = compare };
+            int ppStart = 0, ppEnd = 0, pyStart = 0, pyEnd = 0, ytdStart = 0, pyYtdStart = 0;
+            new RDConversion(CalendarType.Gregorean).getComparePeriods(rec, CalendarType.Gregorean, 0, ref ppStart, ref ppEnd, ref pyStart, ref pyEnd, ref ytdStart, ref pyYtdStart);
+            Assert.Equal(new[] { D(2023, 10, 1), D(2023, 12, 31) }, new[] { ppStart, ppEnd });
+            Assert.True(compare.IsPreviousYear);
+
+            // Vertical format with monthly columns (input 3 = 1), one dimension master and one extra field:
+            // each row's extra value takes the last cell of the row.
+            tree = new Dictionary<int, FinalAccountTreeData> {
+                { 1, new FinalAccountTreeData { MasterId = 1, AccountName = "Cash", Debit = 150m, DebitYTD = 150m, ExtraValues = new object[] { "X1" } } },
+                { 2, new FinalAccountTreeData { MasterId = 2, AccountName = "Capital", Credit = -150m, CreditYTD = -150m, ExtraValues = new object[] { "X2" } } } };
+            total = new FinalAccountTreeData { Debit = 150m, Credit = -150m, DebitYTD = 150m, CreditYTD = -150m };
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Vertical), new IdValuePair(3, 1) } };
+            bCredit = false; iRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, new[] { new IdNamePair(5, "Branch") }, false, false,
+                new[] { new FieldData { FieldId = 1 } }, 0, ref level, false, false);
+            Assert.Equal(new[] { "Capital|X2", "Cash|X1" }, page.ColumnData.Where(l => l.CellData.Contains("X1") || l.CellData.Contains("X2")).Select(l => l.CellData[1] + "|" + l.CellData.Last()));
+
+            // Horizontal format with more credit rows than debit rows: every credit row gets its own line.
+            tree = new Dictionary<int, FinalAccountTreeData>();
+            foreach (var (name, lvl, amt) in new[] { ("Liabilities", 0, -1000m), ("Share capital", 1, -500m), ("Bank loan", 1, -300m), ("Creditors", 1, -200m), ("Assets", 0, 1000m), ("Cash", 1, 1000m) })
+                tree.Add(tree.Count + 1, new FinalAccountTreeData { MasterId = tree.Count + 1, AccountName = name, Level = lvl, IsGroup = lvl == 0,
+                    Debit = amt > 0 ? amt : 0, DebitYTD = amt > 0 ? amt : 0, Credit = amt < 0 ? amt : 0, CreditYTD = amt < 0 ? amt : 0 });
+            total = new FinalAccountTreeData { Debit = 1000m, Credit = -1000m, DebitYTD = 1000m, CreditYTD = -1000m };
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Horizontal), new IdValuePair(2, 2) } };
+            bCredit = false; iRow = 0; iCrRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
+            Assert.Equal(new[] { "Liabilities|-1000", "Share capital|-500", "Bank loan|-300", "Creditors|-200" },
+                page.ColumnData.Where(l => l.CellData[3] != null).Select(l => l.CellData[3].ToString().Trim() + "|" + l.CellData[6]));
+            // The same with standard lines (input 10) at three levels, where a group closes after the debit rows ran out.
+            tree = new Dictionary<int, FinalAccountTreeData>();
+            foreach (var (name, lvl, grp, amt) in new[] { ("Liabilities", 0, true, -1000m), ("Capital", 1, true, -700m), ("Share capital", 2, false, -700m), ("Loans", 1, true, -300m), ("Bank loan", 2, false, -300m), ("Assets", 0, true, 1000m), ("Cash", 1, false, 1000m) })
+                tree.Add(tree.Count + 1, new FinalAccountTreeData { MasterId = tree.Count + 1, AccountName = name, Level = lvl, IsGroup = grp,
+                    Debit = amt > 0 ? amt : 0, DebitYTD = amt > 0 ? amt : 0, Credit = amt < 0 ? amt : 0, CreditYTD = amt < 0 ? amt : 0 });
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Horizontal), new IdValuePair(2, 3), new IdValuePair(10, 1) } };
+            bCredit = false; iRow = 0; iCrRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
+            Assert.Equal(new[] { "Liabilities", "Capital", "Share capital", "Sub Total Capital", "Loans", "Bank loan", "Sub Total Loans", "Sub Total Liabilities" },
+                page.ColumnData.Where(l => l.CellData[3] != null).Select(l => l.CellData[3].ToString().Trim()));
 
             // Plain balance sheet of a company in its second year (year id 1) has last-year and budget cells:
             // the grand total keeps last year's local credit (34) and puts the budget after it (35).
@@ -287,6 +337,13 @@ namespace Enterprise.Tests
             // Three finance slabs: the overdue summary's slab columns 5-7, then the overflow bucket 8.
             var overdue = new RDDefault { FinanceSlabs = new[] { "0-30", "30", "31-60", "60", "61-90", "90" } }.GetFAReportColumns((uint)FocusReport.CustomerOverdueSummary, null);
             Assert.Equal(new[] { "5:0-30 Days", "6:31-60 Days", "7:61-90 Days", "8:>90 Days" }, overdue.Where(c => !c.Hidden && c.FieldId >= 5 && c.FieldId < 24).Select(c => c.FieldId + ":" + c.Name));
+            // Stock ageing with two or six slabs: every column keeps its own id, and 14 stays InvTagId's alone.
+            foreach (var slabs in new[] { new[] { "0-45", "45", "46-90", "90" }, new[] { "1", "1", "2", "2", "3", "3", "4", "4", "5", "5", "6", "6" } })
+            {
+                var ageing = new RDDefault { InventorySlabs = slabs }.GetInvReportColumns((uint)FocusReport.StockAgeingAnalysis, null);
+                Assert.Equal(ageing.Length, ageing.Select(c => c.FieldId).Distinct().Count());
+                Assert.Equal("InvTagId", ageing.Single(c => c.FieldId == 14).Name);
+            }
             var inputs = def.GetReportInputs((uint)FocusReport.MemberPointsExpiry, null, 1);
             Assert.Equal(new[] { "Outlet", "Month to expiry" }, inputs.Select(p => p.FieldName));
             Assert.Equal((int)MasterTypeId.Outlet, inputs[0].ControlId);
