@@ -130,12 +130,7 @@ namespace Focus.TranSettings.DataStructs
                     return objPref.ArrPreferenceData[iCategoryRunIndex].IdTextArray[i].Text;
                 }
             }
-            // When no FieldId matches, FieldId is used as a position in IdTextArray, e.g. FieldId
-            // 2 returns the third text whatever its own FieldId.
-            if (iCategoryRunIndex < objPref.ArrPreferenceData.Length && FieldId < objPref.ArrPreferenceData[iCategoryRunIndex].IdTextArray.Length)
-                return objPref.ArrPreferenceData[iCategoryRunIndex].IdTextArray[FieldId].Text;
-            else
-                return string.Empty;
+            return string.Empty;
         }
 
         /// <summary>

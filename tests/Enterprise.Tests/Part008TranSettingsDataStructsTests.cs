@@ -25,6 +25,8 @@ namespace Enterprise.Tests
             Assert.Equal(21, Preference.GetValue(p, PreferenceCategories.Accounts, 2));
             Assert.Equal(0, Preference.GetValue(p, PreferenceCategories.Accounts, 9));
             Assert.Equal("Accounts3", Preference.GetText(p, PreferenceCategories.Accounts, 3));
+            Assert.Equal("", Preference.GetText(p, PreferenceCategories.Accounts, 0));
+            Assert.Equal("", Preference.GetText(p, PreferenceCategories.Accounts, -1));
             Assert.Equal(new[] { 21, 31 }, Preference.GetValueArray(p, PreferenceCategories.Accounts, 2));
             Assert.Equal(new[] { "Accounts2", "Accounts3" }, Preference.GetTextArray(p, PreferenceCategories.Accounts, 2));
             Assert.Equal(new[] { "Accounts1", "Accounts2" }, Preference.GetPreferenceTexts(p, PreferenceCategories.Accounts, 1, 3));
