@@ -82,7 +82,6 @@ namespace Focus.Common.DataStructs
             {
                 BodyFile = File.Open(databasefolder + String.Format("{0}Audit{1}Body{2}.fdf", strfile, strfile1, Vt), FileMode.OpenOrCreate);
                 BodyBW = new BinaryWriter(BodyFile, Encoding.UTF8, false);
-                bReaderOpened = true;
                 // The body offset is taken before anything is written, so the header record points
                 // at the start of this session's block.
                 iPos = ((Int32)BodyBW.Seek(0, SeekOrigin.End));

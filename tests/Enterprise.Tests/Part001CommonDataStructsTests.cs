@@ -196,6 +196,9 @@ namespace Enterprise.Tests
             w.SetHeader(7, 20240511, 1, 2, 100, 2, 0, 0, 5, 1);
             w.AddField(3, 0, "INV-7B", MasterDataType.Text);
             w.Close();
+            Assert.Equal(1, w.Load(7, 5, 1));
+            Assert.Equal("INV-7", w.ReadNextFld().oData);
+            w.CloseRead();
 
             var r = new FilesDB(dir);
             var headers = r.FindAll(7, 5, 1);
