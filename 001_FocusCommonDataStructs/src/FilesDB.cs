@@ -280,14 +280,12 @@ namespace Focus.Common.DataStructs
                     default:
                         return;
                 }
+                iNoEntries++;
             }
             catch (Exception ex)
             {
 
             }
-            // This count also rises when the write throws after an earlier return was not taken,
-            // so the count in Close can exceed the fields actually written.
-            iNoEntries++;
         }
         /// <summary>
         /// Linear scan over the 22-byte records. Returns the first match, or null when the end of

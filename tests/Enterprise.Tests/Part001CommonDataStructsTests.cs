@@ -191,6 +191,8 @@ namespace Enterprise.Tests
             w.AddField(16, 2, true);
             foreach (decimal d in new[] { 120m, 100.00m, 12.500m, 0.00m })
                 w.AddField(17, 3, d, MasterDataType.Fraction);
+            w.AddField(18, 3, System.DBNull.Value, MasterDataType.Number);
+            w.AddField(19, 3, null, MasterDataType.Text);
             w.Close();
             w = new FilesDB(dir);
             w.SetHeader(7, 20240511, 1, 2, 100, 2, 0, 0, 5, 1);
