@@ -82,7 +82,6 @@ namespace Focus.Common.DataStructs
             {
                 BodyFile = File.Open(databasefolder + String.Format("{0}Audit{1}Body{2}.fdf", strfile, strfile1, Vt), FileMode.OpenOrCreate);
                 BodyBW = new BinaryWriter(BodyFile, Encoding.UTF8, false);
-                bReaderOpened = true;
                 // The body offset is taken before anything is written, so the header record points
                 // at the start of this session's block.
                 iPos = ((Int32)BodyBW.Seek(0, SeekOrigin.End));
@@ -281,14 +280,12 @@ namespace Focus.Common.DataStructs
                     default:
                         return;
                 }
+                iNoEntries++;
             }
             catch (Exception ex)
             {
 
             }
-            // This count also rises when the write throws after an earlier return was not taken,
-            // so the count in Close can exceed the fields actually written.
-            iNoEntries++;
         }
         /// <summary>
         /// Linear scan over the 22-byte records. Returns the first match, or null when the end of
