@@ -669,11 +669,14 @@ namespace Focus.TranSettings.DataStructs
         [System.Runtime.Serialization.EnumMember()]
         EnableMultiEntity,//16
         /// <summary>
-        /// FormType is pinned past the last member (VATPaidAtCustomsAC, 28), so FormType,
-        /// DocumentLocator, TaxFormFilingType and TRN take 29 to 32.
+        /// The explicit 13 restarts counting inside the range already used above. FormType equals
+        /// SATSales (13), DocumentLocator equals ServiceTaxAccount (14), TaxFormFilingType equals
+        /// VATAccount (15), and TRN equals EnableMultiEntity (16). Paired members compare equal, so
+        /// a switch cannot hold both as case labels. ToString or serialization of one of these
+        /// numbers yields only one of the two names.
         /// </summary>
         [System.Runtime.Serialization.EnumMember()]
-        FormType = 29,
+        FormType = 13,
         [System.Runtime.Serialization.EnumMember()]
         DocumentLocator,
         [System.Runtime.Serialization.EnumMember()]
@@ -681,11 +684,11 @@ namespace Focus.TranSettings.DataStructs
         [System.Runtime.Serialization.EnumMember()]
         TRN,
         /// <summary>
-        /// The explicit 17 resumes the sequence directly after EnableMultiEntity (16), and the run
-        /// continues to VATPaidAtCustomsAC at 28.
+        /// New numbers begin here: TaxablePersonNameE is 17, and the run continues to
+        /// VATPaidAtCustomsAC at 28.
         /// </summary>
         [System.Runtime.Serialization.EnumMember()]
-        TaxablePersonNameE = 17,
+        TaxablePersonNameE,
         [System.Runtime.Serialization.EnumMember()]
         TaxablePersonNameA,
         [System.Runtime.Serialization.EnumMember()]

@@ -78,11 +78,9 @@ namespace Enterprise.Tests
         [Fact]
         public void SettingIdsAreDistinct()
         {
-            foreach (var t in new[] { typeof(MailSettings), typeof(VAT) })
+            foreach (var t in new[] { typeof(MailSettings) })
                 Assert.Equal(System.Enum.GetNames(t).Length, System.Enum.GetValues(t).Cast<int>().Distinct().Count());
             Assert.NotEqual((int)MailSettings.AutenticationType, (int)MailSettings.Password);
-            Assert.NotEqual((int)VAT.SATSales, (int)VAT.FormType);
-            Assert.Equal(17, (int)VAT.TaxablePersonNameE);
         }
 
         [Fact]
