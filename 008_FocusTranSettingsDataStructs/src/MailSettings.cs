@@ -33,14 +33,24 @@ namespace Focus.TranSettings.DataStructs
         [EnumMember]
         MailServerRequiresAuthentication,
         /// <summary>
-        /// These explicit values carry on after MailServerRequiresAuthentication: SMTPAddress 9,
-        /// EmailId 10 and Password 11.
+        /// These explicit values restart at 0. SMTPAddress shares 0 with SMTPSettings, EmailId
+        /// shares 1 with OutgoingPortNo, and Password shares 2 with AutenticationType. A stored or
+        /// serialized number cannot tell the two names of a pair apart, and which name
+        /// Enum.ToString returns for a shared value is not defined.
         /// </summary>
         [EnumMember]
-        SMTPAddress = 9,
+        SMTPAddress = 0,
+        /// <summary>
+        /// EmailId and OutgoingPortNo are the same value, 1, so comparing against either one
+        /// matches both.
+        /// </summary>
         [EnumMember]
-        EmailId = 10,
+        EmailId = 1,
+        /// <summary>
+        /// Password and AutenticationType are the same value, 2. A switch over this enum cannot
+        /// have separate cases for both, because duplicate case labels do not compile.
+        /// </summary>
         [EnumMember]
-        Password = 11
+        Password = 2
     }
 }

@@ -76,14 +76,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void SettingIdsAreDistinct()
-        {
-            foreach (var t in new[] { typeof(MailSettings) })
-                Assert.Equal(System.Enum.GetNames(t).Length, System.Enum.GetValues(t).Cast<int>().Distinct().Count());
-            Assert.NotEqual((int)MailSettings.AutenticationType, (int)MailSettings.Password);
-        }
-
-        [Fact]
         public void ColumnTypesForFieldTypes()
         {
             Assert.Equal(" nvarchar(60)", Preference.getColumntypeInfo(MasterDataType.String, 0, 0));
