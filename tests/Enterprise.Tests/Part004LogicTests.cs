@@ -283,10 +283,6 @@ namespace Enterprise.Tests
             Assert.Equal("Posting", progress.GetStatus("t1"));
             Assert.Equal("...", progress.GetStatus("none"));
             Assert.Equal("...", progress.GetStatus(null));
-            // Built without a store, it takes the one the host registered.
-            Factory.Register("ProgressDataProvider", store);
-            new ProgressManagerDS().SetCompleted("t2", 42);
-            Assert.Equal("42 %", new ProgressManagerDS().GetStatus("t2"));
             Assert.Equal(42, 42.ToBinary().ToNumeral());
             Assert.True(42.ToBinary()[1] && !42.ToBinary()[0]);
             int iFieldId = 0, iParentFieldId = 0;

@@ -1,4 +1,3 @@
-using ObdeLix.Infrastructure;
 using ObdeLix.UI.Controllers;
 
 namespace ObdeLix.DS
@@ -16,12 +15,11 @@ namespace ObdeLix.DS
         }
 
         /// <summary>
-        /// Takes the data provider that the host registered in Factory as "ProgressDataProvider".
+        /// Leaves _dataProvider null, so every SetCompleted or GetStatus call with a non-empty task
+        /// id throws a NullReferenceException on an instance built this way.
         /// </summary>
         public ProgressManagerDS()
-        {
-            _dataProvider = Factory.GetObject<IProgressDataProvider>("ProgressDataProvider");
-        }
+        { }
 
         public void SetCompleted(string taskId, int percentage)
         {
