@@ -99,11 +99,11 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "500|200|300", "-500|-200|-300" },
                 page.ColumnData.Where(l => "Grand Total".Equals(l.CellData[1])).Select(l => l.CellData[2] + "|" + l.CellData[3] + "|" + l.CellData[4]));
 
-            // A comparison period sent through the data-contract serializer arrives and sets the previous period.
-            var ser = new DataContractSerializer(typeof(ComparePeriod)); var ms = new MemoryStream();
-            ser.WriteObject(ms, new ComparePeriod { StartDate = D(2023, 10, 1), EndDate = D(2023, 12, 31), IsPreviousYear = true });
-            ms.Position = 0; var compare = (ComparePeriod)ser.ReadObject(ms);
-            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, StartingDate = D(2024, 4, 1), EndingDate = D(2024, 6, 30), Inputs = new[] { new IdValuePair(1, 4) }, CompareData = compare };
+            // A report request with a comparison period sent through the data-contract serializer arrives and sets the previous period.
+            var ser = new DataContractSerializer(typeof(RepRecord)); var ms = new MemoryStream();
+            ser.WriteObject(ms, new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, StartingDate = D(2024, 4, 1), EndingDate = D(2024, 6, 30), Inputs = new[] { new IdValuePair(1, 4) },
+                CompareData = new ComparePeriod { StartDate = D(2023, 10, 1), EndDate = D(2023, 12, 31), IsPreviousYear = true } });
+            ms.Position = 0; rec = (RepRecord)ser.ReadObject(ms); var compare = rec.CompareData;
             int ppStart = 0, ppEnd = 0, pyStart = 0, pyEnd = 0, ytdStart = 0, pyYtdStart = 0;
             new RDConversion(CalendarType.Gregorean).getComparePeriods(rec, CalendarType.Gregorean, 0, ref ppStart, ref ppEnd, ref pyStart, ref pyEnd, ref ytdStart, ref pyYtdStart);
             Assert.Equal(new[] { D(2023, 10, 1), D(2023, 12, 31) }, new[] { ppStart, ppEnd });
