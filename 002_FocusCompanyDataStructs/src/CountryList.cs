@@ -75,8 +75,8 @@ namespace Focus.Company.DataStructs
             Add(pair);
             // CurrencyCode here is the combined text "CFA, XOF", with a comma and a space, not a
             // single code. An exact match on "XOF" finds Cote dIvoire, Mali or Senegal but not
-            // this entry, nor Burkina Faso, Cameroon or the Central African Republic, which use
-            // the same combined text.
+            // this entry, nor Burkina Faso, which uses the same combined text (Cameroon and the
+            // Central African Republic have "CFA, XAF").
             pair = new CompanyPair() { Name = "Benin", Code = "BEN", CurrencyCode = "CFA, XOF" };
             Add(pair);
             pair = new CompanyPair() { Name = "Bermuda", Code = "BMU", CurrencyCode = "BMD" };
@@ -125,7 +125,7 @@ namespace Focus.Company.DataStructs
             Add(pair);
             pair = new CompanyPair() { Name = "Cambodia", Code = "KHM", CurrencyCode = "KHR" };
             Add(pair);
-            pair = new CompanyPair() { Name = "Cameroon", Code = "CMR", CurrencyCode = "CFA, XOF" };
+            pair = new CompanyPair() { Name = "Cameroon", Code = "CMR", CurrencyCode = "CFA, XAF" };
             Add(pair);
             pair = new CompanyPair() { Name = "Canada", Code = "CAN", CurrencyCode = "CAD" };
             Add(pair);
@@ -135,7 +135,7 @@ namespace Focus.Company.DataStructs
             Add(pair);
             pair = new CompanyPair() { Name = "Cayman Islands", Code = "CYM", CurrencyCode = "KYD" };
             Add(pair);
-            pair = new CompanyPair() { Name = "Central African Republic", Code = "CAF", CurrencyCode = "CFA, XOF" };
+            pair = new CompanyPair() { Name = "Central African Republic", Code = "CAF", CurrencyCode = "CFA, XAF" };
             Add(pair);
             // Both Communauté Financière Africaine entries share the same Code. Only the Name
             // suffix and the currency (XAF against XOF) tell them apart, so Code cannot serve as a

@@ -17,6 +17,7 @@ namespace Enterprise.Tests
             Assert.Equal("Ethiopia", countries.First(c => c.Code == "ETH").Name);
             Assert.Equal("COP", countries.First(c => c.Code == "COL").CurrencyCode);
             Assert.Equal(new[] { "CHL" }, countries.Where(c => c.CurrencyCode == "CLP").Select(c => c.Code));
+            Assert.All(countries.Where(c => c.Code == "CMR" || c.Code == "CAF"), c => Assert.Contains("XAF", c.CurrencyCode));
 
             var currencies = new DefaultCurrencyList();
             Assert.Equal(170, currencies.Count);
