@@ -173,8 +173,7 @@ namespace Focus.Common.DataStructs
                 }
             }
 
-            // Returning 0 means the task should not fire again; Month and Year types are not
-            // handled here and also fall through to 0.
+            // Returning 0 means the task should not fire again.
             switch (objRecurrenceType.RecurrenceType)
             {
                 case RecurrenceType.Minute:
@@ -290,6 +289,34 @@ namespace Focus.Common.DataStructs
                         }
                     }
 
+                    switch (objRecurrenceType.RecurrenceEndType)
+                    {
+                        case 0:
+                            if (iOccurences > objRecurrenceType.RecurrenceEndValue)
+                                return 0;
+
+                            if (dtReccurence < dtStartDate)
+                                dtReccurence = dtStartDate;
+                            return dtReccurence.Value;
+
+                        case 1:
+                            if (dtReccurence > dtEndDate)
+                                return 0;
+
+                            if (dtReccurence < dtStartDate)
+                                dtReccurence = dtStartDate;
+                            return dtReccurence.Value;
+
+                        case 2:
+                            return dtReccurence.Value;
+                    }
+                    break;
+
+                case RecurrenceType.Month:
+                case RecurrenceType.Year:
+                    // Monthly runs recur every StartMonth months and yearly runs every year, counted
+                    // from the given date and time as for minute, hour and day runs.
+                    dtReccurence = objRecurrenceType.RecurrenceType == RecurrenceType.Month ? objDateTime.Add((int)objRecurrenceType.StartMonth, AddDateTime.Month) : objDateTime.Add(1, AddDateTime.Year);
                     switch (objRecurrenceType.RecurrenceEndType)
                     {
                         case 0:

@@ -148,6 +148,14 @@ namespace Enterprise.Tests
             Assert.True(s.GetNextFireTime(task, ref err) > 0);
             Assert.Equal(string.Empty, err);
 
+            task.RecurrenceType = RecurrenceType.Month;
+            task.StartMonth = 1;
+            task.RecurrenceFromDate = from;
+            Assert.Equal(new FDateTime(2024, 6, 10, 9, 15, 0, CalendarType.Gregorean).Value, s.GetTimeDuration(now, task));
+            Assert.True(s.GetNextFireTime(task, ref err) > 0);
+            task.RecurrenceType = RecurrenceType.Year;
+            Assert.Equal(new FDateTime(2025, 5, 10, 9, 15, 0, CalendarType.Gregorean).Value, s.GetTimeDuration(now, task));
+
             // The second Tuesday of next month, for a task that never fired.
             var monthly = new Task { LastFired = new FDateTime(2019, 1, 1, 0, 0, 0, CalendarType.Gregorean), RecurrenceType = new TaskSchedule { RecurrenceType = RecurrenceType.Month, FrequencyMode = true, StartMonth = 1, StartDay = 2, SelectionType = 2, RecurrenceFromDate = from, StartTime = new Time(0), EndTime = new Time(0) } };
             DateTime first = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(1);
