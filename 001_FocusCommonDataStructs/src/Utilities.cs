@@ -650,10 +650,10 @@ namespace Focus.Common.DataStructs
 
         private static void SmtpServer_SendCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            if (objSmtpClient != null)
+            SmtpClient objSentClient = sender as SmtpClient;
+            if (objSentClient != null)
             {
-                objSmtpClient.Dispose();
-                objSmtpClient = null;
+                objSentClient.Dispose();
             }
             m_strMessegeSent = "";
             String token = (string)e.UserState;
