@@ -94,13 +94,13 @@ namespace Focus.Common.DataStructs
         }
 
         /// <summary>
-        /// Two bits, 2 and 3, read as a value from 0 to 3. For example, a field of 0x0008 gives 2.
+        /// Two bits, 18 and 19, read as a value from 0 to 3. For example, a field of 0x80000 gives 2.
         /// </summary>
         [DataMember]
         public byte BatchRestrictionUnit
         {
-            get { return (byte)((m_iOptions & 0x000C) >> 2); }
-            set { m_iOptions |= (byte)(value << 2); }
+            get { return (byte)((m_iOptions & 0xC0000) >> 18); }
+            set { m_iOptions |= (UInt32)(value << 18); }
         }
 
         [DataMember]

@@ -270,6 +270,11 @@ namespace Enterprise.Tests
             RegClass.SetValue(key, "Server", "127.0.0.1");
             Assert.Equal("127.0.0.1", RegClass.GetValue(key, "Server"));
             Assert.Null(RegClass.GetValue(key, "Missing"));
+            var batch = new BatchOptions { AllowNegativeQty = true };
+            Assert.Equal(0, batch.BatchRestrictionUnit);
+            batch.AllowNegativeQty = false;
+            batch.BatchRestrictionUnit = 1;
+            Assert.False(batch.AllowNegativeQty);
         }
 
         [Fact]
