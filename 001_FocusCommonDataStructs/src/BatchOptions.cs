@@ -100,7 +100,7 @@ namespace Focus.Common.DataStructs
         public byte BatchRestrictionUnit
         {
             get { return (byte)((m_iOptions & 0xC0000) >> 18); }
-            set { m_iOptions |= (UInt32)(value << 18); }
+            set { m_iOptions = (m_iOptions & 0xFFF3FFFF) | (UInt32)(value << 18); }
         }
 
         [DataMember]

@@ -275,6 +275,8 @@ namespace Enterprise.Tests
             batch.AllowNegativeQty = false;
             batch.BatchRestrictionUnit = 1;
             Assert.False(batch.AllowNegativeQty);
+            batch.BatchRestrictionUnit = 2;
+            Assert.Equal(2, batch.BatchRestrictionUnit);
         }
 
         [Fact]
