@@ -255,9 +255,9 @@ namespace Focus.Common.DataStructs
 		public static int operator -(Time obj1,Time obj2)
 		{
 			// Both sides fall on today, so the span is under a day and only hours, minutes and
-			// seconds are packed.
+			// seconds are packed; a negative span gives the packed length negated.
 			TimeSpan objTS	=	 IntToTime(obj1.Value)-IntToTime(obj2.Value);
-			return ((objTS.Hours)<<16)|((objTS.Minutes)<<8)|(objTS.Seconds);	
+			return Math.Sign(objTS.Ticks)*(((Math.Abs(objTS.Hours))<<16)|((Math.Abs(objTS.Minutes))<<8)|(Math.Abs(objTS.Seconds)));	
 		}
 		public static Time operator +(Time obj1,int iMins)
 		{

@@ -92,6 +92,7 @@ namespace Enterprise.Tests
             Assert.True(t > new Time("09:00"));
             Assert.Equal(new Time("00:10").Value, (new Time("23:50") + 20).Value);
             Assert.Equal(new Time("01:15:00").Value, new Time("15:45") - t);
+            Assert.Equal(-new Time("01:15:00").Value, t - new Time("15:45"));
             Assert.True(t.Equals(new Time("14:30")));
             Assert.False(t.Equals(new Time("09:00")));
         }
