@@ -241,7 +241,7 @@ namespace Focus.DatabaseFactory
                         {
                             sb.Append("length");
                         }
-                        else if (string.Equals(s, "with"))
+                        else if (string.Equals(s, "with") && new string(arrStmnt, offset, inputLength - offset).TrimStart().StartsWith("("))
                         {
                             // ignore parenthesis 'with (nolock readuncommited)' just replace with blank
                             while (offset < inputLength && arrStmnt[offset] != ')')

@@ -48,6 +48,7 @@ namespace Enterprise.Tests
             Assert.Equal("select imasterid from mcore_account where sname = 'O''Brien [UK] With Top' and scode ilike 'A%'",
                 PostgreSQL.ConvertSqlToPostgre("select iMasterId from mCore_Account where sName = 'O''Brien [UK] With Top' and sCode Like 'A%'"));
             Assert.Equal("select sname from mcore_company where sname = 'ABC Ltd'", PostgreSQL.ConvertSqlToPostgreOld("select sName from mCore_Company where sName = 'ABC Ltd'"));
+            Assert.Equal("with t(n) as (select sname from mcore_company) select n from t", PostgreSQL.ConvertSqlToPostgre("with t(n) as (select sName from mCore_Company) select n from t"));
         }
 
         [Fact]
