@@ -50,7 +50,7 @@ namespace Focus.DatabaseFactory
             Dictionary<string, string> keyWordMapping = new Dictionary<string, string>();
             keyWordMapping.Add("[", "\"");
             keyWordMapping.Add("]", "\"");
-            keyWordMapping.Add("getdate()", "current_date()");
+            keyWordMapping.Add("getdate()", "now()");
             keyWordMapping.Add(" as ", " = ");
             keyWordMapping.Add("||", "+");
             keyWordMapping.Add(" WITH(NOLOCK ReadUnCommitted)", "");

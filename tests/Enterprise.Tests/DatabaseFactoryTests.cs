@@ -49,6 +49,7 @@ namespace Enterprise.Tests
                 PostgreSQL.ConvertSqlToPostgre("select iMasterId from mCore_Account where sName = 'O''Brien [UK] With Top' and sCode Like 'A%'"));
             Assert.Equal("select sname from mcore_company where sname = 'ABC Ltd'", PostgreSQL.ConvertSqlToPostgreOld("select sName from mCore_Company where sName = 'ABC Ltd'"));
             Assert.Equal("with t(n) as (select sname from mcore_company) select n from t", PostgreSQL.ConvertSqlToPostgre("with t(n) as (select sName from mCore_Company) select n from t"));
+            Assert.Equal("select sname from mcore_company where d < now()", PostgreSQL.ConvertSqlToPostgreOld("select sName from mCore_Company where d < GETDATE()"));
         }
 
         [Fact]
