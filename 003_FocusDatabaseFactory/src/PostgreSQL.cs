@@ -50,7 +50,7 @@ namespace Focus.DatabaseFactory
             Dictionary<string, string> keyWordMapping = new Dictionary<string, string>();
             keyWordMapping.Add("[", "\"");
             keyWordMapping.Add("]", "\"");
-            keyWordMapping.Add("getdate()", "current_date()");
+            keyWordMapping.Add("getdate()", "now()");
             keyWordMapping.Add(" as ", " = ");
             keyWordMapping.Add("||", "+");
             keyWordMapping.Add(" WITH(NOLOCK ReadUnCommitted)", "");
@@ -241,7 +241,7 @@ namespace Focus.DatabaseFactory
                         {
                             sb.Append("length");
                         }
-                        else if (string.Equals(s, "with"))
+                        else if (string.Equals(s, "with") && new string(arrStmnt, offset, inputLength - offset).TrimStart().StartsWith("("))
                         {
                             // ignore parenthesis 'with (nolock readuncommited)' just replace with blank
                             while (offset < inputLength && arrStmnt[offset] != ')')
