@@ -3478,7 +3478,7 @@ namespace ObdeLix.DS
                 --DATEPART(QUARTER,dDateofJoining) [Quarter],
                 {3}(1) [Value]
                 FROM #tempEmp
-                WHERE iEmployeeStatus in ({0})
+                WHERE iEmployeeStatus in ({2})
                 AND dDateofJoining between {0} and {1}
                 GROUP BY DATEPART(YEAR,dbo.IntToDate(dDateofJoining))
                 ORDER BY 1
