@@ -131,6 +131,7 @@ namespace Enterprise.Tests
             Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), FPayDateTime.IntToDateTime(FPayDateTime.DateTimeToInt(new DateTime(2024, 3, 5, 14, 30, 0))));
             Assert.Equal(125, FPayDateTime.GetDifference(new FPayDateTime(new DateTime(2024, 3, 5, 14, 32, 5)), new FPayDateTime(new DateTime(2024, 3, 5, 14, 30, 0)), AddDateTime.Second));
             Assert.Equal(510, FPayTime.TimeDiff(new FPayTime(new DateTime(1, 1, 1, 9, 15, 0)).Value, new FPayTime(new DateTime(1, 1, 1, 17, 45, 0)).Value));
+            Assert.Equal(new[] { 930, 1430 }, new[] { "09:30 AM", "02:30 PM" }.Select(Helper.ConvertStringToIng));
         }
 
         [Fact]

@@ -154,7 +154,7 @@ namespace ObdeLix.DS
                 {
                     data = (dt.Hour).ToString("00");
                 }
-                data = data + ":" + dt.Minute.ToString("00");
+                data = data + dt.Minute.ToString("00");
                 val = GetIntValue(data);
                 return val;
             }
