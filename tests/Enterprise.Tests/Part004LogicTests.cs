@@ -131,7 +131,8 @@ namespace Enterprise.Tests
             Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), FPayDateTime.IntToDateTime(FPayDateTime.DateTimeToInt(new DateTime(2024, 3, 5, 14, 30, 0))));
             Assert.Equal(125, FPayDateTime.GetDifference(new FPayDateTime(new DateTime(2024, 3, 5, 14, 32, 5)), new FPayDateTime(new DateTime(2024, 3, 5, 14, 30, 0)), AddDateTime.Second));
             Assert.Equal(510, FPayTime.TimeDiff(new FPayTime(new DateTime(1, 1, 1, 9, 15, 0)).Value, new FPayTime(new DateTime(1, 1, 1, 17, 45, 0)).Value));
-            Assert.Equal(new[] { 930, 1430 }, new[] { "09:30 AM", "02:30 PM" }.Select(Helper.ConvertStringToIng));
+            Assert.Equal(new[] { 930, 1430, 1230, 30 }, new[] { "09:30 AM", "02:30 PM", "12:30 PM", "12:30 AM" }.Select(Helper.ConvertStringToIng));
+            Assert.Equal("00:30:00", Helper.GetTimerFormat("12:30 AM"));
         }
 
         [Fact]

@@ -148,11 +148,11 @@ namespace ObdeLix.DS
                 string data = "";
                 if (myArray[1].ToUpper() == "PM")
                 {
-                    data = (dt.Hour + 12).ToString("00");
+                    data = (dt.Hour % 12 + 12).ToString("00");
                 }
                 else
                 {
-                    data = (dt.Hour).ToString("00");
+                    data = (dt.Hour % 12).ToString("00");
                 }
                 data = data + dt.Minute.ToString("00");
                 val = GetIntValue(data);
@@ -245,7 +245,7 @@ namespace ObdeLix.DS
                     }
                     else
                     {
-                        val = dt.Hour.ToString("00");
+                        val = (dt.Hour % 12).ToString("00");
                     }
                 }
                 else
