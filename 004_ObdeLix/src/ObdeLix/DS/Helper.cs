@@ -3473,7 +3473,7 @@ namespace ObdeLix.DS
                 iCurrentRow = 0;
                 bHeadersExist = false;
                 dt = new DataTable();
-                if (tableMatch.Value.Contains("<th>") || dt.Columns.Count <= 0)
+                if (tableMatch.Value.Contains("<th>") || Regex.IsMatch(tableMatch.Value, sHeaderPattern, options))
                 {
                     bHeadersExist = true;
                     foreach (Match headerMatch in Regex.Matches(tableMatch.Value, sHeaderPattern, options))
