@@ -177,6 +177,19 @@ namespace Enterprise.Tests
             Assert.Contains("dToDate between 132644865 and 132645919", sql);
             Assert.Contains("left join mCore_Branch m0 WITH (READUNCOMMITTED) on m0.iMasterId=iTag3", sql);
             Assert.Contains("and attn.iApprovalStatus=1", sql);
+
+            // Employee master: with deductions only the pivot columns start with the first one; with no components there is no query.
+            DatabaseWrapper.ExecuteScalar(36, "update cPay_Components set iType = 3 where iComponentId = 1", out string error);
+            try
+            {
+                Assert.Contains("for Col in ([Basic],[Basic_Currency],[Basic_Account],[Provident Fund],", report.GetRDReportQueryCallBack((int)Modules.EmployeeMaster, 132644865));
+                DatabaseWrapper.ExecuteScalar(36, "update cPay_Components set iType = 5 where iComponentId < 3", out error);
+                Assert.Equal(string.Empty, report.GetRDReportQueryCallBack((int)Modules.EmployeeMaster, 132644865));
+            }
+            finally
+            {
+                DatabaseWrapper.ExecuteScalar(36, "update cPay_Components set iType = iComponentId + 1 where iComponentId < 3", out error);
+            }
         }
 
         [Fact]

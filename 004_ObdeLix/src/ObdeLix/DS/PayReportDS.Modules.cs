@@ -330,19 +330,20 @@ namespace ObdeLix.DS
                     }
                 }
 
-                // Deductions always start with a comma, so with no earnings but at least one
-                // deduction the column list begins with a comma.
+                // A deduction takes a comma before it only after an earlier column, so with no
+                // earnings the column list begins with the first deduction.
                 for (int j = 0; j < lstDeductions.Count; j++)
                 {
                     string sName = EscapeSqlIdentifier(lstDeductions[j].sName);
-                    Cols = Cols + ",[" + sName + "]";
+                    Cols = Cols + (Cols.Length > 0 ? "," : "") + "[" + sName + "]";
                     Cols = Cols + ",[" + sName + "_Currency]";
                     Cols = Cols + ",[" + sName + "_Account]";
                 }
                 // {0} is the report date as an integer for dbo.IntToDate, {1} the terminated
                 // status and {2} the pivot column list. Only the latest revision of each employee
-                // on or before the date is kept, and terminated employees are left out.
-                strQuery = string.Format(@"SELECT * FROM(
+                // on or before the date is kept, and terminated employees are left out. With no
+                // components there is nothing to pivot, and no query.
+                strQuery = Cols.Length == 0 ? string.Empty : string.Format(@"SELECT * FROM(
                                                   SELECT 0[iHeaderId],iTransId,Val,Col FROM
 			                                      (SELECT * FROM
 			                                      (SELECT e.iMasterId iTransId,e.sName,e.sCode,e.iRevisionDate,c.sName EarningComponent,ear.iEarningComponentId,ear.fEarningInputValue,ear.iEarningCurrency,ear.iEarningAccount,
