@@ -148,13 +148,13 @@ namespace ObdeLix.DS
                 string data = "";
                 if (myArray[1].ToUpper() == "PM")
                 {
-                    data = (dt.Hour + 12).ToString("00");
+                    data = (dt.Hour % 12 + 12).ToString("00");
                 }
                 else
                 {
-                    data = (dt.Hour).ToString("00");
+                    data = (dt.Hour % 12).ToString("00");
                 }
-                data = data + ":" + dt.Minute.ToString("00");
+                data = data + dt.Minute.ToString("00");
                 val = GetIntValue(data);
                 return val;
             }
@@ -245,7 +245,7 @@ namespace ObdeLix.DS
                     }
                     else
                     {
-                        val = dt.Hour.ToString("00");
+                        val = (dt.Hour % 12).ToString("00");
                     }
                 }
                 else
@@ -3473,7 +3473,7 @@ namespace ObdeLix.DS
                 iCurrentRow = 0;
                 bHeadersExist = false;
                 dt = new DataTable();
-                if (tableMatch.Value.Contains("<th>") || dt.Columns.Count <= 0)
+                if (tableMatch.Value.Contains("<th>") || Regex.IsMatch(tableMatch.Value, sHeaderPattern, options))
                 {
                     bHeadersExist = true;
                     foreach (Match headerMatch in Regex.Matches(tableMatch.Value, sHeaderPattern, options))
