@@ -270,10 +270,9 @@ namespace Focus.RD.DataStructs
                             }
                             else
                             {
-                                // Without masters the row has only the static columns, so
-                                // ExtraValues written at STATIC_COLUMNS must not exceed that
-                                // array.
-                                objLineData.CellData = new object[STATIC_COLUMNS];
+                                // Without masters the extra values follow the static columns.
+                                objLineData.CellData = new object[iLength];
+                                iTagIndex = STATIC_COLUMNS;
                             }
                             break;
 

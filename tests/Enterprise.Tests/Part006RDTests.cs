@@ -120,6 +120,12 @@ namespace Enterprise.Tests
             new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, new[] { new IdNamePair(5, "Branch") }, false, false,
                 new[] { new FieldData { FieldId = 1 } }, 0, ref level, false, false);
             Assert.Equal(new[] { "Capital|X2", "Cash|X1" }, page.ColumnData.Where(l => l.CellData.Contains("X1") || l.CellData.Contains("X2")).Select(l => l.CellData[1] + "|" + l.CellData.Last()));
+            // The same in format 2 (input 3 = 2) without dimension masters: the extra value follows the ten static cells.
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Vertical), new IdValuePair(3, 2) } };
+            bCredit = false; iRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false,
+                new[] { new FieldData { FieldId = 1 } }, 0, ref level, false, false);
+            Assert.Equal(new[] { "Capital|X2", "Cash|X1" }, page.ColumnData.Where(l => l.CellData.Contains("X1") || l.CellData.Contains("X2")).Select(l => l.CellData[1] + "|" + l.CellData[10]));
 
             // Horizontal format with more credit rows than debit rows: every credit row gets its own line.
             tree = new Dictionary<int, FinalAccountTreeData>();
