@@ -513,10 +513,10 @@ namespace Focus.RD.DataStructs
         {
             decimal decValue, decCompare;
             decValue = decCompare = 0;
-            // Blank cells never match any operator, including IsBlank; a null or empty cell
-            // returns false before the operator is looked at.
+            // A null or empty cell matches only IsBlank; it is answered before the operator
+            // switch.
             if (Convert.ToString(objValue[iCol + 1]) == null || Convert.ToString(objValue[iCol + 1]) == String.Empty)
-                return false;
+                return objFilter.Operator == Operator.IsBlank;
             if (objDataType != MasterDataType.String)
             {
                 // For non-string columns both the cell and CompareValue go through

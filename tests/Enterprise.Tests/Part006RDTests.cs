@@ -267,6 +267,10 @@ namespace Enterprise.Tests
             var notBeginsLtd = new[] { new _Filter { FieldId = 1, Operator = Operator.DoesNotBeginWith, CompareValue = "Ltd" } };
             Assert.True(conv.CheckFilterCondition(notBeginsLtd, cols, globex, false));
             Assert.False(conv.CheckFilterCondition(notBeginsLtd, cols, ltd, false));
+            // City is blank: an empty cell matches IsBlank and not IsNotBlank.
+            Assert.True(conv.CheckFilterCondition(new[] { new _Filter { FieldId = 3, Operator = Operator.IsBlank } }, cols, new object[] { null, "Hooli", 10m, "" }, false));
+            Assert.False(conv.CheckFilterCondition(new[] { new _Filter { FieldId = 3, Operator = Operator.IsBlank } }, cols, globex, false));
+            Assert.False(conv.CheckFilterCondition(new[] { new _Filter { FieldId = 3, Operator = Operator.IsNotBlank } }, cols, new object[] { null, "Hooli", 10m, "" }, false));
             // (amount > 3000 or city = Mumbai) and name contains Glo
             var bracket = new[] { new _Filter { Conjuction = Conjuction.WhereOpen, FieldId = 2, Operator = Operator.GreaterThan, CompareValue = "3000" },
                 new _Filter { Conjuction = Conjuction.Or, FieldId = 3, Operator = Operator.EqualTo, CompareValue = "Mumbai" },
