@@ -253,6 +253,7 @@ namespace Focus.RD.DataStructs
                 if (oLineRow.LongId == -INDEX_HORZ_CR || oLineRow.Id == -INDEX_HORZ_CR)
                 {
                     nIndex2 = nIndex - 1;
+                    oReportTreeInfo = null;
                     while (nIndex2 >= 0)
                     {
                         oLineRowNew = (ReportRowHeader)arrLineData[nIndex2].CellData[0];
@@ -272,8 +273,8 @@ namespace Focus.RD.DataStructs
                             nIndex = nIndex2;
                             break;
                         }
-                        // This is reset for each row scanned so that info from one row never
-                        // decides whether the next row is a group.
+                        // This is reset for each row scanned, and for each marker, so that info
+                        // from one row never decides whether the next row is a group.
                         oReportTreeInfo = null;
                         nIndex2--;
                     }
