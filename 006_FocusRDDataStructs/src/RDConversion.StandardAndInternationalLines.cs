@@ -65,11 +65,17 @@ namespace Focus.RD.DataStructs
                                     //get the sub total of missing number
                                     objRec = objStack.Pop();
                                     // The subtotal is written over the next debit-filled row so it
-                                    // sits beside the debit side instead of adding a line; it is
-                                    // popped only while such a row still exists.
+                                    // sits beside the debit side instead of adding a line; once no
+                                    // such row is left, it is added as a line of its own.
                                     arrLineData[resCrIndex].CellData[0] = GetSubTotalHeader((ReportRowHeader)arrLineData[resCrIndex].CellData[0], INDEX_HORZ_CRYTD, INDEX_HORZ_CRYTD, objRec.ID);
                                     arrLineData[resCrIndex].CellData[INDEX_HORZ_CRYTD] = objRec.Tag;
                                     arrLineData[resCrIndex].CellData[INDEX_HORZ_CR_ACCOUNT] = String.Format("{0} {1}", SUB_TOTAL, objRec.Name);
+                                    resCrIndex++;
+                                }
+                                else if (objStack.Count > 0)
+                                {
+                                    objRec = objStack.Pop();
+                                    arrLineData.Add(GetSubTotalLine(STATIC_HORZ_COLUMNS, INDEX_HORZ_CR_ACCOUNT, objRec.Name, INDEX_HORZ_CRYTD, Convert.ToDecimal(objRec.Tag), objRec.ID));
                                     resCrIndex++;
                                 }
                             }

@@ -148,6 +148,15 @@ namespace Enterprise.Tests
             new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
             Assert.Equal(new[] { "Liabilities", "Capital", "Share capital", "Sub Total Capital", "Loans", "Bank loan", "Sub Total Loans", "Sub Total Liabilities" },
                 page.ColumnData.Where(l => l.CellData[3] != null).Select(l => l.CellData[3].ToString().Trim()));
+            // Two groups close at once as the debit rows run out: both subtotals come before the next head.
+            tree = new Dictionary<int, FinalAccountTreeData>();
+            foreach (var (name, lvl, grp, amt) in new[] { ("Liabilities", 0, true, -700m), ("Capital", 1, true, -700m), ("Share capital", 2, false, -700m), ("Equity", 0, true, -300m), ("Reserves", 1, false, -300m), ("Assets", 0, true, 1000m), ("Cash", 1, false, 400m), ("Bank", 1, false, 600m) })
+                tree.Add(tree.Count + 1, new FinalAccountTreeData { MasterId = tree.Count + 1, AccountName = name, Level = lvl, IsGroup = grp,
+                    Debit = amt > 0 ? amt : 0, DebitYTD = amt > 0 ? amt : 0, Credit = amt < 0 ? amt : 0, CreditYTD = amt < 0 ? amt : 0 });
+            bCredit = false; iRow = 0; iCrRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
+            Assert.Equal(new[] { "Liabilities", "Capital", "Share capital", "Sub Total Capital", "Sub Total Liabilities", "Equity", "Reserves", "Sub Total Equity" },
+                page.ColumnData.Where(l => l.CellData[3] != null).Select(l => l.CellData[3].ToString().Trim()));
 
             // Plain balance sheet of a company in its second year (year id 1) has last-year and budget cells:
             // the grand total keeps last year's local credit (34) and puts the budget after it (35).
