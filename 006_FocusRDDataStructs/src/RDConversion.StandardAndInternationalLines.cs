@@ -65,11 +65,17 @@ namespace Focus.RD.DataStructs
                                     //get the sub total of missing number
                                     objRec = objStack.Pop();
                                     // The subtotal is written over the next debit-filled row so it
-                                    // sits beside the debit side instead of adding a line; it is
-                                    // popped only while such a row still exists.
+                                    // sits beside the debit side instead of adding a line; once no
+                                    // such row is left, it is added as a line of its own.
                                     arrLineData[resCrIndex].CellData[0] = GetSubTotalHeader((ReportRowHeader)arrLineData[resCrIndex].CellData[0], INDEX_HORZ_CRYTD, INDEX_HORZ_CRYTD, objRec.ID);
                                     arrLineData[resCrIndex].CellData[INDEX_HORZ_CRYTD] = objRec.Tag;
                                     arrLineData[resCrIndex].CellData[INDEX_HORZ_CR_ACCOUNT] = String.Format("{0} {1}", SUB_TOTAL, objRec.Name);
+                                    resCrIndex++;
+                                }
+                                else if (objStack.Count > 0)
+                                {
+                                    objRec = objStack.Pop();
+                                    arrLineData.Add(GetSubTotalLine(STATIC_HORZ_COLUMNS, INDEX_HORZ_CR_ACCOUNT, objRec.Name, INDEX_HORZ_CRYTD, Convert.ToDecimal(objRec.Tag), objRec.ID));
                                     resCrIndex++;
                                 }
                             }
@@ -253,6 +259,7 @@ namespace Focus.RD.DataStructs
                 if (oLineRow.LongId == -INDEX_HORZ_CR || oLineRow.Id == -INDEX_HORZ_CR)
                 {
                     nIndex2 = nIndex - 1;
+                    oReportTreeInfo = null;
                     while (nIndex2 >= 0)
                     {
                         oLineRowNew = (ReportRowHeader)arrLineData[nIndex2].CellData[0];
@@ -272,8 +279,8 @@ namespace Focus.RD.DataStructs
                             nIndex = nIndex2;
                             break;
                         }
-                        // This is reset for each row scanned so that info from one row never
-                        // decides whether the next row is a group.
+                        // This is reset for each row scanned, and for each marker, so that info
+                        // from one row never decides whether the next row is a group.
                         oReportTreeInfo = null;
                         nIndex2--;
                     }

@@ -120,6 +120,12 @@ namespace Enterprise.Tests
             new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, new[] { new IdNamePair(5, "Branch") }, false, false,
                 new[] { new FieldData { FieldId = 1 } }, 0, ref level, false, false);
             Assert.Equal(new[] { "Capital|X2", "Cash|X1" }, page.ColumnData.Where(l => l.CellData.Contains("X1") || l.CellData.Contains("X2")).Select(l => l.CellData[1] + "|" + l.CellData.Last()));
+            // The same in format 2 (input 3 = 2) without dimension masters: the extra value follows the ten static cells.
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Vertical), new IdValuePair(3, 2) } };
+            bCredit = false; iRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false,
+                new[] { new FieldData { FieldId = 1 } }, 0, ref level, false, false);
+            Assert.Equal(new[] { "Capital|X2", "Cash|X1" }, page.ColumnData.Where(l => l.CellData.Contains("X1") || l.CellData.Contains("X2")).Select(l => l.CellData[1] + "|" + l.CellData[10]));
 
             // Horizontal format with more credit rows than debit rows: every credit row gets its own line.
             tree = new Dictionary<int, FinalAccountTreeData>();
@@ -141,6 +147,15 @@ namespace Enterprise.Tests
             bCredit = false; iRow = 0; iCrRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
             new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
             Assert.Equal(new[] { "Liabilities", "Capital", "Share capital", "Sub Total Capital", "Loans", "Bank loan", "Sub Total Loans", "Sub Total Liabilities" },
+                page.ColumnData.Where(l => l.CellData[3] != null).Select(l => l.CellData[3].ToString().Trim()));
+            // Two groups close at once as the debit rows run out: both subtotals come before the next head.
+            tree = new Dictionary<int, FinalAccountTreeData>();
+            foreach (var (name, lvl, grp, amt) in new[] { ("Liabilities", 0, true, -700m), ("Capital", 1, true, -700m), ("Share capital", 2, false, -700m), ("Equity", 0, true, -300m), ("Reserves", 1, false, -300m), ("Assets", 0, true, 1000m), ("Cash", 1, false, 400m), ("Bank", 1, false, 600m) })
+                tree.Add(tree.Count + 1, new FinalAccountTreeData { MasterId = tree.Count + 1, AccountName = name, Level = lvl, IsGroup = grp,
+                    Debit = amt > 0 ? amt : 0, DebitYTD = amt > 0 ? amt : 0, Credit = amt < 0 ? amt : 0, CreditYTD = amt < 0 ? amt : 0 });
+            bCredit = false; iRow = 0; iCrRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
+            Assert.Equal(new[] { "Liabilities", "Capital", "Share capital", "Sub Total Capital", "Sub Total Liabilities", "Equity", "Reserves", "Sub Total Equity" },
                 page.ColumnData.Where(l => l.CellData[3] != null).Select(l => l.CellData[3].ToString().Trim()));
 
             // Plain balance sheet of a company in its second year (year id 1) has last-year and budget cells:
@@ -261,6 +276,10 @@ namespace Enterprise.Tests
             var notBeginsLtd = new[] { new _Filter { FieldId = 1, Operator = Operator.DoesNotBeginWith, CompareValue = "Ltd" } };
             Assert.True(conv.CheckFilterCondition(notBeginsLtd, cols, globex, false));
             Assert.False(conv.CheckFilterCondition(notBeginsLtd, cols, ltd, false));
+            // City is blank: an empty cell matches IsBlank and not IsNotBlank.
+            Assert.True(conv.CheckFilterCondition(new[] { new _Filter { FieldId = 3, Operator = Operator.IsBlank } }, cols, new object[] { null, "Hooli", 10m, "" }, false));
+            Assert.False(conv.CheckFilterCondition(new[] { new _Filter { FieldId = 3, Operator = Operator.IsBlank } }, cols, globex, false));
+            Assert.False(conv.CheckFilterCondition(new[] { new _Filter { FieldId = 3, Operator = Operator.IsNotBlank } }, cols, new object[] { null, "Hooli", 10m, "" }, false));
             // (amount > 3000 or city = Mumbai) and name contains Glo
             var bracket = new[] { new _Filter { Conjuction = Conjuction.WhereOpen, FieldId = 2, Operator = Operator.GreaterThan, CompareValue = "3000" },
                 new _Filter { Conjuction = Conjuction.Or, FieldId = 3, Operator = Operator.EqualTo, CompareValue = "Mumbai" },
