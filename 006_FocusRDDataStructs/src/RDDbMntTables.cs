@@ -1441,10 +1441,10 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_RDQuery_{0} ADD CONSTRAINT fk_iReportId_cCore_RDQuery_{0} FOREIGN KEY(iReportId) REFERENCES cCore_Reports_{0}(iReportId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportParameter_{0} ADD CONSTRAINT pk_cCore_ReportParameter_{0} PRIMARY KEY(iParameterId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportParameter_{0} ADD CONSTRAINT fk_iReportId_cCore_ReportParameter_{0} FOREIGN KEY(iReportId) REFERENCES cCore_Reports_{0}(iReportId);", iYearId);
-            // These two foreign keys go on cCore_ReportParameter_{year}, which this method
-            // therefore needs to have iCreatedBy and iModifiedBy columns.
-            sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportParameter_{0} ADD CONSTRAINT fk_iCreatedBy_cCore_ReportParameter_{0} FOREIGN KEY(iCreatedBy) REFERENCES mSec_Users(iUserId);", iYearId);
-            sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportParameter_{0} ADD CONSTRAINT fk_iModifiedBy_cCore_ReportParameter_{0} FOREIGN KEY(iModifiedBy) REFERENCES mSec_Users(iUserId);", iYearId);
+            // These two foreign keys go on cCore_Reports_{year}, whose iCreatedBy and iModifiedBy
+            // columns carry them under these names in year 0.
+            sbConstraint.AppendFormat(@"ALTER TABLE cCore_Reports_{0} ADD CONSTRAINT fk_iCreatedBy_cCore_ReportParameter_{0} FOREIGN KEY(iCreatedBy) REFERENCES mSec_Users(iUserId);", iYearId);
+            sbConstraint.AppendFormat(@"ALTER TABLE cCore_Reports_{0} ADD CONSTRAINT fk_iModifiedBy_cCore_ReportParameter_{0} FOREIGN KEY(iModifiedBy) REFERENCES mSec_Users(iUserId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportGrouping_{0} ADD CONSTRAINT pk_cCore_ReportGrouping_{0} PRIMARY KEY(iRowGroupId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportGrouping_{0} ADD CONSTRAINT fk_iReportId_cCore_ReportGrouping_{0} FOREIGN KEY(iReportId) REFERENCES cCore_Reports_{0}(iReportId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportTransactionSet_{0} ADD CONSTRAINT pk_cCore_ReportTransactionSet_{0} PRIMARY KEY(iTranId);", iYearId);

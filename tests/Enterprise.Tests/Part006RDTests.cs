@@ -387,6 +387,10 @@ namespace Enterprise.Tests
                 p => Assert.Matches(@"(?i)(create table|into)\s+" + p.Tag + @"(\s|$)", p.Name));
             Assert.StartsWith("SELECT * INTO cCore_Reports_1 FROM cCore_Reports_0", new RDDbMntTables().GetRDTables(new[] { 1 }).Single(p => (string)p.Tag == "cCore_Reports_1").Name);
             Assert.NotEmpty(new RDDbMntTables().GetRDAlters(0));
+            // A copied year's key script names only columns its tables have (as year 0 creates them).
+            var y = new RDDbMntTables().GetRDTables(new[] { 0, 1 }); var keys = y.Single(p => (string)p.Tag == "CreateConstraints1");
+            var alters = System.Text.RegularExpressions.Regex.Matches(keys.Name, @"ALTER TABLE (\w+)_1 ADD CONSTRAINT \w+ (?:PRIMARY|FOREIGN) KEY\((\w+)\)").Cast<System.Text.RegularExpressions.Match>().ToList();
+            Assert.All(alters, m => Assert.Matches(@"\b" + m.Groups[2] + @"\s", y.Single(p => (string)p.Tag == m.Groups[1] + "_0").Name));
         }
 
         [Fact]
