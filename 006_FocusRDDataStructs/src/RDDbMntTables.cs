@@ -1457,8 +1457,6 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportColumnsOrder_{0} ADD CONSTRAINT pk_cCore_ReportColumnsOrder_{0} PRIMARY KEY(iOrderId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportColumnsOrder_{0} ADD CONSTRAINT fk_iColumnId_cCore_ReportColumnsOrder_{0} FOREIGN KEY(iColumnId) REFERENCES cCore_ReportColumns_{0}(iColumnId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportTopClause_{0} ADD CONSTRAINT pk_cCore_ReportTopClause_{0} PRIMARY KEY(iClauseId);", iYearId);
-            sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportUserSecurity_{0} ADD CONSTRAINT pk_cCore_ReportUserSecurity_{0} PRIMARY KEY(iId);", iYearId);
-            sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportUserSecurity_{0} ADD CONSTRAINT fk_iLayoutId_cCore_ReportUserSecurity_{0} FOREIGN KEY(iLayoutId) REFERENCES cCore_ReportLayouts_{0}(iLayoutId);", iYearId);
 
             return sbConstraint.ToString();
         }

@@ -391,6 +391,8 @@ namespace Enterprise.Tests
             var y = new RDDbMntTables().GetRDTables(new[] { 0, 1 }); var keys = y.Single(p => (string)p.Tag == "CreateConstraints1");
             var alters = System.Text.RegularExpressions.Regex.Matches(keys.Name, @"ALTER TABLE (\w+)_1 ADD CONSTRAINT \w+ (?:PRIMARY|FOREIGN) KEY\((\w+)\)").Cast<System.Text.RegularExpressions.Match>().ToList();
             Assert.All(alters, m => Assert.Matches(@"\b" + m.Groups[2] + @"\s", y.Single(p => (string)p.Tag == m.Groups[1] + "_0").Name));
+            // It alters only tables that already exist when it runs.
+            Assert.All(alters, m => Assert.Contains(y, p => p.ID < keys.ID && (string)p.Tag == m.Groups[1] + "_1"));
         }
 
         [Fact]
