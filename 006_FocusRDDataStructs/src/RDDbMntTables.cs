@@ -1392,9 +1392,8 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
         }
 
         /// <summary>
-        /// Always creates the table, even for later years. CreateConstraints still adds a primary
-        /// key to it for years above 0, so both scripts must not be run against one table without
-        /// first checking which key it already has.
+        /// Always creates the table with its primary key, even for later years, so CreateConstraints
+        /// leaves it out.
         /// </summary>
         private string cCore_ReportTopClause(int iYearId)
         {
@@ -1456,7 +1455,6 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportColumnsFilter_{0} ADD CONSTRAINT fk_iColumnId_cCore_ReportColumnsFilter_{0} FOREIGN KEY(iColumnId) REFERENCES cCore_ReportColumns_{0}(iColumnId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportColumnsOrder_{0} ADD CONSTRAINT pk_cCore_ReportColumnsOrder_{0} PRIMARY KEY(iOrderId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportColumnsOrder_{0} ADD CONSTRAINT fk_iColumnId_cCore_ReportColumnsOrder_{0} FOREIGN KEY(iColumnId) REFERENCES cCore_ReportColumns_{0}(iColumnId);", iYearId);
-            sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportTopClause_{0} ADD CONSTRAINT pk_cCore_ReportTopClause_{0} PRIMARY KEY(iClauseId);", iYearId);
 
             return sbConstraint.ToString();
         }

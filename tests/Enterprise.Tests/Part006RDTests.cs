@@ -393,6 +393,8 @@ namespace Enterprise.Tests
             Assert.All(alters, m => Assert.Matches(@"\b" + m.Groups[2] + @"\s", y.Single(p => (string)p.Tag == m.Groups[1] + "_0").Name));
             // It alters only tables that already exist when it runs.
             Assert.All(alters, m => Assert.Contains(y, p => p.ID < keys.ID && (string)p.Tag == m.Groups[1] + "_1"));
+            // and adds no primary key to a table created with one.
+            Assert.All(alters, m => Assert.DoesNotMatch("(?i)primary key", y.Single(p => (string)p.Tag == m.Groups[1] + "_1").Name));
         }
 
         [Fact]
