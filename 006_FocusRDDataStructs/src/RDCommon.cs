@@ -223,16 +223,15 @@ namespace Focus.RD.DataStructs
                     break;
                 case DateOptions.CurrentFinancialYear:
                     {
-                        // The test uses a fixed month 4 and not the accounting date's month. From
-                        // April the period starts on the accounting month and day in the current
-                        // year; before April it starts on the stored accounting date.
-                        if (td.Month >= 4)
+                        // From the accounting month the period starts on the accounting month and
+                        // day in the current year; before it, on that month and day last year.
+                        if (td.Month >= accountingdate.Month)
                         {
                             iStartDate = new Date(td.Year, accountingdate.Month, accountingdate.Day, oCalType).Value;
                         }
                         else
                         {
-                            iStartDate = iAccountingDate;
+                            iStartDate = new Date(td.Year - 1, accountingdate.Month, accountingdate.Day, oCalType).Value;
                         }
                         iEndDate = td.Value;
                     }

@@ -286,6 +286,19 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void CurrentFinancialYearRunsFromTheLastAccountingMonthStartToToday()
+        {
+            // Books begun five years back on the 1st of each month; before that month the year began last year.
+            foreach (var cal in new[] { CalendarType.Gregorean, CalendarType.Shamsi })
+                for (int m = 1; m <= 12; m++)
+                {
+                    Date td = new Date().GetToday(cal); int s = 0, e = 0;
+                    RDCommon.ApplyDateSetting(DateOptions.CurrentFinancialYear, cal, new Date(td.Year - 5, m, 1, cal).Value, 1, ref s, ref e);
+                    Assert.Equal(new Date(td.Month >= m ? td.Year : td.Year - 1, m, 1, cal).Value + "-" + td.Value, s + "-" + e);
+                }
+        }
+
+        [Fact]
         public void AmountInWordsEnglishIndianArabic()
         {
             var conv = new RDConversion(CalendarType.Gregorean);
