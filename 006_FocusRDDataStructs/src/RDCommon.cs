@@ -238,10 +238,10 @@ namespace Focus.RD.DataStructs
                     break;
                 case DateOptions.LastFinancialYear:
                     {
-                        // The year used depends only on the year gap from the accounting date.
-                        // Example: accounting date 2020-04-01 with today in 2023 gives 2021-04-01
-                        // to 2022-03-31.
-                        if (td.Year - accountingdate.Year >= 2)
+                        // The year before the current financial year. Example: accounting date
+                        // 2020-04-01 with today 2023-02-10 gives 2021-04-01 to 2022-03-31, and
+                        // with today 2023-05-10 gives 2022-04-01 to 2023-03-31.
+                        if (td.Month < accountingdate.Month)
                         {
                             iStartDate = new Date(td.Year - 2, accountingdate.Month, accountingdate.Day, oCalType).Value;
                             // The end date is the day before the next period's start.

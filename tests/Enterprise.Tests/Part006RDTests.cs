@@ -295,6 +295,10 @@ namespace Enterprise.Tests
                     Date td = new Date().GetToday(cal); int s = 0, e = 0;
                     RDCommon.ApplyDateSetting(DateOptions.CurrentFinancialYear, cal, new Date(td.Year - 5, m, 1, cal).Value, 1, ref s, ref e);
                     Assert.Equal(new Date(td.Month >= m ? td.Year : td.Year - 1, m, 1, cal).Value + "-" + td.Value, s + "-" + e);
+                    // The last financial year is the one before it.
+                    RDCommon.ApplyDateSetting(DateOptions.LastFinancialYear, cal, new Date(td.Year - 5, m, 1, cal).Value, 1, ref s, ref e);
+                    int y = td.Month >= m ? td.Year - 1 : td.Year - 2;
+                    Assert.Equal(new Date(y, m, 1, cal).Value + "-" + new Date(y + 1, m, 1, cal).Add(-1, DateAdd.Days).Value, s + "-" + e);
                 }
         }
 
