@@ -1392,9 +1392,8 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
         }
 
         /// <summary>
-        /// Always creates the table, even for later years. CreateConstraints still adds a primary
-        /// key to it for years above 0, so both scripts must not be run against one table without
-        /// first checking which key it already has.
+        /// Always creates the table with its primary key, even for later years, so CreateConstraints
+        /// leaves it out.
         /// </summary>
         private string cCore_ReportTopClause(int iYearId)
         {
@@ -1441,10 +1440,10 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_RDQuery_{0} ADD CONSTRAINT fk_iReportId_cCore_RDQuery_{0} FOREIGN KEY(iReportId) REFERENCES cCore_Reports_{0}(iReportId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportParameter_{0} ADD CONSTRAINT pk_cCore_ReportParameter_{0} PRIMARY KEY(iParameterId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportParameter_{0} ADD CONSTRAINT fk_iReportId_cCore_ReportParameter_{0} FOREIGN KEY(iReportId) REFERENCES cCore_Reports_{0}(iReportId);", iYearId);
-            // These two foreign keys go on cCore_ReportParameter_{year}, which this method
-            // therefore needs to have iCreatedBy and iModifiedBy columns.
-            sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportParameter_{0} ADD CONSTRAINT fk_iCreatedBy_cCore_ReportParameter_{0} FOREIGN KEY(iCreatedBy) REFERENCES mSec_Users(iUserId);", iYearId);
-            sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportParameter_{0} ADD CONSTRAINT fk_iModifiedBy_cCore_ReportParameter_{0} FOREIGN KEY(iModifiedBy) REFERENCES mSec_Users(iUserId);", iYearId);
+            // These two foreign keys go on cCore_Reports_{year}, whose iCreatedBy and iModifiedBy
+            // columns carry them under these names in year 0.
+            sbConstraint.AppendFormat(@"ALTER TABLE cCore_Reports_{0} ADD CONSTRAINT fk_iCreatedBy_cCore_ReportParameter_{0} FOREIGN KEY(iCreatedBy) REFERENCES mSec_Users(iUserId);", iYearId);
+            sbConstraint.AppendFormat(@"ALTER TABLE cCore_Reports_{0} ADD CONSTRAINT fk_iModifiedBy_cCore_ReportParameter_{0} FOREIGN KEY(iModifiedBy) REFERENCES mSec_Users(iUserId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportGrouping_{0} ADD CONSTRAINT pk_cCore_ReportGrouping_{0} PRIMARY KEY(iRowGroupId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportGrouping_{0} ADD CONSTRAINT fk_iReportId_cCore_ReportGrouping_{0} FOREIGN KEY(iReportId) REFERENCES cCore_Reports_{0}(iReportId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportTransactionSet_{0} ADD CONSTRAINT pk_cCore_ReportTransactionSet_{0} PRIMARY KEY(iTranId);", iYearId);
@@ -1456,9 +1455,6 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportColumnsFilter_{0} ADD CONSTRAINT fk_iColumnId_cCore_ReportColumnsFilter_{0} FOREIGN KEY(iColumnId) REFERENCES cCore_ReportColumns_{0}(iColumnId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportColumnsOrder_{0} ADD CONSTRAINT pk_cCore_ReportColumnsOrder_{0} PRIMARY KEY(iOrderId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportColumnsOrder_{0} ADD CONSTRAINT fk_iColumnId_cCore_ReportColumnsOrder_{0} FOREIGN KEY(iColumnId) REFERENCES cCore_ReportColumns_{0}(iColumnId);", iYearId);
-            sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportTopClause_{0} ADD CONSTRAINT pk_cCore_ReportTopClause_{0} PRIMARY KEY(iClauseId);", iYearId);
-            sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportUserSecurity_{0} ADD CONSTRAINT pk_cCore_ReportUserSecurity_{0} PRIMARY KEY(iId);", iYearId);
-            sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportUserSecurity_{0} ADD CONSTRAINT fk_iLayoutId_cCore_ReportUserSecurity_{0} FOREIGN KEY(iLayoutId) REFERENCES cCore_ReportLayouts_{0}(iLayoutId);", iYearId);
 
             return sbConstraint.ToString();
         }

@@ -305,6 +305,23 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void CurrentFinancialYearRunsFromTheLastAccountingMonthStartToToday()
+        {
+            // Books begun five years back on the 1st of each month; before that month the year began last year.
+            foreach (var cal in new[] { CalendarType.Gregorean, CalendarType.Shamsi })
+                for (int m = 1; m <= 12; m++)
+                {
+                    Date td = new Date().GetToday(cal); int s = 0, e = 0;
+                    RDCommon.ApplyDateSetting(DateOptions.CurrentFinancialYear, cal, new Date(td.Year - 5, m, 1, cal).Value, 1, ref s, ref e);
+                    Assert.Equal(new Date(td.Month >= m ? td.Year : td.Year - 1, m, 1, cal).Value + "-" + td.Value, s + "-" + e);
+                    // The last financial year is the one before it.
+                    RDCommon.ApplyDateSetting(DateOptions.LastFinancialYear, cal, new Date(td.Year - 5, m, 1, cal).Value, 1, ref s, ref e);
+                    int y = td.Month >= m ? td.Year - 1 : td.Year - 2;
+                    Assert.Equal(new Date(y, m, 1, cal).Value + "-" + new Date(y + 1, m, 1, cal).Add(-1, DateAdd.Days).Value, s + "-" + e);
+                }
+        }
+
+        [Fact]
         public void AmountInWordsEnglishIndianArabic()
         {
             var conv = new RDConversion(CalendarType.Gregorean);
@@ -406,6 +423,14 @@ namespace Enterprise.Tests
                 p => Assert.Matches(@"(?i)(create table|into)\s+" + p.Tag + @"(\s|$)", p.Name));
             Assert.StartsWith("SELECT * INTO cCore_Reports_1 FROM cCore_Reports_0", new RDDbMntTables().GetRDTables(new[] { 1 }).Single(p => (string)p.Tag == "cCore_Reports_1").Name);
             Assert.NotEmpty(new RDDbMntTables().GetRDAlters(0));
+            // A copied year's key script names only columns its tables have (as year 0 creates them).
+            var y = new RDDbMntTables().GetRDTables(new[] { 0, 1 }); var keys = y.Single(p => (string)p.Tag == "CreateConstraints1");
+            var alters = System.Text.RegularExpressions.Regex.Matches(keys.Name, @"ALTER TABLE (\w+)_1 ADD CONSTRAINT \w+ (?:PRIMARY|FOREIGN) KEY\((\w+)\)").Cast<System.Text.RegularExpressions.Match>().ToList();
+            Assert.All(alters, m => Assert.Matches(@"\b" + m.Groups[2] + @"\s", y.Single(p => (string)p.Tag == m.Groups[1] + "_0").Name));
+            // It alters only tables that already exist when it runs.
+            Assert.All(alters, m => Assert.Contains(y, p => p.ID < keys.ID && (string)p.Tag == m.Groups[1] + "_1"));
+            // and adds no primary key to a table created with one.
+            Assert.All(alters, m => Assert.DoesNotMatch("(?i)primary key", y.Single(p => (string)p.Tag == m.Groups[1] + "_1").Name));
         }
 
         [Fact]
