@@ -33,7 +33,15 @@ namespace Focus.Security.DataStructs
                 else
                 {
                      Account_Details OBJAcc = GetAccountDetails(OBJT.accessToken, OBJA.records[0].AccountId__id);
-                     OBJL = GenerateLeadObject(OBJAcc, strCDID);
+                     // No account details (no such account, CRM not reached) are taken as no account found too.
+                     if (OBJAcc.records == null || OBJAcc.records.Count == 0)
+                     {
+                         bFlag = false;
+                     }
+                     else
+                     {
+                         OBJL = GenerateLeadObject(OBJAcc, strCDID);
+                     }
                 }
             }
             else

@@ -30,6 +30,9 @@ namespace Enterprise.Tests
                 Assert.Equal(2, leads.Count);
                 Assert.Equal(new[] { "Acme Traders", "4711", "Pune", "020-1234" }, new[] { leads[0]["FirstName"], leads[0]["LastName"], leads[0]["City"], leads[0]["Phone"] }.Select(v => (string)v));
                 Assert.Equal(new[] { "New Co", "Unknown" }, new[] { (string)leads[1]["Company"], (string)leads[1]["City"] });
+                crm.Module("CustAssets").Add(JObject.FromObject(new { Name = "CD 4712 licence", AccountId__id = "9" })); // no account 9
+                Assert.True(telvorix.SendNewLeadsToCRM("4712", "Gone Co"));
+                Assert.Equal("Gone Co", (string)leads[2]["Company"]);
             }
             finally { crm.Stop(); }
         }
