@@ -1393,7 +1393,7 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
 
         /// <summary>
         /// Always creates the table with its primary key, even for later years, so CreateConstraints
-        /// leaves it out.
+        /// adds one only where it is missing.
         /// </summary>
         private string cCore_ReportTopClause(int iYearId)
         {
@@ -1455,6 +1455,11 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportColumnsFilter_{0} ADD CONSTRAINT fk_iColumnId_cCore_ReportColumnsFilter_{0} FOREIGN KEY(iColumnId) REFERENCES cCore_ReportColumns_{0}(iColumnId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportColumnsOrder_{0} ADD CONSTRAINT pk_cCore_ReportColumnsOrder_{0} PRIMARY KEY(iOrderId);", iYearId);
             sbConstraint.AppendFormat(@"ALTER TABLE cCore_ReportColumnsOrder_{0} ADD CONSTRAINT fk_iColumnId_cCore_ReportColumnsOrder_{0} FOREIGN KEY(iColumnId) REFERENCES cCore_ReportColumns_{0}(iColumnId);", iYearId);
+            // The top-clause table is created with its primary key, and the user-security table is
+            // created after this script with its own keys, so these run only where that is not so.
+            sbConstraint.AppendFormat(@"IF (Select Count(1) from sys.objects where name like 'pk_cCore_ReportTopClause_{0}' and type ='PK') = 0 ALTER TABLE cCore_ReportTopClause_{0} ADD CONSTRAINT pk_cCore_ReportTopClause_{0} PRIMARY KEY(iClauseId);", iYearId);
+            sbConstraint.AppendFormat(@"IF (Select Count(1) from sys.objects where name like 'cCore_ReportUserSecurity_{0}' and type ='u') > 0 ALTER TABLE cCore_ReportUserSecurity_{0} ADD CONSTRAINT pk_cCore_ReportUserSecurity_{0} PRIMARY KEY(iId);", iYearId);
+            sbConstraint.AppendFormat(@"IF (Select Count(1) from sys.objects where name like 'cCore_ReportUserSecurity_{0}' and type ='u') > 0 ALTER TABLE cCore_ReportUserSecurity_{0} ADD CONSTRAINT fk_iLayoutId_cCore_ReportUserSecurity_{0} FOREIGN KEY(iLayoutId) REFERENCES cCore_ReportLayouts_{0}(iLayoutId);", iYearId);
 
             return sbConstraint.ToString();
         }

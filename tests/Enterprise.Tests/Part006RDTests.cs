@@ -425,9 +425,9 @@ namespace Enterprise.Tests
             Assert.NotEmpty(new RDDbMntTables().GetRDAlters(0));
             // A copied year's key script names only columns its tables have (as year 0 creates them).
             var y = new RDDbMntTables().GetRDTables(new[] { 0, 1 }); var keys = y.Single(p => (string)p.Tag == "CreateConstraints1");
-            var alters = System.Text.RegularExpressions.Regex.Matches(keys.Name, @"ALTER TABLE (\w+)_1 ADD CONSTRAINT \w+ (?:PRIMARY|FOREIGN) KEY\((\w+)\)").Cast<System.Text.RegularExpressions.Match>().ToList();
+            var alters = System.Text.RegularExpressions.Regex.Matches(keys.Name, @"(?<![^;])ALTER TABLE (\w+)_1 ADD CONSTRAINT \w+ (?:PRIMARY|FOREIGN) KEY\((\w+)\)").Cast<System.Text.RegularExpressions.Match>().ToList();
             Assert.All(alters, m => Assert.Matches(@"\b" + m.Groups[2] + @"\s", y.Single(p => (string)p.Tag == m.Groups[1] + "_0").Name));
-            // It alters only tables that already exist when it runs.
+            // Unguarded, it alters only tables that already exist when it runs.
             Assert.All(alters, m => Assert.Contains(y, p => p.ID < keys.ID && (string)p.Tag == m.Groups[1] + "_1"));
             // and adds no primary key to a table created with one.
             Assert.All(alters, m => Assert.DoesNotMatch("(?i)primary key", y.Single(p => (string)p.Tag == m.Groups[1] + "_1").Name));
