@@ -287,9 +287,10 @@ namespace Focus.DatabaseFactory
                 }
 
                 // handle a temporary table, "select ... into #t from ... select ... #t ... drop table #t": PostgreSQL takes
-                // the first select as a common table expression of the statement that reads it
+                // the first select as a common table expression of the statement that reads it; the pieces are joined on new
+                // lines, as a piece may end in a -- comment
                 var temp = Regex.Match(sb.Append(strLimit).ToString(), @"^\s*(select\s.*?)\s+into\s+#(\w+)\s+(from\s.*?)\s+(select\s.*?)\s*(?:drop\s+table\s+#\2\s*)?$", RegexOptions.Singleline);
-                return temp.Success ? $"with {temp.Groups[2]} as ({temp.Groups[1]} {temp.Groups[3]}) {temp.Groups[4].Value.Replace("#" + temp.Groups[2], temp.Groups[2].Value)}" : sb.ToString();
+                return temp.Success ? $"with {temp.Groups[2]} as ({temp.Groups[1]}\n{temp.Groups[3]}\n) {temp.Groups[4].Value.Replace("#" + temp.Groups[2], temp.Groups[2].Value)}" : sb.ToString();
             }
 
             return strStmnt;

@@ -65,8 +65,11 @@ namespace Enterprise.Tests
         public void ConvertSqlToPostgreTakesTempTablesAndStatementsOnOneLine()
         {
             PostgreSQL.bUsePostgreSql = true;
-            Assert.Equal("with tempemp as (select istatus, djoin from vapay_employee a where a.imasterid = (select max(imasterid) from vapay_employee)) select count(e.istatus) \"value\" from months m left join tempemp e on e.djoin = m.d group by m.d",
+            Assert.Equal("with tempemp as (select istatus, djoin\nfrom vapay_employee a where a.imasterid = (select max(imasterid) from vapay_employee)\n) select count(e.istatus) \"value\" from months m left join tempemp e on e.djoin = m.d group by m.d",
                 PostgreSQL.ConvertSqlToPostgre("select iStatus, dJoin into #tempEmp from vaPay_Employee A where A.iMasterId = (Select MAX(iMasterId) From vaPay_Employee)\n select COUNT(E.iStatus) [Value] from Months M left join #tempEmp E on E.dJoin = M.d group by M.d\n DROP TABLE #tempEmp\n"));
+            // A piece that ends in a -- comment: the comment stays on its own line and takes no code after it.
+            Assert.Equal("with t as (select istatus --,count(imasterid) n\nfrom vapay_employee --group by istatus\n) select count(1) from t",
+                PostgreSQL.ConvertSqlToPostgre("select iStatus --,COUNT(iMasterId) n\n into #t from vaPay_Employee --GROUP BY iStatus\n select COUNT(1) from #t\n DROP TABLE #t"));
             Assert.Equal("select count(*) from tpay_leaveapplication where ((select dbo.datetoint(now()))) between dfromdate and dtodate\n",
                 PostgreSQL.ConvertSqlToPostgre("declare @idate int; set @idate = (select dbo.DateToInt(GETDATE())) select count(*) from tPay_LeaveApplication where @idate between dFromDate and dToDate"));
         }
