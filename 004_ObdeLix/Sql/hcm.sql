@@ -56,7 +56,7 @@ create operator + (function = textcat, leftarg = text, rightarg = text);
 
 -- Employees as of each revision (vaPay_Employee; vPay_EmployeeRevisions with the date packed), as of the latest
 -- one (vmPay_Employee: department iTag1; dDateofBirth as SQL Server's datetime number, days after 1900-01-01, which
--- the age dashlet tests with ISNULL(d, 0) > 0) and with the joining date packed (vaiPay_Employee); the list
+-- the age dashlet tests with ISNULL(d, 0) > 0) and with the dates packed (vaiPay_Employee); the list
 -- masters (type 9074: employee status).
 create table vaPay_Employee (iMasterId int, iRevisionDate timestamp, iStatus int default 0, iEmployeeStatus int, iGender int,
     iNationality int, iNationalityName varchar(100), iMaritalStatus int, iEmployeeStatusName varchar(100),
@@ -64,7 +64,8 @@ create table vaPay_Employee (iMasterId int, iRevisionDate timestamp, iStatus int
 create view vPay_EmployeeRevisions as select iMasterId, dbo.DateToInt(iRevisionDate) iRevisionDate from vaPay_Employee;
 create table vmPay_Employee (iMasterId int, iRevisionDate timestamp, iStatus int default 0, iEmployeeStatus int,
     iEmployeeStatusName varchar(100), iTag1 int, iTag1Name varchar(100), dDateofBirth int, dDateofJoining timestamp);
-create table vaiPay_Employee (iMasterId int, dDateofJoining int);
+create table vaiPay_Employee (iMasterId int, dDateofJoining int, iRevisionDate int, iEmployeeStatus int,
+    iEmployeeStatusName varchar(100), dLastWorkingDate int);
 create table tPay_ListMaster (iTransId int primary key, iTypeId int, sName varchar(100), iReferenceValue int default 0);
 -- The employees' departments (iTag1) and the departments.
 create table muPay_Employee (iMasterId int primary key, iTag1 int);
@@ -144,8 +145,10 @@ insert into vmPay_Employee values (1, '2025-01-01', 0, 61, 'Confirmed', 1, 'Acco
     (2, '2024-03-01', 0, 61, 'Confirmed', 2, 'Production', date '1996-02-10' - date '1900-01-01', date_trunc('month', now())),
     (3, '2024-05-01', 0, 62, 'Resigned', 1, 'Accounts', date '1968-11-02' - date '1900-01-01', '2021-06-01'),
     (4, '2024-02-01', 0, 61, 'Confirmed', 2, 'Production', date '1979-03-23' - date '1900-01-01', '2023-09-01');
-insert into vaiPay_Employee values (1, dbo.DateToInt('2022-04-01')), (2, dbo.DateToInt(date_trunc('month', now()))),
-    (3, dbo.DateToInt('2021-06-01')), (4, dbo.DateToInt('2023-09-01'));
+insert into vaiPay_Employee values (1, dbo.DateToInt('2022-04-01'), dbo.DateToInt('2025-01-01'), 61, 'Confirmed', null),
+    (2, dbo.DateToInt(date_trunc('month', now())), dbo.DateToInt('2024-03-01'), 61, 'Confirmed', null),
+    (3, dbo.DateToInt('2021-06-01'), dbo.DateToInt('2024-05-01'), 62, 'Resigned', dbo.DateToInt(date_trunc('month', now()))),
+    (4, dbo.DateToInt('2023-09-01'), dbo.DateToInt('2024-02-01'), 61, 'Confirmed', null);
 insert into muPay_Employee values (1, 1), (2, 2), (3, 1), (4, 2);
 insert into mCore_Department values (1, 'Accounts'), (2, 'Production');
 insert into cPay_RoleMasterIds values (0, 18, 1), (0, 18, 2), (0, 18, 4);

@@ -86,6 +86,8 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "Confirmed 1" }, new DashBoardEngine().LoadEmployeeByStatus(new Dashlets { DashletType = DashletType.Pivot }, null, iStart, iEnd, 0, "COUNT").Select(s => s.xAxis + " " + s.yAxis[3]));
             Assert.Equal(new[] { "Resigned 1" }, new DashBoardEngine().LoadEmployeeByStatus(new Dashlets { DashletType = DashletType.Chart }, null, iStart, iEnd, (int)EmployeeStatus.RESIGNED, "COUNT").Select(s => s.xAxis + " " + s.yAxis.Single()));
             Assert.Equal(new[] { "Resigned 1" }, new DashBoardEngine().LoadEmployeeByStatus(new Dashlets { DashletType = DashletType.Pivot }, null, iStart, iEnd, (int)EmployeeStatus.RESIGNED, "COUNT").Select(s => s.xAxis + " " + s.yAxis[3]));
+            // The joiners of one status by year: this year's confirmed joiner.
+            Assert.Equal(new[] { DateTime.Today.Year + " 1" }, new DashBoardEngine().LoadEmployeePivotByStatus(new Dashlets { DashletType = DashletType.Chart }, null, iStart, iEnd, (int)EmployeeStatus.PERMANENT, "COUNT").Select(s => s.xAxis + " " + s.yAxis.Single()));
             Assert.Equal(new Dictionary<string, string> { ["Accounts"] = "2", ["Production"] = "2" }, Dashlet(DashletIdType.EmployeeCountByDepartment));
             Assert.Equal(new Dictionary<string, string> { ["0"] = "1" }, Dashlet(DashletIdType.EmployeeCountByExperience));
             Assert.Equal(new Dictionary<string, string> { ["<30"] = "1", ["41-50"] = "2", ["50+"] = "1" }, Dashlet(DashletIdType.AgeDemographicsbyGender));
