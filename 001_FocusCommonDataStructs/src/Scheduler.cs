@@ -229,7 +229,12 @@ namespace Focus.Common.DataStructs
                     break;
 
                 case RecurrenceType.Day:
-                    dtReccurence = objDateTime.Add((int)objRecurrenceType.Frequency, AddDateTime.Day);
+                case RecurrenceType.Month:
+                case RecurrenceType.Year:
+                    // Monthly runs recur every StartMonth months and yearly runs every year, counted
+                    // from the given date and time as daily runs are.
+                    dtReccurence = objRecurrenceType.RecurrenceType == RecurrenceType.Day ? objDateTime.Add((int)objRecurrenceType.Frequency, AddDateTime.Day)
+                        : objRecurrenceType.RecurrenceType == RecurrenceType.Month ? objDateTime.Add((int)objRecurrenceType.StartMonth, AddDateTime.Month) : objDateTime.Add(1, AddDateTime.Year);
                     switch (objRecurrenceType.RecurrenceEndType)
                     {
                         case 0:
@@ -289,34 +294,6 @@ namespace Focus.Common.DataStructs
                         }
                     }
 
-                    switch (objRecurrenceType.RecurrenceEndType)
-                    {
-                        case 0:
-                            if (iOccurences > objRecurrenceType.RecurrenceEndValue)
-                                return 0;
-
-                            if (dtReccurence < dtStartDate)
-                                dtReccurence = dtStartDate;
-                            return dtReccurence.Value;
-
-                        case 1:
-                            if (dtReccurence > dtEndDate)
-                                return 0;
-
-                            if (dtReccurence < dtStartDate)
-                                dtReccurence = dtStartDate;
-                            return dtReccurence.Value;
-
-                        case 2:
-                            return dtReccurence.Value;
-                    }
-                    break;
-
-                case RecurrenceType.Month:
-                case RecurrenceType.Year:
-                    // Monthly runs recur every StartMonth months and yearly runs every year, counted
-                    // from the given date and time as for minute, hour and day runs.
-                    dtReccurence = objRecurrenceType.RecurrenceType == RecurrenceType.Month ? objDateTime.Add((int)objRecurrenceType.StartMonth, AddDateTime.Month) : objDateTime.Add(1, AddDateTime.Year);
                     switch (objRecurrenceType.RecurrenceEndType)
                     {
                         case 0:
