@@ -425,8 +425,8 @@ namespace Focus.RD.DataStructs
                         arrLineData[resCrIndex].CellData[INDEX_HORZ_CR] = objData.Credit;
                         if (objData.CreditYTD == 0 && bInternationlFormat && objData.DebitYTD != 0)
                         {
-                            // On a reused row an opposite-side balance is shown in brackets as
-                            // text, but a newly added row stores the plain debit amount.
+                            // An opposite-side balance is shown in brackets as text, on a
+                            // reused row as on a newly added one.
                             arrLineData[resCrIndex].CellData[INDEX_HORZ_CRYTD] = String.Format("({0})", objData.DebitYTD);
                         }
                         else
@@ -449,7 +449,7 @@ namespace Focus.RD.DataStructs
                         objLineData.CellData[INDEX_ID] = objReportRowHeader;
                         objLineData.CellData[INDEX_HORZ_CR_ACCOUNT] = objData.Level > 0 ? objData.AccountName.PadLeft(objData.AccountName.Length + objData.Level * 4) : objData.AccountName;
                         objLineData.CellData[INDEX_HORZ_CR] = objData.Credit;
-                        objLineData.CellData[INDEX_HORZ_CRYTD] = objData.CreditYTD == 0 && bInternationlFormat && objData.DebitYTD != 0 ? objData.DebitYTD : objData.CreditYTD;
+                        objLineData.CellData[INDEX_HORZ_CRYTD] = objData.CreditYTD == 0 && bInternationlFormat && objData.DebitYTD != 0 ? (object)String.Format("({0})", objData.DebitYTD) : objData.CreditYTD;
                         objLineData.CellData[INDEX_HORZ_CR_CODE] = objData.AccountCode;
                         objLineData.CellData[INDEX_HORZ_CR_ALIAS] = objData.AccountAlias;
 

@@ -138,6 +138,16 @@ namespace Enterprise.Tests
             new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
             Assert.Equal(new[] { "Liabilities|-1000", "Share capital|-500", "Bank loan|-300", "Creditors|-200" },
                 page.ColumnData.Where(l => l.CellData[3] != null).Select(l => l.CellData[3].ToString().Trim() + "|" + l.CellData[6]));
+            // International format (input 11): a debit balance under the liabilities shows in brackets, also on an added credit row.
+            tree = new Dictionary<int, FinalAccountTreeData>();
+            foreach (var (name, lvl, amt) in new[] { ("Liabilities", 0, -1000m), ("Share capital", 1, -700m), ("Bank loan", 1, -400m), ("Advance", 1, 100m), ("Assets", 0, 1000m), ("Cash", 1, 1000m) })
+                tree.Add(tree.Count + 1, new FinalAccountTreeData { MasterId = tree.Count + 1, AccountName = name, Level = lvl, IsGroup = lvl == 0,
+                    Debit = amt > 0 ? amt : 0, DebitYTD = amt > 0 ? amt : 0, Credit = amt < 0 ? amt : 0, CreditYTD = amt < 0 ? amt : 0 });
+            rec = new RepRecord { ReportId = (uint)FocusReport.BalanceSheet, RowsPerPage = 100, Inputs = new[] { new IdValuePair(1, (int)FinalReportFormat.Horizontal), new IdValuePair(2, 2), new IdValuePair(11, 1) } };
+            bCredit = false; iRow = 0; iCrRow = 0; page = new ReportMatrix(); level = new IdValuePair(0, false);
+            new RDConversion(CalendarType.Gregorean).SetReportMatrixData(rec, tree, total, ref bCredit, ref iRow, ref iCrRow, ref page, null, false, false, null, 0, ref level, false, false);
+            Assert.Equal(new[] { "Liabilities|-1000", "Share capital|-700", "Bank loan|-400", "Advance|(100)" },
+                page.ColumnData.Where(l => l.CellData[3] != null).Select(l => l.CellData[3].ToString().Trim() + "|" + l.CellData[6]));
             // The same with standard lines (input 10) at three levels, where a group closes after the debit rows ran out.
             tree = new Dictionary<int, FinalAccountTreeData>();
             foreach (var (name, lvl, grp, amt) in new[] { ("Liabilities", 0, true, -1000m), ("Capital", 1, true, -700m), ("Share capital", 2, false, -700m), ("Loans", 1, true, -300m), ("Bank loan", 2, false, -300m), ("Assets", 0, true, 1000m), ("Cash", 1, false, 1000m) })
