@@ -47,6 +47,10 @@ namespace Enterprise.Tests
             Assert.Equal(7, Helper.GetXmlToGeneric<ComboBoxItems>(Helper.GetGenericToXml(item)).ID);
             var diff = Helper.ObjectCompare(item, new ComboBoxItems { ID = 7, Name = "HRA" }).Single();
             Assert.Equal(new object[] { "Name", "Basic", "HRA" }, new[] { diff.sName, diff.OldValue, diff.NewValue });
+            var row = new System.Dynamic.ExpandoObject();
+            ((IDictionary<string, object>)row)["Item"] = item;
+            object value;
+            Assert.Equal("Basic", Helper.TryGetComplexMember(row, "Item.Name", out value));
             Assert.Equal(new object[] { "Basic", "1000" }, Helper.HTMLTableToDataSet("<table><tr><td>Basic</td><td>1000</td></tr></table>").Tables[0].Rows[0].ItemArray);
 
             string dir = Path.Combine(Path.GetTempPath(), "Part004Test" + Guid.NewGuid().ToString("N"));

@@ -870,6 +870,7 @@ namespace ObdeLix.DS
             if (obj.GetType().Name == "ExpandoObject")
             {
                 result = GetBindValue(obj, name);
+                return true;
             }
             else
             {
