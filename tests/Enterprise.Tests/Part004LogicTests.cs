@@ -21,6 +21,11 @@ namespace Enterprise.Tests
             public string Get(string taskId) { string s; return Values.TryGetValue(taskId, out s) ? s : null; }
         }
 
+        class ExtraFieldsForm : FormBase
+        {
+            public BodyExtraFieldsDS Extra { get; set; } = new BodyExtraFieldsDS();
+        }
+
         public Part004LogicTests()
         {
             // The login's session as the web app sets it.
@@ -260,6 +265,12 @@ namespace Enterprise.Tests
                 LayoutExtensions.QuestionTypes((int)ModuleList.ResumeBankQuestionTemplate).Keys);
             Assert.Equal(ComponentType.LOANS, ComponentType.DAILYINPUT.StringToEnum("LOANS"));
             Assert.Equal(ComponentType.DAILYINPUT, ComponentType.EARNINGS.StringToEnum("loans"));
+
+            // A dynamic screen's source with no view list on the model falls back to its extra fields.
+            Factory.Register("ExtraFieldsModel", new ObdeLix.DS.Service.RenderBase { modelType = typeof(FormBase) });
+            var form = new ExtraFieldsForm();
+            form.lstBodyExtraFieldsDS.Add(new BodyExtraFieldsDS { sTableName = "Allowances" });
+            Assert.Same(form.Extra, Helper.getSourceObject("Allowances", form, (int)PayScreens.EXTRAFIELDSMODEL, true));
         }
 
         [Fact]

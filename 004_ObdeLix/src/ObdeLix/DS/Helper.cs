@@ -4264,7 +4264,7 @@ namespace ObdeLix.DS
                 string sSourceTypeName = string.Empty;
                 Type sourceType = null;
                 var objproperties = ((RenderBase)LayoutExtensions.GetScreenSpringObject((PayScreens)iScreenId)).modelType.GetProperties().Where(p => p.Name.ToLower() == (sObjectName + "ViewList").ToLower());
-                if (objproperties != null)
+                if (objproperties.Any())
                 {
                     sourceType = objproperties.First().PropertyType;
                     sSourceTypeName = sourceType.AssemblyQualifiedName;
