@@ -222,6 +222,8 @@ namespace Enterprise.Tests
             string result = null;
             Assert.True(Helper.FormulaEvalution((int)PayScreens.LEAVE_APPLICATION, 1, "fleaves*8", ref result));
             Assert.Equal("16", result);
+            Assert.False(Helper.FormulaEvalution((int)PayScreens.LEAVE_APPLICATION, 1, "round(fleaves,40)", ref result));
+            Assert.Equal(string.Empty, result);
 
             var report = new PayReportDS();
             var fields = report.GetModuleFields((int)Modules.FAPosting);

@@ -4467,6 +4467,7 @@ namespace ObdeLix.DS
             {
                 Logger.Info(sFormula);
                 Logger.Error(ex);
+                throw;
             }
             return GetStringValue(resStr);
         }
