@@ -21,6 +21,11 @@ namespace Enterprise.Tests
             public string Get(string taskId) { string s; return Values.TryGetValue(taskId, out s) ? s : null; }
         }
 
+        class ExtraFieldsForm : FormBase
+        {
+            public BodyExtraFieldsDS Extra { get; set; } = new BodyExtraFieldsDS();
+        }
+
         public Part004LogicTests()
         {
             // The login's session as the web app sets it.
@@ -47,6 +52,10 @@ namespace Enterprise.Tests
             Assert.Equal(7, Helper.GetXmlToGeneric<ComboBoxItems>(Helper.GetGenericToXml(item)).ID);
             var diff = Helper.ObjectCompare(item, new ComboBoxItems { ID = 7, Name = "HRA" }).Single();
             Assert.Equal(new object[] { "Name", "Basic", "HRA" }, new[] { diff.sName, diff.OldValue, diff.NewValue });
+            var row = new System.Dynamic.ExpandoObject();
+            ((IDictionary<string, object>)row)["Item"] = item;
+            object value;
+            Assert.Equal("Basic", Helper.TryGetComplexMember(row, "Item.Name", out value));
             Assert.Equal(new object[] { "Basic", "1000" }, Helper.HTMLTableToDataSet("<table><tr><td>Basic</td><td>1000</td></tr></table>").Tables[0].Rows[0].ItemArray);
 
             string dir = Path.Combine(Path.GetTempPath(), "Part004Test" + Guid.NewGuid().ToString("N"));
@@ -256,6 +265,12 @@ namespace Enterprise.Tests
                 LayoutExtensions.QuestionTypes((int)ModuleList.ResumeBankQuestionTemplate).Keys);
             Assert.Equal(ComponentType.LOANS, ComponentType.DAILYINPUT.StringToEnum("LOANS"));
             Assert.Equal(ComponentType.DAILYINPUT, ComponentType.EARNINGS.StringToEnum("loans"));
+
+            // A dynamic screen's source with no view list on the model falls back to its extra fields.
+            Factory.Register("ExtraFieldsModel", new ObdeLix.DS.Service.RenderBase { modelType = typeof(FormBase) });
+            var form = new ExtraFieldsForm();
+            form.lstBodyExtraFieldsDS.Add(new BodyExtraFieldsDS { sTableName = "Allowances" });
+            Assert.Same(form.Extra, Helper.getSourceObject("Allowances", form, (int)PayScreens.EXTRAFIELDSMODEL, true));
         }
 
         [Fact]

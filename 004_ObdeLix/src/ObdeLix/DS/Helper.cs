@@ -870,6 +870,7 @@ namespace ObdeLix.DS
             if (obj.GetType().Name == "ExpandoObject")
             {
                 result = GetBindValue(obj, name);
+                return true;
             }
             else
             {
@@ -4263,7 +4264,7 @@ namespace ObdeLix.DS
                 string sSourceTypeName = string.Empty;
                 Type sourceType = null;
                 var objproperties = ((RenderBase)LayoutExtensions.GetScreenSpringObject((PayScreens)iScreenId)).modelType.GetProperties().Where(p => p.Name.ToLower() == (sObjectName + "ViewList").ToLower());
-                if (objproperties != null)
+                if (objproperties.Any())
                 {
                     sourceType = objproperties.First().PropertyType;
                     sSourceTypeName = sourceType.AssemblyQualifiedName;
@@ -4466,6 +4467,7 @@ namespace ObdeLix.DS
             {
                 Logger.Info(sFormula);
                 Logger.Error(ex);
+                throw;
             }
             return GetStringValue(resStr);
         }
