@@ -2213,7 +2213,7 @@ namespace Focus.Common.DataStructs
             {
                 result = !strList[0].Contains(strList[1]);
             }
-            else if (str.Contains(SPACE[0]))
+            else if (str.Contains('`')) // contains
             {
                 result = strList[0].Contains(strList[1]);
             }

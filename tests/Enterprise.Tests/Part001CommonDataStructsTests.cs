@@ -72,6 +72,10 @@ namespace Enterprise.Tests
             Assert.Equal("abc", f.StringExpressionEvalution("abc"));
             Assert.Equal("Ravi", f.StringExpressionEvalution("Ravi|Guest"));
             Assert.Equal("Guest", f.StringExpressionEvalution("|Guest"));
+            // The other evaluator takes the same contains operator.
+            var c = new CFormulaEval();
+            Assert.Equal("1", c.StringExpressionEvalution("abcdef`cd"));
+            Assert.Equal("0", c.StringExpressionEvalution("abcdef`zz"));
         }
 
         [Fact]
