@@ -131,7 +131,8 @@ namespace Focus.RD.DataStructs
 
 
                 // These menu tables have no year in their table name or script name, so every year
-                // in arrYearIds yields the same CREATE TABLE text.
+                // in arrYearIds yields the same CREATE TABLE text, which runs only where the table
+                // is missing.
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_AppMenu(arrYearIds[iCtr])
                                                      , string.Format("cCore_AppMenu")));
 
@@ -1629,7 +1630,7 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
         /// </summary>
         private string cCore_AppMenu(int iYearId)
         {
-            return string.Format(@"create table cCore_AppMenu
+            return string.Format(@"IF (Select Count(1) from sys.objects where name like 'cCore_AppMenu' and type ='u') = 0 create table cCore_AppMenu
             (	
 	            iAppMenuId int identity constraint pk_cCore_AppMenu primary key,
 	            iMenuId         int,
@@ -1643,7 +1644,7 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
 
         private string cCore_AppMenuLanguage(int iYearId)
         {
-            return string.Format(@"create table cCore_AppMenuLanguage
+            return string.Format(@"IF (Select Count(1) from sys.objects where name like 'cCore_AppMenuLanguage' and type ='u') = 0 create table cCore_AppMenuLanguage
             (	
 	            iId             int identity, 
 	            iAppMenuId      int constraint fk_iAppId_cCore_AppMenuLanguage foreign key references cCore_AppMenu(iAppMenuId),
@@ -1654,7 +1655,7 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
 
         private string cCore_AppMenuParam(int iYearId)
         {
-            return string.Format(@"create table cCore_AppMenuParam
+            return string.Format(@"IF (Select Count(1) from sys.objects where name like 'cCore_AppMenuParam' and type ='u') = 0 create table cCore_AppMenuParam
             (	
 	            iId             int identity, 
 	            iAppMenuId      int constraint fk_iAppId_cCore_AppParam foreign key references cCore_AppMenu(iAppMenuId),
@@ -1664,7 +1665,7 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
 
         private string cCore_AppMenuGroup(int iYearId)
         {
-            return string.Format(@"create table cCore_AppMenuGroup
+            return string.Format(@"IF (Select Count(1) from sys.objects where name like 'cCore_AppMenuGroup' and type ='u') = 0 create table cCore_AppMenuGroup
             (	
 	            iGroupId int identity constraint pk_cCore_AppMenuGroup primary key,
 	            sGroupName nvarchar(120),
