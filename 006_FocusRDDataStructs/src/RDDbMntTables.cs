@@ -239,8 +239,8 @@ namespace Focus.RD.DataStructs
                                                        , string.Format("cCore_ReportUserSecurity_{0}", arrYearIds[iCtr])));
 
                 // These two builders take no year, so the same CREATE TABLE text is produced for
-                // every year in the array. The body table references
-                // cCore_FilterCustomization(iId), so the header table comes first.
+                // every year in the array, and it runs only where the table is missing. The body
+                // table references cCore_FilterCustomization(iId), so the header table comes first.
                 lstCreateScript.Add(new IdNamePair(iIndex++, cCore_FilterCustomization()
                                                        , string.Format("cCore_FilterCustomization")));
 
@@ -1942,7 +1942,7 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
         /// </summary>
         private string cCore_FilterCustomization()
         {
-            return string.Format(@"create table cCore_FilterCustomization
+            return string.Format(@"IF (Select Count(1) from sys.objects where name like 'cCore_FilterCustomization' and type ='u') = 0 create table cCore_FilterCustomization
             (
 	            iId int identity constraint pk_cCore_FilterCustomization  primary key,
 	            iFilterId int ,
@@ -1952,7 +1952,7 @@ if not exists(select * from mSec_MenuSpecificRights where iMenuId = 204 and iAct
 
         private string cCore_FilterCustomizationBody()
         {
-            return string.Format(@"create table cCore_FilterCustomizationBody
+            return string.Format(@"IF (Select Count(1) from sys.objects where name like 'cCore_FilterCustomizationBody' and type ='u') = 0 create table cCore_FilterCustomizationBody
                         (
                         	iId int identity constraint pk_cCore_FilterCustomizationBody  primary key,
                         	iFilterId int constraint fk_cCore_FilterCustomization_iFilterId foreign key references cCore_FilterCustomization(iId),

@@ -432,8 +432,8 @@ namespace Enterprise.Tests
             // and adds no primary key to a table created with one.
             Assert.All(alters, m => Assert.DoesNotMatch("(?i)primary key", y.Single(p => (string)p.Tag == m.Groups[1] + "_1").Name));
             // A table with no year in its name is created by the first year's script; each year's script skips it once it exists.
-            var shared = y.GroupBy(p => (string)p.Tag).Where(g => g.Count() > 1 && g.Key.StartsWith("cCore_AppMenu")).ToList();
-            Assert.Equal(new[] { "cCore_AppMenu", "cCore_AppMenuLanguage", "cCore_AppMenuParam", "cCore_AppMenuGroup" }, shared.Select(g => g.Key));
+            var shared = y.GroupBy(p => (string)p.Tag).Where(g => g.Count() > 1).ToList();
+            Assert.Equal(new[] { "cCore_AppMenu", "cCore_AppMenuLanguage", "cCore_AppMenuParam", "cCore_AppMenuGroup", "cCore_FilterCustomization", "cCore_FilterCustomizationBody" }, shared.Select(g => g.Key));
             Assert.All(shared.SelectMany(g => g), p => Assert.StartsWith("IF (Select Count(1) from sys.objects where name like '" + p.Tag + "' and type ='u') = 0 create table " + p.Tag + "\n", p.Name.Replace("\r", "")));
         }
 
