@@ -1893,7 +1893,7 @@ namespace ObdeLix.DS
             return sAuthoriazationStatus;
         }
 
-        //Returns the date format from the global preferences; if not set, reads it from the database and stores it in the session
+        //Returns the date format from the global preferences; if not set, reads it from the database and stores it in the session, if there is one
         public static string GetDateFormat()
         {
             if (Helper.GetSessionDTO != null && GetSessionDTO.globalPref != null && !string.IsNullOrEmpty(GetSessionDTO.globalPref.sDateFormat))
@@ -1935,7 +1935,8 @@ namespace ObdeLix.DS
                         sDateFormat = "dd/MM/yyyy";
                         break;
                 }
-                GetSessionDTO.globalPref.sDateFormat = sDateFormat;
+                if (Helper.GetSessionDTO != null && GetSessionDTO.globalPref != null)
+                    GetSessionDTO.globalPref.sDateFormat = sDateFormat;
                 return sDateFormat;
             }
         }
@@ -1956,7 +1957,8 @@ namespace ObdeLix.DS
                 string sQuery = @"Select iCalendarType from mCore_Company";
                 ICommonMethodsRepository objCommonMethodsRepository = Factory.GetObject<ICommonMethodsRepository>("CommonMethodsRepository");
                 int iCalendarType = GetIntValue(objCommonMethodsRepository.GetSqlSingleValueResult(sQuery, ref  sCacheKeys));
-                GetSessionDTO.globalPref.iCalendarType = iCalendarType;
+                if (Helper.GetSessionDTO != null && GetSessionDTO.globalPref != null)
+                    GetSessionDTO.globalPref.iCalendarType = iCalendarType;
                 return (byte)iCalendarType;
             }
         }
