@@ -67,8 +67,8 @@ create table vmPay_Employee (iMasterId int, iRevisionDate timestamp, iStatus int
 create table vaiPay_Employee (iMasterId int, dDateofJoining int, iRevisionDate int, iEmployeeStatus int,
     iEmployeeStatusName varchar(100), dLastWorkingDate int);
 create table tPay_ListMaster (iTransId int primary key, iTypeId int, sName varchar(100), iReferenceValue int default 0);
--- The employees' departments (iTag1) and the departments.
-create table muPay_Employee (iMasterId int primary key, iTag1 int);
+-- The employees' departments (iTag1) and photos, and the departments.
+create table muPay_Employee (iMasterId int primary key, iTag1 int, iPhoto bytea);
 create table mCore_Department (iMasterId int primary key, sName varchar(100));
 
 -- Applications, their screens (module types), captions by language, menus.

@@ -247,6 +247,9 @@ namespace Enterprise.Tests
             name.Value = "o'neil";
             command.Parameters.Add(name);
             Assert.Equal(20250410180000L, db.ExecuteScalar(command));
+
+            // The logged-in employee (1) has no photo stored.
+            Assert.Null(Helper.LoginEmpPhoto);
         }
 
         [Fact]

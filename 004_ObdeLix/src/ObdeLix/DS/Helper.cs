@@ -2442,7 +2442,7 @@ namespace ObdeLix.DS
                 string sQuery = string.Format(@"select iPhoto from muPay_Employee where iMasterId={0}", LoginEmpId);
                 string sCacheKeys = string.Empty;
                 List<RowValue> lstRecordsValues = Factory.GetObject<ICommonMethodsRepository>("CommonMethodsRepository").GetSQLQueryRowsValueList(sQuery, ref sCacheKeys);
-                if (lstRecordsValues.Count > 0 && (((Byte[])lstRecordsValues[0]["iPhoto"])).Count() > 4)
+                if (lstRecordsValues.Count > 0 && lstRecordsValues[0]["iPhoto"] is Byte[] && (((Byte[])lstRecordsValues[0]["iPhoto"])).Count() > 4)
                 {
                     return ((Byte[])lstRecordsValues[0]["iPhoto"]);
                 }
