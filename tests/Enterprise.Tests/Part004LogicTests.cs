@@ -40,6 +40,7 @@ namespace Enterprise.Tests
             Assert.Equal(new DateTime(2024, 3, 5), Helper.GetDateValue("05-03-2024"));
             Assert.Equal(new DateTime(2024, 3, 25), Helper.GetDateValue("25/03/2024"));
             Assert.Null(Helper.GetDateValue("0"));
+            Assert.Equal("E1012024", Helper.RemoveSpecialCharacters("E-101/2024"));
 
             var item = new ComboBoxItems { ID = 7, Name = "Basic" };
             Assert.Equal("{\"ID\":7,\"Name\":\"Basic\"}", Helper.ObjectToJSON(item));

@@ -3156,7 +3156,7 @@ namespace ObdeLix.DS
 
         public static string RemoveSpecialCharacters(string str)
         {
-            return Regex.Replace(str, "[^a-zA-Z0-9_.]+ ", "", RegexOptions.Compiled);
+            return Regex.Replace(str, "[^a-zA-Z0-9_.]+", "", RegexOptions.Compiled);
         }
 
         public static bool IsSpecialChar(string str)
