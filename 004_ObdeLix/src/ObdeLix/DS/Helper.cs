@@ -1894,7 +1894,7 @@ namespace ObdeLix.DS
             return sAuthoriazationStatus;
         }
 
-        //Returns the date format from the global preferences; if not set, reads it from the database and stores it in the session
+        //Returns the date format from the global preferences; if not set, reads it from the database and stores it in the session, if there is one
         public static string GetDateFormat()
         {
             if (Helper.GetSessionDTO != null && GetSessionDTO.globalPref != null && !string.IsNullOrEmpty(GetSessionDTO.globalPref.sDateFormat))
@@ -1936,7 +1936,8 @@ namespace ObdeLix.DS
                         sDateFormat = "dd/MM/yyyy";
                         break;
                 }
-                GetSessionDTO.globalPref.sDateFormat = sDateFormat;
+                if (Helper.GetSessionDTO != null && GetSessionDTO.globalPref != null)
+                    GetSessionDTO.globalPref.sDateFormat = sDateFormat;
                 return sDateFormat;
             }
         }
@@ -1957,7 +1958,8 @@ namespace ObdeLix.DS
                 string sQuery = @"Select iCalendarType from mCore_Company";
                 ICommonMethodsRepository objCommonMethodsRepository = Factory.GetObject<ICommonMethodsRepository>("CommonMethodsRepository");
                 int iCalendarType = GetIntValue(objCommonMethodsRepository.GetSqlSingleValueResult(sQuery, ref  sCacheKeys));
-                GetSessionDTO.globalPref.iCalendarType = iCalendarType;
+                if (Helper.GetSessionDTO != null && GetSessionDTO.globalPref != null)
+                    GetSessionDTO.globalPref.iCalendarType = iCalendarType;
                 return (byte)iCalendarType;
             }
         }
@@ -2441,7 +2443,7 @@ namespace ObdeLix.DS
                 string sQuery = string.Format(@"select iPhoto from muPay_Employee where iMasterId={0}", LoginEmpId);
                 string sCacheKeys = string.Empty;
                 List<RowValue> lstRecordsValues = Factory.GetObject<ICommonMethodsRepository>("CommonMethodsRepository").GetSQLQueryRowsValueList(sQuery, ref sCacheKeys);
-                if (lstRecordsValues.Count > 0 && (((Byte[])lstRecordsValues[0]["iPhoto"])).Count() > 4)
+                if (lstRecordsValues.Count > 0 && lstRecordsValues[0]["iPhoto"] is Byte[] && (((Byte[])lstRecordsValues[0]["iPhoto"])).Count() > 4)
                 {
                     return ((Byte[])lstRecordsValues[0]["iPhoto"]);
                 }
@@ -3155,7 +3157,7 @@ namespace ObdeLix.DS
 
         public static string RemoveSpecialCharacters(string str)
         {
-            return Regex.Replace(str, "[^a-zA-Z0-9_.]+ ", "", RegexOptions.Compiled);
+            return Regex.Replace(str, "[^a-zA-Z0-9_.]+", "", RegexOptions.Compiled);
         }
 
         public static bool IsSpecialChar(string str)
